@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using Soldedex.entities;
+
+namespace Soldedex.actions;
+
+public class SetPlayerPref : Action
+{
+    private PlayerEntity _pe;
+    private string _key;
+    private string _value;
+
+    public SetPlayerPref(PlayerEntity pe, string key, string value) {
+        _pe = pe;
+        _key = key;
+        _value = value;
+    }
+
+    /// <summary>
+    /// Iterator body: nothing runs until enumeration begins, so the pref is written on the first
+    /// MoveNext, then yields null once.
+    /// </summary>
+    public override IEnumerable<Action> execute() {
+        _pe.setPlayerPref(_key, _value);
+        yield return null;
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Soldedex.entities;
+
+public static class IHasAbilityStateStackExtensions
+{
+	private static readonly IntPtr NativeMethodInfoPtr_StackTrace_Public_Static_String_IEnumerable_1_ActiveAbility_0;
+
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 949157, XrefRangeEnd = 949166, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	public unsafe static string StackTrace(this Il2CppSystem.Collections.Generic.IEnumerable<ActiveAbility> abilityStack)
+	{
+		IntPtr exc = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(abilityStack);
+		// Static native method, so the instance pointer is zero; a null stack is passed as a zero
+		// pointer.
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StackTrace_Public_Static_String_IEnumerable_1_ActiveAbility_0, IntPtr.Zero, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		// Copies the returned native string into a managed string.
+		return IL2CPP.Il2CppStringToManaged(value);
+	}
+}
