@@ -6,7 +6,6 @@ using Il2CppSystem.Threading;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSystem.Linq;
 using Il2CppSystem.Collections;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 using Il2CppInterop.Common;

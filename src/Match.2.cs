@@ -1,8 +1,5 @@
 using System;
-using DataSchema;
-using DataSchema.PersistentMatchStates;
 using Il2CppInterop.Common.Attributes;
-using Wizard.Utils;
 
 namespace Soldedex {
     public partial class Match : Il2CppSystem.Object {

@@ -26,7 +26,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// Non-virtual methods are invoked through their cached method info; a native exception is
 		// written into ex instead of crossing into managed code.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteSaveData_Public_Void_Func_3_SaveData_Boolean_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteSaveData_Public_Void_Func_3_SaveData_Boolean_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		// This call must follow every invoke, because the invoke itself returns normally even when
 		// the native method threw.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -44,7 +44,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// The callback receives the save data, one account ID and a set of further account IDs,
 		// and returns a task the runtime can wait on.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteSimultaneousSaveData_Public_Void_Func_4_SaveData_AccountID_IEnumerable_1_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteSimultaneousSaveData_Public_Void_Func_4_SaveData_AccountID_IEnumerable_1_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -60,7 +60,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// The resigned-state callback receives a serialized game state and the account that
 		// resigned.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWritePlayerResignedState_Public_Void_Func_3_SerializedGameState_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWritePlayerResignedState_Public_Void_Func_3_SerializedGameState_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -74,7 +74,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)saveData)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteNewSaveData_Public_Void_Func_2_SaveData_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteNewSaveData_Public_Void_Func_2_SaveData_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -90,7 +90,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// The save data object is passed as a pointer to the native object, so later changes to it
 		// are seen by the runtime.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetSaveData_Public_Void_SaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetSaveData_Public_Void_SaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -105,7 +105,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)notifier)
 		};
 		// The notifier receives a message string and the target account, and returns a task.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetNotifier_Public_Void_Func_3_String_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetNotifier_Public_Void_Func_3_String_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -120,7 +120,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)removeIdlePlayer)
 		};
 		// The runtime calls this callback with the account ID of the idle player to remove.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetRemoveIdlePlayer_Public_Void_Func_2_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetRemoveIdlePlayer_Public_Void_Func_2_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -136,7 +136,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// GetTimerForSelection is virtual here, so the slot is resolved on the runtime type of
 		// this object; calling the base method info directly would skip a native override.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_GetTimerForSelection_Public_Virtual_New_Int32_PlayerEntity_SelectionMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_GetTimerForSelection_Public_Virtual_New_Int32_PlayerEntity_SelectionMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native call returns a boxed Int32, so the result is unboxed and read as a 4-byte
 		// int; this assumes the runtime never returns null for a value-type result.
@@ -151,7 +151,7 @@ public partial class Match : Il2CppSystem.Object
 		IntPtr ex = default(IntPtr);
 		// This method has no parameters, so a null argument array is passed.
 		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetNextSelectionCounter_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetNextSelectionCounter_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The counter comes back boxed and is unboxed into an int.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -169,7 +169,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// This method info is marked protected on the native side, yet this wrapper exposes it as
 		// public.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_EntityIDDebugInfo_Protected_String_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_EntityIDDebugInfo_Protected_String_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -186,7 +186,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// TargetInfoDebugInfo is virtual, so the override of the actual match type decides the
 		// debug text.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_TargetInfoDebugInfo_Public_Virtual_New_String_TargetInformation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_TargetInfoDebugInfo_Public_Virtual_New_String_TargetInformation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native string is converted into a managed string; a null native string should come
 		// back as null.
@@ -205,7 +205,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// Virtual dispatch is used here too, so a match subclass can replace the selection debug
 		// text.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_SelectionDebugInfo_Public_Virtual_New_String_SelectionMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_SelectionDebugInfo_Public_Virtual_New_String_SelectionMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -221,7 +221,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dict)
 		};
 		// The runtime fills the caller's dictionary in place; nothing is returned.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_AddDeviceIDForAnalyticsIfOfflineMatch_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_AddDeviceIDForAnalyticsIfOfflineMatch_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -236,7 +236,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dict)
 		};
 		// As with the device ID method, entries go into the given dictionary.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_AddClientInfoForAnalyticsIfOfflineMatch_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_AddClientInfoForAnalyticsIfOfflineMatch_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -252,7 +252,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)accountID),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)cmd)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_RunCommand_Public_Void_AccountID_IMatchCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_RunCommand_Public_Void_AccountID_IMatchCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -264,7 +264,7 @@ public partial class Match : Il2CppSystem.Object
 		void** parms = null;
 		// This method is abstract on the native side, so the virtual lookup must find a concrete
 		// override; the base method info alone has no body to run.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_DefaultSelectionContext_Public_Abstract_Virtual_New_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_DefaultSelectionContext_Public_Abstract_Virtual_New_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr ptr = intPtr;
 		// A zero pointer means the native method returned null and is passed on as null; any other
@@ -283,7 +283,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// Like DefaultSelectionContext, this is abstract natively and must be dispatched through
 		// the object's own virtual table.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_GetBuilderForID_Public_Abstract_Virtual_New_ScriptBuilder_ScriptBuilderID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Match.NativeMethodInfoPtr_GetBuilderForID_Public_Abstract_Virtual_New_ScriptBuilder_ScriptBuilderID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr ptr2 = intPtr;
 		// A null native result stays null; a non-null one comes back through the object pool
@@ -299,7 +299,7 @@ public partial class Match : Il2CppSystem.Object
 		IntPtr ex = default(IntPtr);
 		void** parms = null;
 		// Clears the runtime's undo history; the result pointer holds nothing for a void method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_ClearUndo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_ClearUndo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -314,7 +314,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)selection)
 		};
 		// Records an undo entry for a selection that was made automatically.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_CreateAutomaticSelectionUndo_Public_Void_PendingSelection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_CreateAutomaticSelectionUndo_Public_Void_PendingSelection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -325,7 +325,7 @@ public partial class Match : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr ex = default(IntPtr);
 		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_IsUndoStackClear_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_IsUndoStackClear_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The boolean result is boxed natively and read back as one byte.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -338,7 +338,7 @@ public partial class Match : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr ex = default(IntPtr);
 		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetUndoSelections_Public_List_1_UndoableSelection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetUndoSelections_Public_List_1_UndoableSelection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parms, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		IntPtr ptr = intPtr;
 		// A null list is returned as null; otherwise the wrapper holds the runtime's own list

@@ -154,7 +154,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 	{
 		nint exc = default(nint);
 		// A static method, so the instance pointer is zero and no arguments are passed.
-		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, System.IntPtr.Zero, null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, System.IntPtr.Zero, null, out exc);
 		// A native exception is rethrown here as a managed one before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new MonoScriptData(value);
@@ -166,7 +166,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Action = Soldedex.actions.Action;
-using UnityEngine;
 using Networking;
 using Networking.selection;
 using Networking.selection.targetinformation;
-using Networking.ai;
-using Networking.ai.util;
 
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
@@ -15,7 +12,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using UnityEngine.SceneManagement;
 
 namespace Soldedex.DSL;
 

@@ -23,7 +23,7 @@ public class
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(
 						Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.DSL", "IContextualBuilder`1")))
 					.MakeGenericType(
-						new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(1)
+						new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 						{
 							[0]
 							= Il2CppSystem.Type.internal_from_handle(

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Soldedex.ai;
 using Soldedex.entities;
 
 namespace Soldedex.DSL;

@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using CallerCount = Il2CppInterop.Common.Attributes.CallerCountAttribute;
 using CachedScanResults = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
-using CallerSources = Il2CppInterop.Common.Attributes.CallerSourcesAttribute;
-using HideFromIl2CppAttribute = Il2CppInterop.Common.Attributes.HideFromIl2CppAttribute;
 
 namespace Soldedex.DSL;
 

@@ -10,14 +10,11 @@ using Il2CppInterop.Runtime.Injection;
 
 using Il2CppInterop.Runtime.InteropTypes;
 
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using CallerCount = Il2CppInterop.Common.Attributes.CallerCountAttribute;
 using CachedScanResults = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
-using CallerSources = Il2CppInterop.Common.Attributes.CallerSourcesAttribute;
-using HideFromIl2CppAttribute = Il2CppInterop.Common.Attributes.HideFromIl2CppAttribute;
 
 namespace Soldedex.DSL;
 

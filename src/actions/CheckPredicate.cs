@@ -1,32 +1,7 @@
 using System;
 using System.Collections.Generic;
-using MBU.Scripts.Battle.Tiles;
-using UnityEngine.AddressableAssets.DataTransform.ValueProviders.Transforms;
-using DG.Tweening;
-using Game.Scripts.Core.Storage.Progress;
-using Game.Scripts.Core.Storage.Progress;
-using MBU.Scripts.Battle.Persistence;
-using MBU.Scripts.Battle.Tiles;
-using Soldedex.settings;
-using Soldedex.language.refs;
 using Soldedex.context;
-using Soldedex.localisation;
-using MBU.Scripts.Battle.Persistence;
-using UnityEngine;
-using Soldedex.external;
-using Soldedex.external.dungeonLevel;
-using Soldedex.external.skillTree;
-using Soldedex.external.skillTree.characters;
-using Soldedex.external.skillTree.pieces;
-using Soldedex.effects.game.skills;
-using Soldedex.external.entities;
-using MBU.Scripts.Battle.Entities;
-using Soldedex.effects.game.skills.definitions;
 
-using MBU.Scripts.Battle.Persistence;
-using UnityEngine;
-using Game.Scripts.Core.Storage.Progress;
-using MBU.Scripts.Battle.Persistence;
 using Soldedex.actions;
 
 namespace Soldedex.actions

@@ -3,6 +3,7 @@ using Soldedex.actions.serialized;
 using Soldedex.entities;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 

@@ -1,5 +1,3 @@
-using Soldedex.compare;
-using Soldedex.expressions;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;

@@ -1,13 +1,9 @@
 using System;
 using Soldedex.actions.serialized;
 using Soldedex.attributes;
-using Soldedex.autorun;
-using Soldedex.collections;
 using Soldedex.networking;
-using Soldedex.networking.messages;
 using Soldedex.utils;
 using Soldedex.utils.ids;
-using UnityEngine;
 
 namespace Soldedex.actions
 {

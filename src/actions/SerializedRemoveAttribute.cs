@@ -75,7 +75,7 @@ public class SerializedRemoveAttribute : SerializedAction
 		nint exception = 0;
 		// The wrapper object is allocated first by the chained constructor, and then the native
 		// parameterless constructor runs on it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Turns any exception raised inside the native call into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -92,7 +92,7 @@ public class SerializedRemoveAttribute : SerializedAction
 		// A null constructorInfo is passed through as a null pointer rather than rejected here.
 		void* obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(constructorInfo);
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatchingConstructor_Private_Static_Boolean_ConstructorInfo_0, 0, (void**)(&obj), ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatchingConstructor_Private_Static_Boolean_ConstructorInfo_0, 0, (void**)(&obj), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, so the result is unboxed before being read.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -109,7 +109,7 @@ public class SerializedRemoveAttribute : SerializedAction
 		nint exception = 0;
 		// The method is resolved against this object's runtime class, so an override in a native
 		// subclass runs instead of this class's own body.
-		nint objectPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenAction_Protected_Virtual_Action_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), ref exception);
+		nint objectPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenAction_Protected_Virtual_Action_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A null native result maps to null; otherwise the pool supplies the managed wrapper for
 		// that pointer.

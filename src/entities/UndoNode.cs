@@ -42,7 +42,7 @@ public class UndoNode<MatchWithUndos> : Entity where MatchWithUndos : Match
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_matchWithUndos_Public_get_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception is rethrown as a managed one before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<MatchWithUndos>(result, temporaryIl2CppObject: false, usedObject: true);
+			return IL2CPP.PointerToValueGeneric<MatchWithUndos>(result, false, true);
 		}
 	}
 
@@ -108,7 +108,7 @@ public class UndoNode<MatchWithUndos> : Entity where MatchWithUndos : Match
 		{
 			// Reads the backing field directly at its native offset from the object's base
 			// address, without calling the getter.
-			return IL2CPP.PointerToValueGeneric<MatchWithUndos>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UndoNode<MatchWithUndos>.NativeFieldInfoPtr__matchWithUndos_k__BackingField)), isFieldPointer: true, readRawReferenceValue: false);
+			return IL2CPP.PointerToValueGeneric<MatchWithUndos>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(UndoNode<MatchWithUndos>.NativeFieldInfoPtr__matchWithUndos_k__BackingField)), true, false);
 		}
 	}
 

@@ -1,5 +1,4 @@
 using Soldedex.DSL;
-using UnityEngine;
 using Il2CppInterop.Runtime.Attributes;
 using Object = Il2CppSystem.Object;
 using Soldedex.utils.localization;

@@ -52,7 +52,7 @@ public class UndoNodeBuilder<MatchWithUndos> : Il2CppSystem.Object where MatchWi
         *intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)func);
         // Allocation has already happened in the chained constructor. Only then is the native
         // constructor invoked, with func as its single argument.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_MatchWithUndos_ValueTuple_2_IEnumerable_1_Action_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_MatchWithUndos_ValueTuple_2_IEnumerable_1_Action_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

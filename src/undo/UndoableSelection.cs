@@ -58,7 +58,7 @@ public class UndoableSelection : Il2CppSystem.Object
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)definition);
         // The open generic method cannot be invoked directly, so the per-T store supplies the
         // method closed over T.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out intPtr);
         // A native exception comes back through intPtr and is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
@@ -71,7 +71,7 @@ public class UndoableSelection : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UndoableSelection>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

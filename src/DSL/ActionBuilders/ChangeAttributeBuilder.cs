@@ -86,7 +86,7 @@ public class ChangeAttributeBuilder<T> : ActionBuilder
             IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
             // The field pointer is handed over as is. PointerToValueGeneric reads either a value
             // type in place or a stored reference, depending on T.
-            return IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: true, valueTypeWrapped: false);
+            return IL2CPP.PointerToValueGeneric<T>(ptr, true, false);
         }
     }
 }

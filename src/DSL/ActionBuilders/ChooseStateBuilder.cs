@@ -4,7 +4,6 @@ using Soldedex.actions;
 using Soldedex.DSL.CustomChoiceGrammar;
 using Soldedex.entities;
 using Soldedex.entities.ai;
-using Soldedex.random;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Soldedex.DSL.ActionBuilders;

@@ -41,7 +41,7 @@ namespace Soldedex.DSL.Grammar
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(buttons);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Choose.NativeMethodInfoPtr_From_Public_Static_ChooseStateBuilder_Il2CppReferenceArray_1_ButtonBuilder_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Choose.NativeMethodInfoPtr_From_Public_Static_ChooseStateBuilder_Il2CppReferenceArray_1_ButtonBuilder_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result becomes null instead of a wrapper around an invalid pointer.
 			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ChooseStateBuilder>(result);

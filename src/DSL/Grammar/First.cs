@@ -56,7 +56,7 @@ namespace Soldedex.DSL.Grammar
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(First.NativeMethodInfoPtr_From_Public_Static_QuantifiedFromPhrase_FromPhrase_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(First.NativeMethodInfoPtr_From_Public_Static_QuantifiedFromPhrase_FromPhrase_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<QuantifiedFromPhrase>(result);
 		}

@@ -55,7 +55,7 @@ namespace Soldedex.DSL.Grammar
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(buttons);
 			IntPtr exception = IntPtr.Zero;
 			// Static method, so the instance pointer is zero.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(OldChoice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_LocalizableText_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(OldChoice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_LocalizableText_0, IntPtr.Zero, (void**)arguments, out exception);
 			// Any exception raised inside the runtime is rethrown here as a managed exception
 			// before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -77,7 +77,7 @@ namespace Soldedex.DSL.Grammar
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(buttons);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(OldChoice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppStringArray_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(OldChoice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppStringArray_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomChoiceTargetBuilder>(result);
 		}
@@ -198,7 +198,7 @@ namespace Soldedex.DSL.Grammar
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OldChoice.__c>.NativeClassPtr))
 			{
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(OldChoice.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(OldChoice.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -211,7 +211,7 @@ namespace Soldedex.DSL.Grammar
 				IntPtr* arguments = stackalloc IntPtr[1];
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(b);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OldChoice.__c.NativeMethodInfoPtr__Of_b__0_0_Internal_ValueTuple_2_LocalizableText_Boolean_LocalizableText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OldChoice.__c.NativeMethodInfoPtr__Of_b__0_0_Internal_ValueTuple_2_LocalizableText_Boolean_LocalizableText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The returned pointer is wrapped directly as a value tuple without a null check.
 				return new Il2CppSystem.ValueTuple<LocalizableText, bool>(result);
@@ -226,7 +226,7 @@ namespace Soldedex.DSL.Grammar
 				// The managed string is converted to a native string before the invoke.
 				arguments[0] = IL2CPP.ManagedStringToIl2Cpp(str);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OldChoice.__c.NativeMethodInfoPtr__Of_b__1_0_Internal_ValueTuple_2_LocalizableText_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OldChoice.__c.NativeMethodInfoPtr__Of_b__1_0_Internal_ValueTuple_2_LocalizableText_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new Il2CppSystem.ValueTuple<LocalizableText, bool>(result);
 			}

@@ -3,15 +3,8 @@ using System.Runtime.InteropServices;
 using Soldedex.entities;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Il2CppDataStructures;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Startup;
 
 namespace Soldedex.DSL.PropertiesPhrases
 {

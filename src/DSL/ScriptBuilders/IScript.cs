@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Attributes;
 
 namespace Soldedex.DSL.ScriptBuilders

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Attributes;
 
 namespace Soldedex.DSL.ScriptBuilders

@@ -37,7 +37,7 @@ public class ITargetPickerBuilder<T> : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(context);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_TargetPicker_1_T_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr resultPointer = result;
@@ -51,7 +51,7 @@ public class ITargetPickerBuilder<T> : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(context);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
 		// The method pointer is used directly, without virtual lookup, because the native method
 		// is private and final.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Soldedex_DSL_TargetPickerBuilders_ITargetPickerBuilder_Build_Private_Virtual_Final_TargetPicker_ScriptContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);

@@ -51,7 +51,7 @@ public class ITargetPickerBuilder : Il2CppObjectBase
 		IntPtr exc = default(IntPtr);
 		// One slot, holding the context pointer, matching the single native parameter.
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(context);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_TargetPicker_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr resultPointer = result;

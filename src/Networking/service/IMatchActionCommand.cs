@@ -30,7 +30,7 @@ public class IMatchActionCommand : Il2CppObjectBase
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(match);
 		// The method is resolved against the object's actual class, so the implementing class's
 		// override is the one invoked.
-		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenerateAction_Public_Abstract_Virtual_New_Action_AccountID_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenerateAction_Public_Abstract_Virtual_New_Action_AccountID_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		Action result;

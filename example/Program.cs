@@ -1,0 +1,25 @@
+// The start: plays the host's part (the game's native side) for the jobs the library runs, then runs them
+// through the library's own classes and prints what comes back.
+using System;
+using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using NativeRuntime;
+
+using MonoScriptData = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData;
+
+// Host: Unity's script-type registry returns its data from the static native Get (token 100663309).
+Native.Body(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr, 100663309, (self, args) =>
+    new MonoScriptData(Native.New<MonoScriptData>())
+    {
+        FilePathsData = new Il2CppStructArray<byte>(new byte[] { 0x41, 0x42, 0x43 }),
+        TypesData = new Il2CppStructArray<byte>(new byte[] { 0x01, 0x02 }),
+        TotalTypes = 2,
+        TotalFiles = 3,
+        IsEditorOnly = false,
+    }.Pointer);
+
+var scripts = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.Get();
+Console.WriteLine($"script types: {scripts.TotalTypes} types in {scripts.TotalFiles} files, editor only: {scripts.IsEditorOnly}");
+Console.WriteLine($"  file paths data: {string.Join(" ", scripts.FilePathsData.Select(b => b.ToString("x2")))}");
+Console.WriteLine($"  types data:      {string.Join(" ", scripts.TypesData.Select(b => b.ToString("x2")))}");
