@@ -184,6 +184,11 @@ namespace Il2CppInterop.Runtime.Injection
     {
         public static IntPtr DerivedConstructorPointer<T>() => Native.NewObject(Il2CppClassPointerStore<T>.NativeClassPtr);
 
-        public static void DerivedConstructorBody(Il2CppObjectBase objectBase) => Il2CppObjectPool.Register(objectBase);
+        /// <summary>Ties the native object to the managed instance; its class becomes the instance's own injected class.</summary>
+        public static unsafe void DerivedConstructorBody(Il2CppObjectBase objectBase)
+        {
+            *(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(objectBase) = Native.ClassPointerOf(objectBase.GetType());
+            Il2CppObjectPool.Register(objectBase);
+        }
     }
 }
