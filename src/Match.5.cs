@@ -194,13 +194,13 @@ public partial class Match : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 940419L, XrefRangeEnd = 940424L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe bool validForDisplayAction(Soldedex.json.events.DWDEvent message)
+	public virtual unsafe bool validForDisplayAction(Soldedex.json.events.SOLNEREXEvent message)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
-		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Match.NativeMethodInfoPtr_validForDisplayAction_Protected_Virtual_New_Boolean_DWDEvent_0);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Match.NativeMethodInfoPtr_validForDisplayAction_Protected_Virtual_New_Boolean_SOLNEREXEvent_0);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -208,14 +208,14 @@ public partial class Match : Il2CppSystem.Object
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 940435L, RefRangeEnd = 940436L, XrefRangeStart = 940424L, XrefRangeEnd = 940435L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool ClientSupportsMessage(Soldedex.utils.ids.AccountID accountID, Soldedex.json.events.DWDEvent message)
+	public unsafe bool ClientSupportsMessage(Soldedex.utils.ids.AccountID accountID, Soldedex.json.events.SOLNEREXEvent message)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(accountID);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(message);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_ClientSupportsMessage_Public_Boolean_AccountID_DWDEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_ClientSupportsMessage_Public_Boolean_AccountID_SOLNEREXEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -245,15 +245,15 @@ public partial class Match : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 940495L, XrefRangeEnd = 940530L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe Soldedex.json.events.DWDEvent StripUnusedAttributes(Soldedex.json.events.DWDEvent message)
+	public static unsafe Soldedex.json.events.SOLNEREXEvent StripUnusedAttributes(Soldedex.json.events.SOLNEREXEvent message)
 	{
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_StripUnusedAttributes_Public_Static_DWDEvent_DWDEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_StripUnusedAttributes_Public_Static_SOLNEREXEvent_SOLNEREXEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
-		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.json.events.DWDEvent>(intPtr3);
+		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.json.events.SOLNEREXEvent>(intPtr3);
 	}
 
 	[CallerCount(0)]
@@ -274,14 +274,14 @@ public partial class Match : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 940614L, XrefRangeEnd = 940617L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool EnqueueMessageForReconnect(Soldedex.utils.ids.AccountID accountID, Soldedex.json.events.DWDEvent message)
+	public unsafe bool EnqueueMessageForReconnect(Soldedex.utils.ids.AccountID accountID, Soldedex.json.events.SOLNEREXEvent message)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(accountID);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(message);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_EnqueueMessageForReconnect_Private_Boolean_AccountID_DWDEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_EnqueueMessageForReconnect_Private_Boolean_AccountID_SOLNEREXEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -304,13 +304,13 @@ public partial class Match : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetMessageDispatcher(Il2CppSystem.Action<Soldedex.utils.ids.AccountID, Soldedex.json.events.DWDEvent> dispatcher)
+	public unsafe void SetMessageDispatcher(Il2CppSystem.Action<Soldedex.utils.ids.AccountID, Soldedex.json.events.SOLNEREXEvent> dispatcher)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(dispatcher);
-		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetMessageDispatcher_Public_Void_Action_2_AccountID_DWDEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetMessageDispatcher_Public_Void_Action_2_AccountID_SOLNEREXEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }
