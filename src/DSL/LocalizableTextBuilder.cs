@@ -28,6 +28,7 @@ namespace Soldedex.DSL
         private static readonly IntPtr NativeMethodInfoPtr_WithVar_Public_LocalizableTextBuilder_String_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_Build_Public_Virtual_Final_New_LocalizableTextVariables_ScriptContext_0;
         private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_LocalizableTextBuilder_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Command_Public_LocalizableTextBuilder_0;
         [CallerCount(4)]
         [CachedScanResults(RefRangeStart = 953219, RefRangeEnd = 953223, XrefRangeStart = 953198, XrefRangeEnd = 953219, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe LocalizableTextBuilder(string key) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Soldedex.DSL.LocalizableTextBuilder>.NativeClassPtr))
@@ -107,6 +108,19 @@ namespace Soldedex.DSL
         }
 
         /// <summary>
+        /// Turns the text into the prompt for a choice of commands; it changes this builder, and
+        /// the builder it returns may be dropped.
+        /// </summary>
+        public unsafe Soldedex.DSL.LocalizableTextBuilder Command()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizableTextBuilder.NativeMethodInfoPtr_Command_Public_LocalizableTextBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Soldedex.DSL.LocalizableTextBuilder>(intPtr) : null;
+        }
+
+        /// <summary>
         /// This lets a plain string key stand wherever a builder is expected. A zero result from
         /// native code becomes null.
         /// </summary>
@@ -151,6 +165,8 @@ namespace Soldedex.DSL
             LocalizableTextBuilder.NativeMethodInfoPtr_WithVar_Public_LocalizableTextBuilder_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Soldedex.DSL.LocalizableTextBuilder>.NativeClassPtr, 100664568);
             LocalizableTextBuilder.NativeMethodInfoPtr_Build_Public_Virtual_Final_New_LocalizableTextVariables_ScriptContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Soldedex.DSL.LocalizableTextBuilder>.NativeClassPtr, 100664569);
             LocalizableTextBuilder.NativeMethodInfoPtr_op_Implicit_Public_Static_LocalizableTextBuilder_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Soldedex.DSL.LocalizableTextBuilder>.NativeClassPtr, 100664570);
+            // No token is known for Command, so it is resolved by name.
+            LocalizableTextBuilder.NativeMethodInfoPtr_Command_Public_LocalizableTextBuilder_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Soldedex.DSL.LocalizableTextBuilder>.NativeClassPtr, false, "Command", "Soldedex.DSL.LocalizableTextBuilder");
         }
 
         public unsafe Il2CppSystem.Func<Soldedex.DSL.ScriptContext, string> _keyFunc

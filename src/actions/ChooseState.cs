@@ -127,6 +127,22 @@ namespace Soldedex.actions
         {
         }
 
+        /// <summary>
+        /// Allocates a native object for ChooseStateBuilder, which fills it; no native constructor
+        /// takes no arguments, so none runs.
+        /// </summary>
+        public ChooseState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChooseState>.NativeClassPtr))
+        {
+        }
+
+        // Values only managed code (ChooseStateBuilder) sets and reads; the choices themselves are
+        // _stateNameLookup.
+        public bool _undoable;
+        public entities.ai.AISelectionEvaluator evaluator;
+        public utils.localization.LocalizableTextVariables prompt;
+        public System.Collections.Generic.List<string> hotkeys = new System.Collections.Generic.List<string>();
+        public string kind;
+
         public unsafe Il2CppSystem.Nullable<int> _choice
         {
             // Reads the field in place by boxing the raw bytes at this object's address plus the

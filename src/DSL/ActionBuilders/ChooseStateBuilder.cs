@@ -72,22 +72,23 @@ public class ChooseStateBuilder : ActionBuilder
     public override Soldedex.actions.Action Build(ScriptContext context)
     {
         ChooseState action = new ChooseState();
+        List<string> choices = new List<string>();
         action._undoable = _undoable;
         action.evaluator = this._evaluator;
         
         // Set prompt
         if (_prompt != null)
         {
-            action.prompt = _prompt.Build();
+            action.prompt = _prompt.Build(context);
         }
         else if (_autoCreateUndo)
         {
             // The generated prompt is stored back into _prompt, so later Build calls on this
             // builder reuse it and skip this branch.
-            _prompt = context.Text().Choose().Of()._choice;
+            _prompt = Grammar.Choice.Of(Array.Empty<ButtonBuilder>())._prompt;
             if(_buttons.Length > 0)
                 _prompt.Command(); 
-            action.prompt = _prompt.Build();
+            action.prompt = _prompt.Build(context);
         }
         
         // add buttons that can be run or are forced
@@ -95,12 +96,12 @@ public class ChooseStateBuilder : ActionBuilder
         {
             if (this._buttons[i].CanBeRun(context))
             {
-                action.choices.Add(this._buttons[i].command);
+                choices.Add(this._buttons[i].command);
                 action.hotkeys.Add(this._buttons[i].text);
             } 
             else if (this._buttons[i].forceCommand)
             {
-                action.choices.Add(this._buttons[i].command);
+                choices.Add(this._buttons[i].command);
                 action.hotkeys.Add(this._buttons[i].text);
             } 
         }
@@ -109,7 +110,7 @@ public class ChooseStateBuilder : ActionBuilder
         // option, e.g. kind "LordState" gives hotkey "(all)" and "Foo" gives "(foo)".
         if (_buttons.Length == 0)
         {
-            action.choices.Add(this._kind);
+            choices.Add(this._kind);
             action.hotkeys.Add("("+(_kind == "ChooseState"?"ok":(_kind == "LordState"?"all":_kind.ToLower()))+")");
         }
         
@@ -117,9 +118,9 @@ public class ChooseStateBuilder : ActionBuilder
         if (_kind != "ChooseState")
         {
             action.kind = _kind;
-            ((ActionState)action).kind = _kind;
         }
         
+        action._stateNameLookup = new Il2CppStringArray(choices.ToArray());
         return (Soldedex.actions.Action)action;
     }
 }

@@ -24,6 +24,20 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// Allocates a new native object and runs the native constructor on it with the button array.
+    /// </summary>
+    public unsafe CustomChoiceButtonTargetBuilder(Il2CppReferenceArray<ButtonBuilder> buttons)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomChoiceButtonTargetBuilder>.NativeClassPtr))
+    {
+        nint* ptr = stackalloc nint[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
+        IL2CPP.il2cpp_runtime_invoke(
+            NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_ButtonBuilder_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
+        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+    }
+
+    /// <summary>
     /// Wraps an existing native object; nothing is allocated or initialized here.
     /// </summary>
     public CustomChoiceButtonTargetBuilder(IntPtr pointer) : base(pointer)

@@ -224,6 +224,20 @@ public partial class CustomChoiceTargetBuilder : Object
 	}
 
 	/// <summary>
+	/// Allocates a new native object and runs the native constructor on it; the slots follow the
+	/// native parameter order: the flag, then the button array.
+	/// </summary>
+	public unsafe CustomChoiceTargetBuilder(bool oldWay, Il2CppReferenceArray<ValueTuple<LocalizableText, bool>> buttons) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomChoiceTargetBuilder>.NativeClassPtr))
+	{
+		nint* ptr = stackalloc nint[2];
+		*ptr = (nint)(&oldWay);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(buttons);
+		nint exception;
+		IL2CPP.il2cpp_runtime_invoke(CustomChoiceTargetBuilder.NativeMethodInfoPtr__ctor_Public_Void_Boolean_Il2CppReferenceArray_1_ValueTuple_2_LocalizableText_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
 	/// This constructor wraps an existing native object by pointer and does not create a new one on
 	/// the native side.
 	/// </summary>
