@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 
 #nullable disable
 
@@ -27,6 +28,20 @@ public abstract class Change : Il2CppSystem.Object
     public Change(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    /// <summary>
+    /// Invokes the generic native method closed over T (static, so the instance is zero); a value
+    /// type value is passed by its address, a reference by its object pointer.
+    /// </summary>
+    public static unsafe ChangeAttributeBuilder<T> Attribute<T>(Soldedex.attributes.AttributeDefinition<T> attr, T value)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(attr);
+        args[1] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : (value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase));
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Attribute_Public_Static_ChangeAttributeBuilder_1_T_AttributeDefinition_1_T_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ChangeAttributeBuilder<T>>(result);
     }
 
     /// <summary>

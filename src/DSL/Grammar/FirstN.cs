@@ -29,6 +29,20 @@ namespace Soldedex.DSL.Grammar
 			FirstN.NativeMethodInfoPtr_From_Public_Static_QuantifiedFromPhrase_Int32_FromPhrase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FirstN>.NativeClassPtr, 100664803);
 		}
 
+		/// <summary>
+		/// Static, so the instance is zero; the amount goes by its address, the phrase by its pointer.
+		/// </summary>
+		public unsafe static QuantifiedFromPhrase From(int amount, FromPhrase other)
+		{
+			IntPtr* arguments = stackalloc IntPtr[2];
+			arguments[0] = (IntPtr)(&amount);
+			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(other);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FirstN.NativeMethodInfoPtr_From_Public_Static_QuantifiedFromPhrase_Int32_FromPhrase_0, IntPtr.Zero, (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<QuantifiedFromPhrase>(result);
+		}
+
 		public FirstN(IntPtr pointer) : base(pointer)
 		{
 		}
