@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Soldedex.DSL;
@@ -26,6 +27,15 @@ public class GenericStateMachineAction : Soldedex.actions.Action
     /// </summary>
     public GenericStateMachineAction(IntPtr pointer)
         : base(pointer) { }
+
+    /// <summary>
+    /// A managed subclass (StateMachineAction&lt;T&gt;): a native object of its own injected class.
+    /// </summary>
+    protected GenericStateMachineAction()
+        : base(ClassInjector.DerivedConstructorPointer<GenericStateMachineAction>())
+    {
+        ClassInjector.DerivedConstructorBody(this);
+    }
 
     [CallerCount(896)]
     [CachedScanResults(RefRangeStart = 952115, RefRangeEnd = 953011, XrefRangeStart = 952113, XrefRangeEnd = 952115, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

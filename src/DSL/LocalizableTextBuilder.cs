@@ -132,6 +132,19 @@ namespace Soldedex.DSL
         {
         }
 
+        /// <summary>
+        /// Values a script sets on a prompt: the id its choice is evaluated under and the action its
+        /// buttons answer with.
+        /// </summary>
+        public PromptProps Props { get; } = new PromptProps();
+
+        public class PromptProps
+        {
+            public string customID;
+
+            public Soldedex.DSL.CustomChoiceGrammar.ButtonActionBuilder action;
+        }
+
         static unsafe LocalizableTextBuilder()
         {
             // The native class pointer must be resolved first, because every field and method

@@ -50,6 +50,22 @@ public class ScriptContext<T> : ScriptContext where T : Enum, new()
 	{
 	}
 
+	/// <summary>
+	/// Runs the native constructor: the match, the ability and the state data go as object
+	/// pointers, the current state, a value, as a pointer to it.
+	/// </summary>
+	public unsafe ScriptContext(Match match, AbilityDefinition ability, StateDataMap<T> stateData, T currentState)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScriptContext<T>>.NativeClassPtr))
+	{
+		void** args = stackalloc void*[4];
+		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(match);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateData);
+		args[3] = Unsafe.AsPointer(ref currentState);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_AbilityDefinition_StateDataMap_1_T_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 953393, XrefRangeEnd = 953417, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override U CurrentState<U>()

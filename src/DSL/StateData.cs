@@ -144,6 +144,21 @@ public class StateData : global::Il2CppSystem.Object
     }
 
     /// <summary>
+    /// The value of a nullable attribute, or defaultValue where it has none. The default goes as a
+    /// pointer to the value and the result comes back boxed.
+    /// </summary>
+    public unsafe T GetAttributeValue<T>(global::Soldedex.attributes.AttributeDefinition<Il2CppSystem.Nullable<T>> definition, T defaultValue) where T : unmanaged
+    {
+        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* __args = stackalloc IntPtr[2];
+        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(definition);
+        __args[1] = (IntPtr)(&defaultValue);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttributeValue_Public_T_AttributeDefinition_1_Nullable_1_T_T_0<T>.Pointer, __thisPtr, (void**)__args, out var __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(__result, false, true);
+    }
+
+    /// <summary>
     /// Produces the saveable form of this state data. A zero native result becomes null.
     /// </summary>
     [CallerCount(1), CachedScanResults(RefRangeStart = 953509, RefRangeEnd = 953510, XrefRangeStart = 953504, XrefRangeEnd = 953509, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -60,6 +60,20 @@ namespace Soldedex.DSL
         }
 
         /// <summary>
+        /// A state that managed code defines (ScriptBuilder&lt;T&gt;): run in a context, it names the
+        /// state that follows (a T, boxed), or null to end the script. No native constructor runs.
+        /// </summary>
+        public StateMachineState(System.Func<ScriptContext, object> nextState)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StateMachineState>.NativeClassPtr))
+        {
+            _nextState = nextState;
+        }
+
+        private readonly System.Func<ScriptContext, object> _nextState;
+
+        public object NextState(ScriptContext context) => _nextState(context);
+
+        /// <summary>
         /// Wraps an existing native state without invoking its constructor.
         /// </summary>
         public StateMachineState(nint pointer)

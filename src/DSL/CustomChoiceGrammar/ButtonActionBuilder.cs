@@ -42,6 +42,20 @@ namespace Soldedex.DSL.CustomChoiceGrammar
         /// <summary>
         /// Wraps an existing native instance and does not run the native constructor.
         /// </summary>
+        /// <summary>
+        /// A button action that managed code describes by its values; no native constructor runs.
+        /// </summary>
+        public ButtonActionBuilder() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonActionBuilder>.NativeClassPtr))
+        {
+        }
+
+        public CustomChoiceActionTypes actionType;
+
+        /// <summary>
+        /// The id the buttons were registered under.
+        /// </summary>
+        public string customID;
+
         public ButtonActionBuilder(IntPtr pointer) : base(pointer)
 		{
 		}

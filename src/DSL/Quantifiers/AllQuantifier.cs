@@ -45,7 +45,7 @@ public class AllQuantifier : Quantifier
     }
     
     [CallerCount(0)]
-    public override unsafe Il2CppReferenceArray<Entity>? QuantifyEntities(Soldedex.DSL.Queries.ScriptContext context, Il2CppReferenceArray<Entity> entities)
+    public override unsafe Il2CppReferenceArray<Entity>? QuantifyEntities(Soldedex.DSL.ScriptContext context, Il2CppReferenceArray<Entity> entities)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* arguments = stackalloc nint[2];

@@ -66,7 +66,7 @@ public abstract class ScriptQueryGrammar : Il2CppSystem.Object
         [CallerCount(6)]
         [CachedScanResults(RefRangeStart = 627977, RefRangeEnd = 627983, XrefRangeStart = 627977,
             XrefRangeEnd = 627983, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-        public unsafe Il2CppSystem.IAsyncResult? BeginInvoke(Soldedex.DSL.Queries.ScriptContext context,
+        public unsafe Il2CppSystem.IAsyncResult? BeginInvoke(Soldedex.DSL.ScriptContext context,
             Il2CppSystem.AsyncCallback? callback, Il2CppSystem.Object? @object)
         {
             // Fails early with a managed exception if this wrapper has no native object, before
@@ -104,7 +104,7 @@ public abstract class ScriptQueryGrammar : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        public unsafe T Invoke(Soldedex.DSL.Queries.ScriptContext context)
+        public unsafe T Invoke(Soldedex.DSL.ScriptContext context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* arguments = stackalloc nint[1];
@@ -119,7 +119,7 @@ public abstract class ScriptQueryGrammar : Il2CppSystem.Object
         /// Lets a managed Func be passed wherever a ScriptQuery&lt;T&gt; is expected; the
         /// conversion builds a native delegate around it.
         /// </summary>
-        public static implicit operator ScriptQuery<T>(System.Func<Soldedex.DSL.Queries.ScriptContext, T> function)
+        public static implicit operator ScriptQuery<T>(System.Func<Soldedex.DSL.ScriptContext, T> function)
         {
             return DelegateSupport.ConvertDelegate<ScriptQuery<T>>(function);
         }

@@ -13,7 +13,7 @@ namespace Soldedex.DSL.ScriptBuilders
     /// Wrapper for the native generic script interface; T is the enum type naming the script's
     /// states.
     /// </summary>
-    public class IScript<T> : Il2CppObjectBase where T : System.Enum, new()
+    public class IScript<T> : Il2CppObjectBase where T : struct, System.Enum
     {
         static IScript()
         {

@@ -56,27 +56,32 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
         // when resuming.
         var stateDataDict = new Il2CppSystem.Collections.Generic.Dictionary<T, StateData>();
         foreach (var kvp in stateDataNames)
-            stateDataDict[kvp.Key.ToEnum<T>()] = kvp.Value;
-        var abilityDef = abilityEntityID.GetEntity().GetComponent<AbilityDefinition>();
+            stateDataDict[kvp.Key.ToEnum<T>()] = new StateData(kvp.Value.Attributes);
+        var abilityDef = match.GetEntity<AbilityDefinition>(abilityEntityID);
         // Building sets the action to the starting state; it is overwritten below with the saved
         // state name.
         var stateAction = (StateMachineAction<T>)this.BuildAsAbility(match, abilityDef); // set to first node
         stateAction.CurrentEnumState = currentStateName.ToEnum<T>();
+        stateAction.StateData = new StateDataMap<T>(stateDataDict);
         return stateAction;
     }
 
     public override GenericStateMachineAction Build(Match match) { 
-        // Return value is ignored; the call runs only for its side effects on the match.
-        _startingState(match, null);
+        var (startState, stateData) = _startingState(match, null);
         var action = new StateMachineAction<T>(_id, _states, _transitions);
-        action.CurrentEnumState = _currentBuilderState;
+        action.CurrentEnumState = startState;
+        action.StateData = stateData;
+        action.Match = match;
         return action;
     }
 
     public override GenericStateMachineAction BuildAsAbility(Match match, AbilityDefinition ability) {
-        _startingState(match, ability);
+        var (startState, stateData) = _startingState(match, ability);
         var action = new StateMachineAction<T>(_id, _states, _transitions);
-        action.CurrentEnumState = _currentBuilderState;
+        action.CurrentEnumState = startState;
+        action.StateData = stateData;
+        action.Match = match;
+        action.Ability = ability;
         return action;
     }
 
@@ -97,15 +102,13 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
     /// Adds an action to the current state of the builder.
     /// </summary>
     public ScriptBuilder<T> Then(ActionBuilder actionBuilder) {
-        var actionReaction = actionBuilder.ToEvent();
         var transition = GetNextState();
 
         // Add throws if the current state already has a handler, so each state can be defined by
-        // only one of these calls.
+        // only one of these calls. The state's action is built from its builder each time it runs.
         _states.Add(_currentBuilderState, new StateMachineState(context => {
-            actionReaction(context);
             return transition;
-        }));
+        }) { _builder = actionBuilder });
 
         // On the last enum member the builder state stays put, so a further call on it would hit
         // the duplicate key.
@@ -124,7 +127,7 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
         // Returning the same state keeps the machine here until the predicate fails, then it moves
         // on.
         _states.Add(stayInState, new StateMachineState(context =>
-            whileCondition(context) switch {
+            whileCondition.IsValid(context) switch {
                 true => stayInState,
                 _ => nextState
             }));
@@ -144,7 +147,7 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
         // A null result is returned while not cancelled; cancellation jumps to the next declared
         // state.
         _states.Add(lastState, new StateMachineState(context => {
-            return (wasCancelled(context) switch {
+            return (wasCancelled.IsValid(context) switch {
                 true => nextState,
                 _ => null,
             });
@@ -164,7 +167,7 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
         // Indexer assignment replaces any handler already set for this state, unlike the other
         // calls, and the builder state is not advanced.
         _states[lastState] = new StateMachineState(context =>
-            context.GetStateData<bool?>(StateDatabase.Cancelled)?.Value switch
+            context.GetCurrentStateData()?.GetAttributeValue(StateDatabase.Cancelled, false) switch
             {
                 true => fallbackState ?? default(T)!,
                 _ => null
@@ -192,7 +195,7 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
         // 1) Give the prompt an ID so we can route events back
         prompt.Props.customID = $"Prompt_{Guid.NewGuid()}";
         this._states.Add(current, new StateMachineState(context => {
-            if (context.StateData.Contains(StateDatabase.Cancelled) && context.StateData.GetValue<bool>(StateDatabase.Cancelled).Value) {
+            if (context.GetCurrentStateData().GetAttributeValue(StateDatabase.Cancelled, false)) {
                 return nextState;
             }
             // Buttons are registered each time the state runs, so every run gets a fresh
@@ -201,7 +204,7 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
             prompt.Props.action = new ButtonActionBuilder() { actionType = CustomChoiceActionTypes.onButton, customID = id };
             
             // 3) Play the prompt (blocks the action tree)
-            GameManager.Instance.DialogueManager.Play(prompt.Build());
+            GameManager.Instance.DialogueManager.Play(prompt.Build(context));
 
             // 4) Decide & run
             var result = evaluator.EvaluateChoiceStrings(prompt.Props.customID);
