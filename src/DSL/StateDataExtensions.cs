@@ -52,6 +52,22 @@ namespace Soldedex.DSL
 
         private static readonly IntPtr NativeMethodInfoPtr_AddEntityIDsList_Public_Static_StateData_StateData_AttributeDefinition_1_List_1_EntityID_Il2CppReferenceArray_1_EntityID_0;
 
+        private static readonly IntPtr NativeClassPtr;
+
+        /// <summary>
+        /// No tokens are known for these helpers, so the class and its methods are found by name;
+        /// each overload passes its own argument types.
+        /// </summary>
+        static StateDataExtensions()
+        {
+            NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.DSL", "StateDataExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_AddEntityIDs_Public_Static_StateData_StateData_AttributeDefinition_1_Il2CppReferenceArray_1_EntityID_IEnumerable_1_EntityID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddEntityIDs", "Soldedex.DSL.StateData", "Soldedex.DSL.StateData", "Soldedex.attributes.AttributeDefinition<Soldedex.utils.ids.EntityID[]>", "System.Collections.Generic.IEnumerable<Soldedex.utils.ids.EntityID>");
+            NativeMethodInfoPtr_AddEntityIDs_Public_Static_StateData_StateData_AttributeDefinition_1_Il2CppReferenceArray_1_EntityID_Il2CppReferenceArray_1_EntityID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddEntityIDs", "Soldedex.DSL.StateData", "Soldedex.DSL.StateData", "Soldedex.attributes.AttributeDefinition<Soldedex.utils.ids.EntityID[]>", "Soldedex.utils.ids.EntityID[]");
+            NativeMethodInfoPtr_AddEntityIDsList_Public_Static_StateData_StateData_AttributeDefinition_1_List_1_EntityID_IEnumerable_1_EntityID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddEntityIDsList", "Soldedex.DSL.StateData", "Soldedex.DSL.StateData", "Soldedex.attributes.AttributeDefinition<System.Collections.Generic.List<Soldedex.utils.ids.EntityID>>", "System.Collections.Generic.IEnumerable<Soldedex.utils.ids.EntityID>");
+            NativeMethodInfoPtr_AddEntityIDsList_Public_Static_StateData_StateData_AttributeDefinition_1_List_1_EntityID_Il2CppReferenceArray_1_EntityID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddEntityIDsList", "Soldedex.DSL.StateData", "Soldedex.DSL.StateData", "Soldedex.attributes.AttributeDefinition<System.Collections.Generic.List<Soldedex.utils.ids.EntityID>>", "Soldedex.utils.ids.EntityID[]");
+        }
+
         /// <summary>
         /// The native method is static, so null is passed as the instance. The three slots in the
         /// argument block follow the native parameter order: data, attributeDef, targets.
@@ -198,6 +214,19 @@ namespace Soldedex.DSL
             private static readonly IntPtr NativeMethodInfoPtr__AddEntityIDs_b__0_0_Internal_Il2CppReferenceArray_1_EntityID_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__AddEntityIDsList_b__2_0_Internal_List_1_EntityID_0;
+
+            static __c()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<StateDataExtensions.__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(StateDataExtensions.NativeClassPtr, "<>c");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<StateDataExtensions.__c>.NativeClassPtr);
+                IntPtr classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<StateDataExtensions.__c>.NativeClassPtr;
+                NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9");
+                NativeFieldInfoPtr___9__0_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__0_0");
+                NativeFieldInfoPtr___9__2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__2_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__AddEntityIDs_b__0_0_Internal_Il2CppReferenceArray_1_EntityID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<AddEntityIDs>b__0_0", "Soldedex.utils.ids.EntityID[]");
+                NativeMethodInfoPtr__AddEntityIDsList_b__2_0_Internal_List_1_EntityID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<AddEntityIDsList>b__2_0", "System.Collections.Generic.List<Soldedex.utils.ids.EntityID>");
+            }
 
             /// <summary>
             /// Allocates and constructs a native instance. The shared one is normally read through

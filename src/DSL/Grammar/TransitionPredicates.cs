@@ -83,6 +83,22 @@ namespace Soldedex.DSL.Grammar
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_StateData_ScriptContext_PDM_0;
 
+		private static readonly IntPtr NativeClassPtr;
+
+		/// <summary>
+		/// No tokens are known for this class, so its field and methods are found by name; the generic
+		/// ones are closed per T in the stores below.
+		/// </summary>
+		static TransitionPredicates()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.DSL.Grammar", "TransitionPredicates");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeFieldInfoPtr_Selection = IL2CPP.GetIl2CppField(NativeClassPtr, "Selection");
+			NativeMethodInfoPtr_PreviousState_Public_Static_StateDataFromPhrase_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "PreviousState", "Soldedex.DSL.StateDataFromPhrase");
+			NativeMethodInfoPtr_WasCancelled_Public_Static_TransitionPredicate_StateDataFromPhrase_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WasCancelled", "Soldedex.DSL.TransitionPredicate", "Soldedex.DSL.StateDataFromPhrase");
+			NativeMethodInfoPtr_Method_Internal_Static_StateData_ScriptContext_PDM_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Method_Internal_Static_StateData_ScriptContext_PDM_0", "Soldedex.DSL.StateData", "Soldedex.DSL.ScriptContext");
+		}
+
 		/// <summary>
 		/// Holder for a shared instance __9 and a delegate body that maps a script context to state
 		/// data.
@@ -140,6 +156,15 @@ namespace Soldedex.DSL.Grammar
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr___cctor_b__3_0_Internal_StateData_ScriptContext_0;
+
+			static __c()
+			{
+				Il2CppClassPointerStore<TransitionPredicates.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TransitionPredicates.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransitionPredicates.__c>.NativeClassPtr);
+				TransitionPredicates.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransitionPredicates.__c>.NativeClassPtr, "<>9");
+				TransitionPredicates.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransitionPredicates.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+				TransitionPredicates.__c.NativeMethodInfoPtr___cctor_b__3_0_Internal_StateData_ScriptContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransitionPredicates.__c>.NativeClassPtr, false, "<.cctor>b__3_0", "Soldedex.DSL.StateData", "Soldedex.DSL.ScriptContext");
+			}
 		}
 
 		[ObfuscatedName("Soldedex.DSL.Grammar.TransitionPredicates+<>c__DisplayClass2_0")]
@@ -197,6 +222,15 @@ namespace Soldedex.DSL.Grammar
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ScriptContext_PDM_0;
+
+			static __c__DisplayClass2_0()
+			{
+				Il2CppClassPointerStore<TransitionPredicates.__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TransitionPredicates.NativeClassPtr, "<>c__DisplayClass2_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransitionPredicates.__c__DisplayClass2_0>.NativeClassPtr);
+				TransitionPredicates.__c__DisplayClass2_0.NativeFieldInfoPtr_fromPhrase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransitionPredicates.__c__DisplayClass2_0>.NativeClassPtr, "fromPhrase");
+				TransitionPredicates.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransitionPredicates.__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				TransitionPredicates.__c__DisplayClass2_0.NativeMethodInfoPtr_Method_Internal_Boolean_ScriptContext_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransitionPredicates.__c__DisplayClass2_0>.NativeClassPtr, false, "Method_Internal_Boolean_ScriptContext_PDM_0", "System.Boolean", "Soldedex.DSL.ScriptContext");
+			}
 		}
 
 		/// <summary>
@@ -205,12 +239,12 @@ namespace Soldedex.DSL.Grammar
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_PreviousState_Public_Static_StateDataFromPhrase_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(TransitionPredicates.NativeMethodInfoPtr_PreviousState_Public_Static_StateDataFromPhrase_0, TransitionPredicates.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_Method_Internal_Static_StateData_ScriptContext_PDM_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(TransitionPredicates.NativeMethodInfoPtr_Method_Internal_Static_StateData_ScriptContext_PDM_0, TransitionPredicates.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 	}
 }

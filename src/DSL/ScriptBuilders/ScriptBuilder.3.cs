@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Soldedex.utils;
 using Soldedex.DSL.ActionBuilders;
@@ -26,6 +27,8 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
     private T _currentBuilderState;
 
     public ScriptBuilder(ScriptBuilderID id, Func<Match, (T startState, StateDataMap<T> stateDataMap)> func) {
+        // The native object now belongs to this instance, so the pool hands this builder back for it.
+        ClassInjector.DerivedConstructorBody(this);
         _id = id;
         // The start function is invoked once here with a null match only to read the starting
         // state, so it must tolerate a null match.
@@ -38,6 +41,7 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
         _transitions = new Dictionary<T, ConditionalStateTransition<T>>();
     }
     public ScriptBuilder(ScriptBuilderID id, Func<Match, AbilityDefinition, (T, StateDataMap<T>)> func) {
+        ClassInjector.DerivedConstructorBody(this);
         _id = id;
         // Called with null match and ability just to learn the starting state; the function must
         // handle both being null.
