@@ -49,6 +49,22 @@ namespace Soldedex.gameLogs
             return Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>>(result);
         }
 
+        /// <summary>
+        /// Allocates a native object and runs its constructor with the index of the log to cancel
+        /// (passed by address) and the match.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe CancelGameLog(int logToCancel, global::Soldedex.Match m)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CancelGameLog>.NativeClassPtr))
+        {
+            global::System.IntPtr exception;
+            void** arguments = stackalloc void*[2];
+            arguments[0] = &logToCancel;
+            arguments[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(m);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public CancelGameLog(global::System.IntPtr pointer) : base(pointer)
         {
         }

@@ -8,7 +8,23 @@ namespace Soldedex.gameLogs;
 
 public class GameLog : ObjectAttributes
 {  
-    
+    /// <summary>
+    /// The log's text; set and read on the managed side only.
+    /// </summary>
+    public string Text { get; set; }
+
+    /// <summary>
+    /// The variables the text is filled with; null when none were given.
+    /// </summary>
+    public LocalizableTextVariables TV { get; set; }
+
+    /// <summary>
+    /// Wraps an existing native log; Text and TV stay unset.
+    /// </summary>
+    public GameLog(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public GameLog(string text, TextVariables tv = null)
     {        
         Text = text;
@@ -17,8 +33,7 @@ public class GameLog : ObjectAttributes
 
     public GameLog(LocalizableTextVariables text)
     {
-        // TV is not set here, so ToSerializedLog may pass null text variables.
-        Text = text;
+        TV = text;
     }
 
 

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Soldedex.entities;
 
 namespace Soldedex.gameLogs;
@@ -18,6 +19,21 @@ public static class HasGameLogsUtils
     private static readonly nint NativeMethodInfoPtr_addGameLog_Public_Static_Action_MatchWithGameLogs_GameLog_0;
 
     private static readonly nint NativeMethodInfoPtr_nextGameLogIndex_Public_Static_Int32_MatchWithGameLogs_0;
+
+    /// <summary>
+    /// A static class cannot be a type argument of the class pointer store, so its native class is
+    /// kept here; the nested lambda holder is looked up under it.
+    /// </summary>
+    private static readonly nint NativeClassPtr;
+
+    static HasGameLogsUtils()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.gameLogs", "HasGameLogsUtils");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        // No metadata tokens are written for these generic helpers, so they are resolved by name.
+        NativeMethodInfoPtr_addGameLog_Public_Static_Action_MatchWithGameLogs_GameLog_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "addGameLog", "Soldedex.actions.Action", "MatchWithGameLogs", "Soldedex.gameLogs.GameLog");
+        NativeMethodInfoPtr_nextGameLogIndex_Public_Static_Int32_MatchWithGameLogs_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "nextGameLogIndex", "System.Int32", "MatchWithGameLogs");
+    }
 
     /// <summary>
     /// Native holder for cached lambdas of the generic helpers; its native name is kept in the
@@ -34,6 +50,20 @@ public static class HasGameLogsUtils
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
         private static readonly nint NativeMethodInfoPtr__nextGameLogIndex_b__1_0_Internal_Int32_SerializedGameLog_0;
+
+        static __c__1()
+        {
+            // The nested generic holder is found under the outer class and closed over the native
+            // class of MatchWithGameLogs, which must already be registered.
+            Il2CppClassPointerStore<__c__1<MatchWithGameLogs>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(HasGameLogsUtils.NativeClassPtr, "<>c__1`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MatchWithGameLogs>.NativeClassPtr)) })).TypeHandle.value);
+            nint classPtr = Il2CppClassPointerStore<__c__1<MatchWithGameLogs>>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
+            NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__1_0");
+            // No metadata tokens are written for these members, so they are resolved by name.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__nextGameLogIndex_b__1_0_Internal_Int32_SerializedGameLog_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<nextGameLogIndex>b__1_0", "System.Int32", "Soldedex.gameLogs.SerializedGameLog");
+        }
 
         /// <summary>
         /// Shared singleton instance used as the target of the cached delegate; read and written

@@ -21,11 +21,11 @@ public class SerializedCancelGameLog : SerializedAction
     public int Index;
 
     /// <summary>
-    /// Only Index reaches the new action; the match is ignored, so every generated action carries
-    /// the same relative offset.
+    /// Index and the match reach the new action; the index stays relative, so every generated
+    /// action carries the same offset.
     /// </summary>
-    protected override Soldedex.actions.Action GenAction(Match match)
+    public override Soldedex.actions.Action GenAction(Match match)
     {
-        return new CancelGameLog(Index);
+        return new CancelGameLog(Index, match);
     }
 }

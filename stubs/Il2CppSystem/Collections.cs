@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using NativeRuntime;
 
 namespace Il2CppSystem.Collections
@@ -82,6 +83,8 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public void Add(T item) => items.Add(item);
+
+        public Il2CppArrayBase<T> ToArray() => Il2CppArrayBase<T>.From(items.ToArray());
 
         public override System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 

@@ -34,6 +34,14 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
+        /// <summary>A new native array of the kind that fits T (reference, string or value elements) holding the items.</summary>
+        internal static Il2CppArrayBase<T> From(T[] items)
+        {
+            if (typeof(T) == typeof(string)) return (Il2CppArrayBase<T>)(object)new Il2CppStringArray((string[])(object)items);
+            Type kind = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(kind.MakeGenericType(typeof(T)), new object[] { items });
+        }
+
         protected static IntPtr Allocate(long size, int elementSize)
             => Native.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, size, elementSize);
     }
