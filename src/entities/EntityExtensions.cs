@@ -40,6 +40,22 @@ public static class EntityExtensions
 
 	private static readonly IntPtr NativeMethodInfoPtr_AsEntities_Public_Static_IEnumerable_1_TEntity_IEnumerable_1_EntityID_Match_0;
 
+	/// <summary>
+	/// Native class of EntityExtensions; a static class cannot be a type argument of the class
+	/// pointer store.
+	/// </summary>
+	private static readonly IntPtr NativeClassPtr;
+
+	static EntityExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.entities", "EntityExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		// No metadata tokens are known for the two AsEntities methods, so they are resolved by name
+		// and signature; the generic one is closed per TEntity by its method store.
+		NativeMethodInfoPtr_AsEntities_Public_Static_IEnumerable_1_Entity_IEnumerable_1_EntityID_Match_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsEntities", "System.Collections.Generic.IEnumerable<Soldedex.entities.Entity>", "System.Collections.Generic.IEnumerable<Soldedex.utils.ids.EntityID>", "Soldedex.Match");
+		NativeMethodInfoPtr_AsEntities_Public_Static_IEnumerable_1_TEntity_IEnumerable_1_EntityID_Match_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsEntities", "System.Collections.Generic.IEnumerable<TEntity>", "System.Collections.Generic.IEnumerable<Soldedex.utils.ids.EntityID>", "Soldedex.Match");
+	}
+
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 948158, RefRangeEnd = 948164, XrefRangeStart = 948143, XrefRangeEnd = 948158, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(6)]
 	public unsafe static global::Il2CppSystem.Collections.Generic.IEnumerable<Entity> AsEntities (this global::Il2CppSystem.Collections.Generic.IEnumerable<EntityID> entIDs, Match m)
@@ -56,11 +72,12 @@ public static class EntityExtensions
 	}
 
 	/// <summary>
-	/// Holds the native method pointer for AsEntities&lt;TEntity&gt;, one per TEntity.
+	/// Holds the native method pointer for AsEntities&lt;TEntity&gt;, one per TEntity, built on first
+	/// access by closing the generic method over the native class of TEntity.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_AsEntities_Public_Static_IEnumerable_1_TEntity_IEnumerable_1_EntityID_Match_0<TEntity>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(EntityExtensions.NativeMethodInfoPtr_AsEntities_Public_Static_IEnumerable_1_TEntity_IEnumerable_1_EntityID_Match_0, EntityExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEntity>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>
@@ -132,6 +149,17 @@ public static class EntityExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__AsEntities_b__0_Internal_IEnumerable_1_Entity_EntityID_0;
+
+		static __c__DisplayClass0_0()
+		{
+			Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(EntityExtensions.NativeClassPtr, "<>c__DisplayClass0_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass0_0>.NativeClassPtr);
+			NativeFieldInfoPtr_m = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass0_0>.NativeClassPtr, "m");
+			// No metadata tokens are known for these methods, so they are resolved by name and
+			// signature.
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__AsEntities_b__0_Internal_IEnumerable_1_Entity_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, "<AsEntities>b__0", "System.Collections.Generic.IEnumerable<Soldedex.entities.Entity>", "Soldedex.utils.ids.EntityID");
+		}
 	}
 
 	/// <summary>
@@ -191,5 +219,16 @@ public static class EntityExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__AsEntities_b__0_Internal_IEnumerable_1_TEntity_EntityID_0;
+
+		static __c__DisplayClass1_0()
+		{
+			// The nested class is found under EntityExtensions, then closed over TEntity's native
+			// class.
+			Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass1_0<TEntity>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(EntityExtensions.NativeClassPtr, "<>c__DisplayClass1_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEntity>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass1_0<TEntity>>.NativeClassPtr);
+			NativeFieldInfoPtr_m = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass1_0<TEntity>>.NativeClassPtr, "m");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass1_0<TEntity>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__AsEntities_b__0_Internal_IEnumerable_1_TEntity_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass1_0<TEntity>>.NativeClassPtr, false, "<AsEntities>b__0", "System.Collections.Generic.IEnumerable<TEntity>", "Soldedex.utils.ids.EntityID");
+		}
 	}
 }

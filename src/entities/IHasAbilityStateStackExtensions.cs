@@ -8,6 +8,18 @@ public static class IHasAbilityStateStackExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_StackTrace_Public_Static_String_IEnumerable_1_ActiveAbility_0;
 
+	// Native class of IHasAbilityStateStackExtensions; a static class cannot be a type argument of
+	// the class pointer store.
+	private static readonly IntPtr NativeClassPtr;
+
+	static IHasAbilityStateStackExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.entities", "IHasAbilityStateStackExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		// No metadata token is known for StackTrace, so it is resolved by name and signature.
+		NativeMethodInfoPtr_StackTrace_Public_Static_String_IEnumerable_1_ActiveAbility_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "StackTrace", "System.String", "System.Collections.Generic.IEnumerable<Soldedex.entities.ActiveAbility>");
+	}
+
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 949157, XrefRangeEnd = 949166, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe static string StackTrace(this Il2CppSystem.Collections.Generic.IEnumerable<ActiveAbility> abilityStack)

@@ -18,12 +18,27 @@ namespace Soldedex.entities
   public static class PlayerEntityUtils
   {
     /// <summary>
-    /// Method-info handles used by the invoke calls below; nothing in this class assigns them, so
-    /// they stay IntPtr.Zero unless set elsewhere.
+    /// Method-info handles used by the invoke calls below; the static constructor assigns them.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_PendingSelections_Public_Static_IEnumerable_1_PendingSelection_PlayerEntity_0;
     private static readonly IntPtr NativeMethodInfoPtr_RecordPendingSelection_Public_Static_Void_PlayerEntity_PendingSelection_0;
     private static readonly IntPtr NativeMethodInfoPtr_LastPendingSelections_Public_Static_IEnumerable_1_PendingSelection_PlayerEntity_0;
+
+    /// <summary>
+    /// Native class of PlayerEntityUtils; a static class cannot be a type argument of the class
+    /// pointer store.
+    /// </summary>
+    private static readonly IntPtr NativeClassPtr;
+
+    static PlayerEntityUtils()
+    {
+      NativeClassPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.entities", "PlayerEntityUtils");
+      IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+      // No metadata tokens are known for these methods, so they are resolved by name and signature.
+      NativeMethodInfoPtr_PendingSelections_Public_Static_IEnumerable_1_PendingSelection_PlayerEntity_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PendingSelections", "System.Collections.Generic.IEnumerable<Soldedex.data.PendingSelection>", "Soldedex.entities.PlayerEntity");
+      NativeMethodInfoPtr_RecordPendingSelection_Public_Static_Void_PlayerEntity_PendingSelection_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RecordPendingSelection", "System.Void", "Soldedex.entities.PlayerEntity", "Soldedex.data.PendingSelection");
+      NativeMethodInfoPtr_LastPendingSelections_Public_Static_IEnumerable_1_PendingSelection_PlayerEntity_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LastPendingSelections", "System.Collections.Generic.IEnumerable<Soldedex.data.PendingSelection>", "Soldedex.entities.PlayerEntity");
+    }
 
     [CallerCount(15)]
     [CachedScanResults(RefRangeStart = 948646, RefRangeEnd = 948661, XrefRangeStart = 948633, XrefRangeEnd = 948646, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -113,11 +113,11 @@ public class UndoNode<MatchWithUndos> : Entity where MatchWithUndos : Match
 	}
 
 	/// <summary>
-	/// Pointer is built on first access, by closing the ChangeAttribute method over the native type
-	/// of MatchWithUndos.
+	/// Pointer is built on first access, one per T, by closing the ChangeAttribute method over the
+	/// native type of the attribute value T.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_ChangeAttribute_Public_Action_AttributeDefinition_1_T_T_0
+	private sealed class MethodInfoStoreGeneric_ChangeAttribute_Public_Action_AttributeDefinition_1_T_T_0<T>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UndoNode<MatchWithUndos>.NativeMethodInfoPtr_ChangeAttribute_Public_Action_AttributeDefinition_1_T_T_0, Il2CppClassPointerStore<UndoNode<MatchWithUndos>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MatchWithUndos>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UndoNode<MatchWithUndos>.NativeMethodInfoPtr_ChangeAttribute_Public_Action_AttributeDefinition_1_T_T_0, Il2CppClassPointerStore<UndoNode<MatchWithUndos>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

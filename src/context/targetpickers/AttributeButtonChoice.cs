@@ -220,6 +220,17 @@ public partial class AttributeButtonChoice : TargetPicker<int>
       return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
   }
+  [CallerCount(0)]
+  public unsafe AttributeButtonChoice(Match m, bool forced, Il2CppReferenceArray<SerializableAttributes> buttons) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttributeButtonChoice>.NativeClassPtr))
+  {
+    // References go in as object pointers, the bool as a pointer to its value.
+    IntPtr* ptr = stackalloc IntPtr[3];
+    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(m);
+    ptr[1] = (IntPtr)(&forced);
+    ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(buttons);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_Boolean_Il2CppReferenceArray_1_SerializableAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+  }
   /// <summary>
   /// Convenience overload that copies the managed params array into a native reference array before
   /// calling the native constructor.

@@ -157,6 +157,23 @@ namespace Soldedex.context.targetpickers
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
 
+        // .ctor(Match m, Boolean forced, Boolean oldWay, Il2CppReferenceArray<ValueTuple<LocalizableText, Boolean>> buttons)
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public ChoiceOf(Match m, bool forced, bool oldWay, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>> buttons)
+            : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Soldedex.context.targetpickers.ChoiceOf>.NativeClassPtr))
+        {
+            var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
+            var __args = stackalloc IntPtr[4];
+            // References go in as object pointers, the two bools as pointers to their values.
+            __args[0] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+            __args[1] = (nint)(&forced);
+            __args[2] = (nint)(&oldWay);
+            __args[3] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(buttons);
+            var ___methodInfo_err = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_Boolean_Boolean_Il2CppReferenceArray_1_ValueTuple_2_LocalizableText_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
+        }
+
         /// <summary>
         /// Convenience overload that accepts a managed params array. It wraps the array in a native
         /// reference array and passes it to the constructor overload that takes one.
