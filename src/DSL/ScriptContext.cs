@@ -10,7 +10,7 @@ namespace Soldedex.DSL;
 /// Managed proxy for the native script context, which holds the match and the ability in native
 /// fields.
 /// </summary>
-public class ScriptContext : Il2CppSystem.Object
+public partial class ScriptContext : Il2CppSystem.Object
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_Match;
 

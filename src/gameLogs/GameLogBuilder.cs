@@ -3,7 +3,11 @@ using Soldedex.DSL;
 
 namespace Soldedex.gameLogs;
 
-public class GameLogBuilder
+/// <summary>
+/// Builds a game log from a key when a script runs. It crosses to native code (AddGameLogBuilder holds
+/// it), so it is an IL2CPP object whose native part the implicit base() call makes.
+/// </summary>
+public class GameLogBuilder : Il2CppSystem.Object
 {
     public Il2CppSystem.Func<ScriptContext, GameLog> _func;
 

@@ -37,6 +37,37 @@ public class IGameLogManager : Il2CppObjectBase
         return result;
     }
 
+    private static readonly System.Collections.Generic.Dictionary<nint, System.Collections.Generic.Dictionary<string, GameLog>> logsByManager = new();
+
+    /// <summary>
+    /// The logs this manager holds by key. The native manager keeps no keys, so the table lives on
+    /// the managed side, one per native manager object: every wrapper of it sees the same table.
+    /// </summary>
+    public System.Collections.Generic.Dictionary<string, GameLog> LogsByKey
+    {
+        get
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            lock (logsByManager)
+            {
+                if (!logsByManager.TryGetValue(self, out var logs))
+                {
+                    logs = new System.Collections.Generic.Dictionary<string, GameLog>();
+                    logsByManager[self] = logs;
+                }
+                return logs;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The log held under key; a key this manager does not hold throws KeyNotFoundException.
+    /// </summary>
+    public GameLog GetLog(string key)
+    {
+        return LogsByKey[key];
+    }
+
     static IGameLogManager()
     {
         // The class pointer must be stored before the method lookup below, which reads it.
