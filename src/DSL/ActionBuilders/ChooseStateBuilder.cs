@@ -4,6 +4,7 @@ using Soldedex.actions;
 using Soldedex.DSL.CustomChoiceGrammar;
 using Soldedex.entities;
 using Soldedex.entities.ai;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Soldedex.DSL.ActionBuilders;
@@ -24,6 +25,8 @@ public class ChooseStateBuilder : ActionBuilder
     
     public ChooseStateBuilder(Il2CppReferenceArray<ButtonBuilder> buttons)
     {
+        // The native object belongs to this instance, so the pool hands this builder back for it.
+        ClassInjector.DerivedConstructorBody(this);
         _buttons = buttons;
     }
 
