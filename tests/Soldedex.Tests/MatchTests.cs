@@ -136,7 +136,14 @@ public unsafe class MatchTests
         ids.Add(missing);
         Body(100663435, (self, a) => new Il2CppReferenceArray<Entity>(a.Object<Il2CppSystem.Collections.Generic.List<EntityID>>(0).Select(k => Lookup(self, k.Pointer)).ToArray()).Pointer);
         Body(100663437, (self, a) => ListOf(entity).Pointer);
-        Body(100663438, (self, a) => { closedOver = a.TypeArguments; return ListOf<PlayerEntity>(player).Pointer; });
+        // LookupEntities<T> hands back its native iterator, enumerated through its own class.
+        IntPtr lookup = Native.New<Match._LookupEntities_d__123<PlayerEntity>>();
+        IntPtr lookupClass = Il2CppClassPointerStore<Match._LookupEntities_d__123<PlayerEntity>>.NativeClassPtr;
+        int step = 0;
+        Native.Body(lookupClass, "GetEnumerator", (self, a) => self);
+        Native.Body(lookupClass, "MoveNext", (self, a) => Native.Box(step++ == 0));
+        Native.Body(lookupClass, "get_Current", (self, a) => player.Pointer);
+        Body(100663438, (self, a) => { closedOver = a.TypeArguments; return lookup; });
         var serialized = New<SerializedEntity>();
         var created = Record(100663417, 3, player.Pointer);
 
@@ -153,6 +160,7 @@ public unsafe class MatchTests
         closedOver = null;
         Assert.Equal(player.Pointer, match.LookupEntities<PlayerEntity>(ids).Single().Pointer);
         Assert.Equal(new[] { "Soldedex.entities.PlayerEntity" }, closedOver);
+        Assert.Equal("Soldedex.Match/<LookupEntities>d__123`1<Soldedex.entities.PlayerEntity>", Native.ClassName(lookup));
         Assert.Equal(player.Pointer, match.CreateEntity(serialized, match, entity).Pointer);
         Assert.Equal(new[] { match.Pointer, serialized.Pointer, match.Pointer, entity.Pointer }, created.Single());
     }
