@@ -19,6 +19,12 @@ public class Action : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr_MakeSerializedAction_Public_Virtual_New_SerializedAction_Match_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_HasPendingResponses_Public_Virtual_New_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Text_Public_Virtual_New_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Name;
+
     static Action()
     {
         Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.actions", "Action");
@@ -28,6 +34,9 @@ public class Action : Il2CppSystem.Object
         NativeMethodInfoPtr_execute_Public_Virtual_New_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action>.NativeClassPtr, false, "execute", "System.Collections.Generic.IEnumerable<Soldedex.actions.Action>");
         NativeMethodInfoPtr_undo_Public_Virtual_New_IEnumerable_1_Action_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action>.NativeClassPtr, false, "undo", "System.Collections.Generic.IEnumerable<Soldedex.actions.Action>", "Soldedex.context.Context");
         NativeMethodInfoPtr_MakeSerializedAction_Public_Virtual_New_SerializedAction_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action>.NativeClassPtr, false, "MakeSerializedAction", "Soldedex.actions.serialized.SerializedAction", "Soldedex.Match");
+        NativeMethodInfoPtr_HasPendingResponses_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action>.NativeClassPtr, false, "HasPendingResponses", "System.Boolean");
+        NativeMethodInfoPtr_Text_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action>.NativeClassPtr, false, "Text", "System.String");
+        NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Action>.NativeClassPtr, "Name");
     }
 
     /// <summary>
@@ -77,5 +86,45 @@ public class Action : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeSerializedAction_Public_Virtual_New_SerializedAction_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializedAction>(result);
+    }
+
+    /// <summary>
+    /// The action's name, read from its native field.
+    /// </summary>
+    public unsafe string Name => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)));
+
+    /// <summary>
+    /// Whether the action still needs responses from players before it can run.
+    /// </summary>
+    public virtual unsafe bool HasPendingResponses()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasPendingResponses_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    /// <summary>
+    /// The text that describes the action.
+    /// </summary>
+    public virtual unsafe string Text()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Text_Public_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
+    /// <summary>
+    /// Runs the action at once, outside any execute stack: its steps, and each action they yield
+    /// in turn, before returning.
+    /// </summary>
+    public void Execute()
+    {
+        var steps = execute();
+        if (steps == null)
+            return;
+        foreach (var step in steps)
+            step?.Execute();
     }
 }

@@ -247,6 +247,17 @@ namespace Soldedex.matchThread
             }
         }
 
+        static MatchThread()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchThread>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.matchThread", "MatchThread");
+            // No metadata tokens are known for these members, so they are resolved by name.
+            MatchThread.NativeFieldInfoPtr_MAIN_THREAD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchThread>.NativeClassPtr, "MAIN_THREAD");
+            MatchThread.NativeFieldInfoPtr_CHEATS_THREAD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchThread>.NativeClassPtr, "CHEATS_THREAD");
+            MatchThread.NativeFieldInfoPtr_TIMER_THREAD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchThread>.NativeClassPtr, "TIMER_THREAD");
+            MatchThread.NativeFieldInfoPtr_RESIGN_THREAD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchThread>.NativeClassPtr, "RESIGN_THREAD");
+            MatchThread.NativeMethodInfoPtr_CreateMatchThread_Public_Static_IMatchThread_MatchThreadVersion_String_Match_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchThread>.NativeClassPtr, false, "CreateMatchThread", "Soldedex.matchThread.IMatchThread", "Soldedex.matchThread.MatchThreadVersion", "System.String", "Soldedex.Match");
+        }
+
         /// <summary>
         /// Wraps an existing native MatchThread pointer and does not allocate a native object.
         /// </summary>

@@ -9,6 +9,7 @@ using Soldedex.entities;
 using Soldedex.matchThread.data;
 using Soldedex.utils;
 using Soldedex.utils.ids;
+using UnityEngine;
 using Action = Soldedex.actions.Action;
 using DQBLib = Utils.DragonQuestBuilder.DQBLib;
 

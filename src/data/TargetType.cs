@@ -1,0 +1,10 @@
+namespace Soldedex.data;
+
+/// <summary>
+/// What a pending selection targets.
+/// </summary>
+public enum TargetType
+{
+    Player,
+    PowerupItv,
+}
