@@ -407,6 +407,21 @@ namespace NativeRuntime
             return IntPtr.Zero;
         }
 
+        /// <summary>
+        /// The native ToString of an object: the body the host registered on its class or nearest
+        /// ancestor, else mscorlib's Object.ToString (the class's full name).
+        /// </summary>
+        internal static string ToStringOf(IntPtr obj)
+        {
+            ClassRec rec = ClassOfObject(obj);
+            NativeBody body = null;
+            lock (Gate)
+            {
+                for (ClassRec c = rec; c != null && body == null; c = c.Parent) body = BodyOn(c, "ToString");
+            }
+            return body == null ? rec.FullName : IL2CPP.Il2CppStringToManaged(body(obj, new NativeArgs(null, Array.Empty<string>())));
+        }
+
         // ---- objects -------------------------------------------------------------------------------
 
         internal static IntPtr NewObject(IntPtr klass)

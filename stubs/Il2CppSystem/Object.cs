@@ -22,6 +22,9 @@ namespace Il2CppSystem
             Pointer = Native.NewObject(Native.ClassPointerOf(GetType()));
             Il2CppObjectPool.Register(this);
         }
+
+        /// <summary>The native ToString (System.Object's is the class's full name).</summary>
+        public override string ToString() => Pointer == IntPtr.Zero ? base.ToString() : Native.ToStringOf(Pointer);
     }
 
     public class ValueType : Object
