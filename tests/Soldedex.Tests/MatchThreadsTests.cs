@@ -93,17 +93,17 @@ public class MatchThreadsTests
         var calls = new List<string>();
         var action = new Action(Native.New<Action>());
         var player = new PlayerEntity(Native.New<PlayerEntity>());
-        Native.Body(threadClass, 100663878, (self, a) => { calls.Add("push " + (a[0] == action.Pointer)); return IntPtr.Zero; });
-        Native.Body(threadClass, 100663879, (self, a) => { calls.Add("run"); return IntPtr.Zero; });
+        var thread = new IMatchThread(Native.New(threadClass));
+        Native.Body(threadClass, 100663878, (self, a) => { calls.Add($"push {a[0] == action.Pointer} {self == thread.Pointer}"); return IntPtr.Zero; });
+        Native.Body(threadClass, 100663879, (self, a) => { calls.Add($"run {self == thread.Pointer}"); return IntPtr.Zero; });
         Native.Body(threadClass, 100663880, (self, a) => Native.Box(true));
         Native.Body(threadClass, 100663885, (self, a) => Native.Box(a[0] == player.Pointer ? 2 : 0));
         Native.Body(threadClass, 100663887, (self, a) => Native.String("selection 1;\n"));
-        var thread = new IMatchThread(Native.New(threadClass));
 
         thread.PushAction(action);
         thread.Run();
 
-        Assert.Equal(new[] { "push True", "run" }, calls);
+        Assert.Equal(new[] { "push True True", "run True" }, calls);
         Assert.True(thread.HasPendingResponses());
         Assert.Equal(2, thread.GetCounterForPlayerEntity(player));
         Assert.Equal("selection 1;\n", thread.DumpPendingResponses());
