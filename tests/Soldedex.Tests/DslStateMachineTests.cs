@@ -247,4 +247,47 @@ public unsafe class DslStateMachineTests
         var last = new ScriptBuilder<QuestStep>(new ScriptBuilderID(Native.New<ScriptBuilderID>()), (m, ab) => (QuestStep.Done, null)).Then(done);
         Assert.Throws<ArgumentException>(() => last.Then(intro));
     }
+
+    [Fact]
+    public void AChoiceTakesTheCancelledChosenOrAbandonedRoute()
+    {
+        ScriptHost();
+        var evaluator = Make<AISelectionEvaluator>();
+        Native.Body<AISelectionEvaluator>("EvaluateChoiceStrings", (self, a) => Native.Box(false));
+        Native.Body<LocalizableTextBuilder>(100664569, (self, a) => IntPtr.Zero);
+        var never = Make<TransitionPredicate>();
+        Native.Body<TransitionPredicate>(100664636, (self, a) => Native.Box(false));
+        var script = new ScriptBuilder<QuestStep>(new ScriptBuilderID(Native.New<ScriptBuilderID>()), m => (QuestStep.Pick, null))
+            .ThenChoose(Make<LocalizableTextBuilder>(), "kind", evaluator, true, Make<ButtonBuilder>())
+            .CancelWhen(never)
+            .GoToChoice(QuestStep.ChosenPick);
+        QuestStep[] Run()
+        {
+            visited.Clear();
+            script.Build(Make<Match>()).execute().ToList();
+            return visited.Select(v => v.State).ToArray();
+        }
+        int played = GameManager.Instance.DialogueManager.Played.Count;
+
+        Assert.Equal(new[] { QuestStep.Pick, QuestStep.AbandonedPick }, Run());
+        cancelled.Add(QuestStep.AbandonedPick);
+        Assert.Equal(new[] { QuestStep.Pick, QuestStep.AbandonedPick, QuestStep.ChosenPick }, Run());
+        Assert.Equal(played + 2, GameManager.Instance.DialogueManager.Played.Count);
+        cancelled.Add(QuestStep.Pick);
+        Assert.Equal(new[] { QuestStep.Pick, QuestStep.ChosenPick }, Run());
+        Assert.Equal(played + 2, GameManager.Instance.DialogueManager.Played.Count);
+    }
+
+    [Fact]
+    public void ANativeExceptionInAStateComesOutOfTheScript()
+    {
+        ScriptHost();
+        Native.Body<ActionBuilder>(100664848, (self, a) => throw Native.Raise("no target"));
+        var action = new ScriptBuilder<QuestStep>(new ScriptBuilderID(Native.New<ScriptBuilderID>()), m => (QuestStep.Intro, null))
+            .Then(Make<ActionBuilder>()).Then(Make<ActionBuilder>()).Build(Make<Match>());
+
+        var e = Assert.Throws<Il2CppException>(() => action.execute().ToList());
+        Assert.Contains("no target", e.Message);
+        Assert.Equal(QuestStep.Intro, ((StateMachineAction<QuestStep>)action).CurrentEnumState);
+    }
 }
