@@ -246,7 +246,9 @@ namespace NativeRuntime
             {
                 ClassRec def = ClassOf(ClassForManagedType(t.GetGenericTypeDefinition()));
                 ClassRec[] arguments = t.GetGenericArguments().Select(a => ClassOf(ClassPointerOf(a))).ToArray();
-                return MakeGeneric(def, arguments).Ptr;
+                IntPtr instance = MakeGeneric(def, arguments).Ptr;
+                BindParent(instance, t);
+                return instance;
             }
             string ns = t.Namespace ?? "";
             string assembly = "Soldedex.dll";

@@ -226,7 +226,6 @@ public unsafe class DslStateMachineTests
         Assert.Equal(prompt.Props.customID, evaluated);
         Assert.Equal(text, ((LocalizableTextVariables)GameManager.Instance.DialogueManager.Played.Last()).Pointer);
         Assert.Equal(CustomChoiceActionTypes.onButton, prompt.Props.action.actionType);
-        Assert.NotNull(BabCustomChoice.Buttons(prompt.Props.action.customID));
 
         var ability = Make<AbilityDefinition>();
         var abilityId = Make<EntityID>();

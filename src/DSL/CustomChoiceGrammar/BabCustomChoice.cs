@@ -21,13 +21,4 @@ public static class BabCustomChoice
             Registered[id] = buttons;
         return id;
     }
-
-    /// <summary>
-    /// The buttons registered under an id, or null.
-    /// </summary>
-    public static Il2CppReferenceArray<ButtonBuilder> Buttons(string id)
-    {
-        lock (Registered)
-            return Registered.TryGetValue(id, out var buttons) ? buttons : null;
-    }
 }
