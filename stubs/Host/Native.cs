@@ -246,7 +246,9 @@ namespace NativeRuntime
             {
                 ClassRec def = ClassOf(ClassForManagedType(t.GetGenericTypeDefinition()));
                 ClassRec[] arguments = t.GetGenericArguments().Select(a => ClassOf(ClassPointerOf(a))).ToArray();
-                return MakeGeneric(def, arguments).Ptr;
+                IntPtr instance = MakeGeneric(def, arguments).Ptr;
+                BindParent(instance, t);
+                return instance;
             }
             string ns = t.Namespace ?? "";
             string assembly = "Soldedex.dll";
@@ -405,6 +407,21 @@ namespace NativeRuntime
                 exc = NewException(e.GetType().Name + ": " + e.Message);
             }
             return IntPtr.Zero;
+        }
+
+        /// <summary>
+        /// The native ToString of an object: the body the host registered on its class or nearest
+        /// ancestor, else mscorlib's Object.ToString (the class's full name).
+        /// </summary>
+        internal static string ToStringOf(IntPtr obj)
+        {
+            ClassRec rec = ClassOfObject(obj);
+            NativeBody body = null;
+            lock (Gate)
+            {
+                for (ClassRec c = rec; c != null && body == null; c = c.Parent) body = BodyOn(c, "ToString");
+            }
+            return body == null ? rec.FullName : IL2CPP.Il2CppStringToManaged(body(obj, new NativeArgs(null, Array.Empty<string>())));
         }
 
         // ---- objects -------------------------------------------------------------------------------
