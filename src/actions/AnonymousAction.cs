@@ -33,7 +33,7 @@ namespace Soldedex.actions {
 
 		[CallerCount(46)]
 		[CachedScanResults(RefRangeStart = 26940, RefRangeEnd = 26986, XrefRangeStart = 26940, XrefRangeEnd = 26986, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe AnonymousAction(Il2CppSystem.Func<global::Soldedex.context.Context, Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>> action, global::Soldedex.actions.AnonymousAction.Match m)
+		public unsafe AnonymousAction(Il2CppSystem.Func<global::Soldedex.context.Context, Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>> action, global::Soldedex.Match m)
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Soldedex.actions.AnonymousAction>.NativeClassPtr)) {
 			IntPtr exc = default(IntPtr);
 			// Argument slots for the native invoke, in the native constructor's parameter order:
@@ -49,7 +49,7 @@ namespace Soldedex.actions {
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 962395, XrefRangeEnd = 962410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe AnonymousAction(Il2CppSystem.Action<global::Soldedex.context.Context> action, global::Soldedex.actions.AnonymousAction.Match m)
+		public unsafe AnonymousAction(Il2CppSystem.Action<global::Soldedex.context.Context> action, global::Soldedex.Match m)
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Soldedex.actions.AnonymousAction>.NativeClassPtr)) {
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[2];

@@ -19,13 +19,13 @@ namespace Soldedex.actions
 			this.playerID = pid;
 		}
 
-		public Action TransitionIn(Match m) { return doTransition(m); }
-		public Action TransitionTo(string ck, Match m)
+		public System.Action TransitionIn(Match m) { return doTransition(m); }
+		public System.Action TransitionTo(string ck, Match m)
 		{
 			CameraHelper h = new(ck);
 			return h.doTransition(m);
 		}
-		public Action TransitionTo(string ck, AccountID pid, Match m)
+		public System.Action TransitionTo(string ck, AccountID pid, Match m)
 		{
 			CameraHelper h = new(ck, pid);
 			return h.doTransition(m);
@@ -35,7 +35,7 @@ namespace Soldedex.actions
 		/// the exit, handing back the stop callback. Throws unless the round camera is already on
 		/// the exit layer.
 		/// </summary>
-		private Action doTransition(Match m)
+		private System.Action doTransition(Match m)
 		{
 			var cam = RoundManager.instance.roundCamera;
 			if (!cam.isExitCameraLayer) throw new Exception("jesus christ");
@@ -63,7 +63,7 @@ namespace Soldedex.actions
 			return cam._cameraExitStop;
 		}
 
-		public Action TransitionOut(Match m)
+		public System.Action TransitionOut(Match m)
 		{
 			// The "testing" key is never read here, because TransitionTo builds its own helper for
 			// "exit-ninja".

@@ -113,7 +113,7 @@ namespace Soldedex.actions
 		/// </summary>
 		[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 963052, RefRangeEnd = 963054, XrefRangeStart = 963048, XrefRangeEnd = 963052, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe ChangeVisibility(global::Soldedex.actions.Match m, global::Soldedex.entities.Entity parent, global::Soldedex.obfuscation.DescendantsHidden descendantsVisibility, global::Soldedex.obfuscation.Visibility parentVisibility = null) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ChangeVisibility>.NativeClassPtr))
+		public unsafe ChangeVisibility(global::Soldedex.Match m, global::Soldedex.entities.Entity parent, global::Soldedex.obfuscation.DescendantsHidden descendantsVisibility, global::Soldedex.obfuscation.Visibility parentVisibility = null) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ChangeVisibility>.NativeClassPtr))
 		{
 			// Receives any exception raised on the native side.
 			global::System.IntPtr intPtr2;

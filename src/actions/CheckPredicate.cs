@@ -31,14 +31,12 @@ namespace Soldedex.actions
         public Func<Context, bool> predicate;
 
         /// <summary>
-        /// Yields exactly one empty delegate, so running this cost always produces a single step
+        /// Yields exactly one null step, so running this cost always produces a single step
         /// with no effect.
         /// </summary>
         override public IEnumerable<Action> execute()
         {
-            yield return delegate
-            {
-            };
+            yield return null;
         }
     }
 }

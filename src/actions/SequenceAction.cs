@@ -10,17 +10,30 @@ public partial class SequenceAction : Action
 {
     /// <summary>
     /// Hidden from IL2CPP because a managed params array can't be exposed natively; the array is
-    /// wrapped in an Il2CppReferenceArray and passed to the list overload.
+    /// wrapped in an Il2CppReferenceArray and passed to the array overload.
     /// </summary>
     [HideFromIl2Cpp]
     public SequenceAction(string name, Match m, params Action[] actions) : this(name, m, new Il2CppReferenceArray<Action>(actions))
     {
+    }
+
+    /// <summary>
+    /// The array's actions are copied into a list, in order, and kept as the list overload does.
+    /// </summary>
+    [HideFromIl2Cpp]
+    public SequenceAction(string name, Match m, Il2CppReferenceArray<Action> actions) : this(name, m)
+    {
+        var list = new List<Action>();
+        foreach (Action action in actions)
+            list.Add(action);
+        this.actions = list;
     }
     public SequenceAction(string name, Match m) : base(ClassInjector.DerivedConstructorPointer<SequenceAction>())
     {
         // Must run in every injected-type constructor so the native object is tied to this managed
         // instance.
         ClassInjector.DerivedConstructorBody(this);
+        this.name = name;
     }
 
     /// <summary>

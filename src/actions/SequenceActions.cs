@@ -46,7 +46,7 @@ namespace Soldedex.actions
         public MutableAttributes Attributes;
         public AccountID PlayerID;
 
-        protected override Action GenAction(Match match)
+        public override Action GenAction(Match match)
         {
             // Attributes is handed over as the same reference, not cloned as in
             // SerializedSequenceHelper.Deserialize.
@@ -73,7 +73,7 @@ namespace Soldedex.actions
         public string SequenceName;
         public AccountID PlayerID;
 
-        protected override Action GenAction(Match match)
+        public override Action GenAction(Match match)
         {
             // Carries no attributes; only the sequence identity and the player are passed on.
             return new StopSequence() {

@@ -25,7 +25,7 @@ namespace Soldedex.actions
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 964137, XrefRangeEnd = 964145, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public override unsafe global::Il2CppSystem.Action GenAction(global::Soldedex.actions.Match match)
+        public override unsafe global::Soldedex.actions.Action GenAction(global::Soldedex.Match match)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* args = stackalloc nint[1];
@@ -37,7 +37,7 @@ namespace Soldedex.actions
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero return maps to null; otherwise the pooled managed wrapper for that native
             // object is returned.
-            global::Il2CppSystem.Action result = ((num == 0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Action>(num));
+            global::Soldedex.actions.Action result = ((num == 0) ? null : Il2CppObjectPool.Get<global::Soldedex.actions.Action>(num));
             return result;
         }
 

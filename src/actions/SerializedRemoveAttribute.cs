@@ -100,7 +100,7 @@ public class SerializedRemoveAttribute : SerializedAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 964223, XrefRangeEnd = 964256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Action GenAction(Il2CppSystem.Text.RegularExpressions.Match match)
+	public unsafe override Action GenAction(Match match)
 	{
 		// Called only for its effect: it throws on a wrapper with no native object before the
 		// native call is made.
@@ -113,6 +113,6 @@ public class SerializedRemoveAttribute : SerializedAction
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A null native result maps to null; otherwise the pool supplies the managed wrapper for
 		// that pointer.
-		return (objectPointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(objectPointer);
+		return (objectPointer == 0) ? null : Il2CppObjectPool.Get<Action>(objectPointer);
 	}
 }

@@ -33,7 +33,7 @@ namespace Soldedex.actions
         [Il2CppInterop.Common.Attributes.CallerCount(46)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 26940, RefRangeEnd = 26986, XrefRangeStart = 26940, XrefRangeEnd = 26986, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         
-        public unsafe StartSequences(Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.SequenceHelper> sequences, Assets.Scripts.Props.Match m) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StartSequences>.NativeClassPtr))
+        public unsafe StartSequences(Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.SequenceHelper> sequences, Soldedex.Match m) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StartSequences>.NativeClassPtr))
         {
             // IL2CPP code
             var __args = stackalloc void*[2];
