@@ -23,7 +23,7 @@ using NList = Il2CppSystem.Collections.Generic.List<Soldedex.actions.Action>;
 
 namespace Soldedex.Tests;
 
-public class ActionsTests
+public unsafe class ActionsTests
 {
     private static IntPtr K<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
 
@@ -130,5 +130,219 @@ public class ActionsTests
         var stop = new StopSequences(sequences, M);
         Assert.Equal(new[] { sequences.Pointer, M.Pointer }, got);
         RunsOwnBodies(stop, K<StopSequences>(), "100665949");
+    }
+
+    [Fact]
+    public void TargetPickersReachTheirNativeBodies()
+    {
+        var got = Ctor<TargetPicker>(100665307, 1);
+        var picker = new TargetPicker(M);
+        var action = New<MoveOrUndo>();
+        Native.Body<TargetPicker>(100665308, (s, a) => a[0] == action.Pointer ? s : IntPtr.Zero);
+        Native.Body<TargetPicker>(100665309, (s, a) => Native.Box(true));
+        Assert.Equal(M.Pointer, got[0]);
+        Assert.Equal(picker.Pointer, picker.PickingFor(action).Pointer);
+        Assert.True(picker.HasValidTargets());
+
+        var targets = new Il2CppSystem.Collections.Generic.List<int>();
+        Native.Body<StaticTargetPicker<int>>(100665291, (s, a) => { *(IntPtr*)Native.FieldAddress(s, "targets") = a[1]; return IntPtr.Zero; });
+        var picks = new StaticTargetPicker<int>(M, targets);
+        IntPtr parser = Native.New<ResponseParser<int>>(), request = Native.New<SelectionRequest>(), undoCtx = IntPtr.Zero;
+        var steps = new NList();
+        Native.Body<StaticTargetPicker<int>>(100665292, (s, a) => { undoCtx = a[0]; return steps.Pointer; });
+        Native.Body<StaticTargetPicker<int>>(100665293, (s, a) => parser);
+        Native.Body<StaticTargetPicker<int>>(100665294, (s, a) => request);
+        Native.Body<StaticTargetPicker<int>>(100665295, (s, a) => Native.Box(false));
+        Native.Body<StaticTargetPicker<int>>(100665296, (s, a) => Native.String("3 targets"));
+        TargetPicker<int> asPicker = picks;
+        var ctx = New<Context>();
+        Assert.Same(targets, picks.targets);
+        Assert.Same(steps, picks.undo(ctx));
+        Assert.Equal(ctx.Pointer, undoCtx);
+        Assert.Equal((parser, request), (asPicker.responseParser.Pointer, asPicker.pickTargets().Pointer));
+        Assert.False(asPicker.HasValidTargets());
+        Assert.Equal("3 targets", asPicker.ToString());
+
+        // A host TargetPicker<Entity>: the generic members by name, HasValidTargets from its own class.
+        var generic = New<TargetPicker<Entity>>();
+        IntPtr entityParser = Native.New<ResponseParser<Entity>>();
+        Native.Body<TargetPicker<Entity>>("get_responseParser", (s, a) => entityParser);
+        Native.Body<TargetPicker<Entity>>("pickTargets", (s, a) => request);
+        Native.Body<TargetPicker<Entity>>(100665309, (s, a) => Native.Box(false));
+        Assert.Equal((entityParser, request), (generic.responseParser.Pointer, generic.pickTargets().Pointer));
+        Assert.False(generic.HasValidTargets());
+    }
+
+    private static void GenActionOf<T>(long ctor, long genAction) where T : SerializedAction, new()
+    {
+        bool constructed = false;
+        IntPtr made = Native.New<MoveOrUndo>(), matchArg = IntPtr.Zero;
+        Native.Body<T>(ctor, (s, a) => { constructed = true; return IntPtr.Zero; });
+        Native.Body<T>(genAction, (s, a) => { matchArg = a[0]; return made; });
+        SerializedAction saved = new T();
+        Assert.True(constructed);
+        Assert.Equal(made, saved.GenAction(M).Pointer);
+        Assert.Equal(M.Pointer, matchArg);
+    }
+
+    [Fact]
+    public void SavedActionsTurnIntoActionsThroughGenAction()
+    {
+        GenActionOf<SerializedChooseState>(100665566, 100665565);
+        GenActionOf<SerializedDestroyEntity>(100665616, 100665615);
+        GenActionOf<SerializedMoveOrUndo>(100665703, 100665702);
+        GenActionOf<SerializedRemoveAttribute>(100665730, 100665729);
+    }
+
+    [Fact]
+    public void SetPlayerPrefSetsThePreferenceWhenExecuteIsEnumeratedAndNotBefore()
+    {
+        var calls = new List<(IntPtr, string, string)>();
+        Native.Body<PlayerEntity>("setPlayerPref", (s, a) => { calls.Add((s, a.String(0), a.String(1))); return IntPtr.Zero; });
+        var player = New<PlayerEntity>();
+
+        var steps = new SetPlayerPref(player, "volume", "7").execute();
+        Assert.Empty(calls);
+        Assert.Equal(new Action[] { null }, steps.ToArray());
+        Assert.Equal(new[] { (player.Pointer, "volume", "7") }, calls);
+    }
+
+    [Fact]
+    public void CheckPredicateIsPayableExactlyWhenItsPredicateHolds()
+    {
+        var ready = New<Context>();
+        bool open = true;
+        var check = new CheckPredicate(c => open && c.Pointer == ready.Pointer, null);
+
+        Assert.True(check.CanBePaid(ready));
+        Assert.False(check.CanBePaid(New<Context>()));
+        open = false;
+        Assert.False(check.CanBePaid(ready));
+        Assert.Equal(new Action[] { null }, check.execute().ToArray());
+    }
+
+    [Fact]
+    public void SequenceActionKeepsItsNameAndActions()
+    {
+        Action first = New<MoveOrUndo>(), second = New<ChooseState>();
+        var both = new SequenceAction("both", M, first, second);
+        Assert.Same(both, Il2CppObjectPool.Get<Action>(both.Pointer));
+        Assert.Equal("both", both.name);
+        Assert.Equal(new[] { first.Pointer, second.Pointer }, both.actions.Select(a => a.Pointer));
+
+        var list = new NList();
+        list.Add(first);
+        var fromList = new SequenceAction("one", M, list);
+        Assert.Equal("one", fromList.name);
+        Assert.Same(list, fromList.actions);
+    }
+
+    [Fact]
+    public void SerializedSequenceHelperDeserializesWithItsOwnCopyOfTheAttributes()
+    {
+        Native.Body<SequenceHelper>(".ctor", (s, a) => IntPtr.Zero);
+        IntPtr clonedFrom = IntPtr.Zero;
+        Native.Body<MutableAttributes>("Clone", (s, a) => { clonedFrom = s; return Native.New<MutableAttributes>(); });
+        var saved = new SerializedSequenceHelper { Name = "intro", ID = New<SequenceID>(), Attributes = New<MutableAttributes>() };
+
+        SequenceHelper one = saved.Deserialize(M), two = saved.Deserialize(M);
+        Assert.Equal(("intro", saved.ID.Pointer), (one.Name, one.ID.Pointer));
+        Assert.Equal(saved.Attributes.Pointer, clonedFrom);
+        Assert.NotEqual(saved.Attributes.Pointer, one.Attributes.Pointer);
+        Assert.NotEqual(one.Attributes.Pointer, two.Attributes.Pointer);
+    }
+
+    [Fact]
+    public void SerializedStartAndStopSequenceGiveTheirActions()
+    {
+        var id = New<SequenceID>();
+        var player = New<AccountID>();
+        var attributes = New<MutableAttributes>();
+
+        var start = (StartSequence)new SerializedStartSequence { SequenceID = id, SequenceName = "intro", Attributes = attributes, PlayerID = player }.GenAction(M);
+        Assert.Same(start, Il2CppObjectPool.Get<Action>(start.Pointer));
+        Assert.Equal((id, "intro", attributes, player), (start.SequenceID, start.SequenceName, start.Attributes, start.PlayerID));
+        var stop = (StopSequence)new SerializedStopSequence { SequenceID = id, SequenceName = "intro", PlayerID = player }.GenAction(M);
+        Assert.Equal((id, "intro", player), (stop.SequenceID, stop.SequenceName, stop.PlayerID));
+    }
+
+    private static Match CameraMatch()
+    {
+        IntPtr data = Native.New<Match.TransformData>();
+        *(IntPtr*)Native.FieldAddress(data, "pos") = new Il2CppStructArray<float>(new[] { 1f, 2f }).Pointer;
+        *(float*)Native.FieldAddress(data, "rot") = 3f;
+        *(IntPtr*)Native.FieldAddress(data, "mspeed") = new Il2CppStructArray<float>(new[] { 4f, 5f, 6f }).Pointer;
+        *(IntPtr*)Native.FieldAddress(data, "aspeed") = new Il2CppStructArray<float>(new[] { 7f, 8f, 9f }).Pointer;
+        IntPtr match = Native.New<Match>();
+        *(IntPtr*)Native.FieldAddress(match, "transformData") = data;
+        return new Match(match);
+    }
+
+    private static (RoundCamera, CameraLayerInfo) ExitCamera(bool onExitLayer)
+    {
+        var layer = new CameraLayerInfo { type = CameraLayerType.Exit, key = "exit-ninja" };
+        var cam = new RoundCamera { isExitCameraLayer = onExitLayer, _cameraExitStop = () => { } };
+        cam.cameraLayerInfos.layers.Add(layer);
+        RoundManager.instance = new RoundManager { roundCamera = cam };
+        return (cam, layer);
+    }
+
+    [Fact]
+    public void CameraHelperMovesTheExitLayerToTheMatchTransformDataAndRefusesOffIt()
+    {
+        var match = CameraMatch();
+        var (cam, layer) = ExitCamera(true);
+
+        Assert.Same(cam._cameraExitStop, new CameraHelper("any").TransitionIn(match));
+        Assert.Equal(1, cam.exitsStarted);
+        var (pos, rot) = (layer.localPosition, layer.localRotation);
+        Assert.Equal((1f, 2f, 3f), (pos.maxOffset.x, pos.maxOffset.y, rot.maxOffset));
+        Assert.Equal((4f, 5f, 6f), (pos.offsetSpeed.x, pos.offsetSpeed.y, rot.offsetSpeed));
+        Assert.Equal((7f, 8f, 9f), (pos.offsetSpeedChangeSpeed.x, pos.offsetSpeedChangeSpeed.y, rot.offsetSpeedChangeSpeed));
+
+        (cam, layer) = ExitCamera(false);
+        Assert.Throws<Exception>(() => new CameraHelper("any").TransitionIn(match));
+        Assert.Equal((0, 0f), (cam.exitsStarted, layer.localPosition.maxOffset.x));
+    }
+
+    // ---- rules and error paths the jobs rest on ----
+
+    [Fact]
+    public void TransitionOutStartsTheExitAndHandsBackTheResetScriptForAllPlayers()
+    {
+        var match = CameraMatch();
+        var (cam, _) = ExitCamera(true);
+        int resets = 0;
+        IntPtr player = (IntPtr)1;
+        var script = DelegateSupport.ConvertDelegate<Il2CppSystem.Action>((System.Action)(() => resets++));
+        Native.Body<Match>("cameraResetScript", (s, a) => { player = a[0]; return script.Pointer; });
+
+        var reset = new CameraHelper("any").TransitionOut(match);
+        Assert.Equal((1, IntPtr.Zero), (cam.exitsStarted, player));
+        reset();
+        Assert.Equal(1, resets);
+    }
+
+    [Fact]
+    public void DeserializeNeedsAttributesAndPassesOnANativeCloneFailure()
+    {
+        Native.Body<SequenceHelper>(".ctor", (s, a) => IntPtr.Zero);
+        Assert.Throws<NullReferenceException>(() => new SerializedSequenceHelper { Name = "x" }.Deserialize(M));
+
+        Native.Body<MutableAttributes>("Clone", (s, a) => throw Native.Raise("attributes are sealed"));
+        var e = Assert.Throws<Il2CppException>(() => new SerializedSequenceHelper { Attributes = New<MutableAttributes>() }.Deserialize(M));
+        Assert.Contains("attributes are sealed", e.Message);
+    }
+
+    [Fact]
+    public void NativeFailuresAndNullResultsComeBackAsTheyAre()
+    {
+        Native.Body<MoveOrUndo>(100665691, (s, a) => throw Native.Raise("no destination"));
+        Assert.Contains("no destination", Assert.Throws<Il2CppException>(() => new MoveOrUndo(null, M)).Message);
+
+        IntPtr bare = Native.New(Native.Derive(Native.ClassPtr("Soldedex.actions", "BareAction"), K<Action>()));
+        Native.Body<Action>("execute", (s, a) => IntPtr.Zero);
+        Assert.Null(new Action(bare).execute());
+        Assert.Contains("no native body", Assert.Throws<Il2CppException>(() => new SerializedAction(Native.New<SerializedAction>()).GenAction(M)).Message);
     }
 }
