@@ -23,6 +23,7 @@ public class IGameLogManager : Il2CppObjectBase
         nint num = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(log);
+        Hold(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), log);
         // The method is resolved against this object's runtime class, so an override in a native
         // subclass is the one invoked. Native exceptions come back in num rather than being
         // thrown.
@@ -40,32 +41,38 @@ public class IGameLogManager : Il2CppObjectBase
     private static readonly System.Collections.Generic.Dictionary<nint, System.Collections.Generic.Dictionary<string, GameLog>> logsByManager = new();
 
     /// <summary>
-    /// The logs this manager holds by key. The native manager keeps no keys, so the table lives on
-    /// the managed side, one per native manager object: every wrapper of it sees the same table.
+    /// The logs a native manager was given, by their text key. The native manager keeps no keys, so
+    /// the table lives on the managed side, one per native manager object: every wrapper of it sees
+    /// the same table.
     /// </summary>
-    public System.Collections.Generic.Dictionary<string, GameLog> LogsByKey
+    private static System.Collections.Generic.Dictionary<string, GameLog> LogsOf(nint manager)
     {
-        get
+        lock (logsByManager)
         {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            lock (logsByManager)
+            if (!logsByManager.TryGetValue(manager, out var logs))
             {
-                if (!logsByManager.TryGetValue(self, out var logs))
-                {
-                    logs = new System.Collections.Generic.Dictionary<string, GameLog>();
-                    logsByManager[self] = logs;
-                }
-                return logs;
+                logs = new System.Collections.Generic.Dictionary<string, GameLog>();
+                logsByManager[manager] = logs;
             }
+            return logs;
         }
     }
 
     /// <summary>
-    /// The log held under key; a key this manager does not hold throws KeyNotFoundException.
+    /// Records a log added to a native manager under its text, so it can be looked up by that key.
+    /// </summary>
+    internal static void Hold(nint manager, GameLog log)
+    {
+        if (log?.Text != null)
+            LogsOf(manager)[log.Text] = log;
+    }
+
+    /// <summary>
+    /// The log this manager was given under key; a key it does not hold throws KeyNotFoundException.
     /// </summary>
     public GameLog GetLog(string key)
     {
-        return LogsByKey[key];
+        return LogsOf(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[key];
     }
 
     static IGameLogManager()

@@ -57,9 +57,10 @@ public class GameLogsTests
         Native.Body<IHasLogManager>(100664031, (self, args) => self == match.Pointer ? manager : IntPtr.Zero);
         var context = new ScriptContext(Native.New<ScriptContext>()) { Match = match };
         var gold = new GameLogBuilder("gold");
-        var log = NativeLog();
+        var log = new GameLog("gold");
+        Native.Body<IGameLogManager>(100664017, (self, args) => IntPtr.Zero);
 
-        context.GameLogManager.LogsByKey["gold"] = log;
+        context.GameLogManager.AddLog(log);
 
         Assert.Same(log, gold.Build(context));
         Assert.Same(gold, Il2CppObjectPool.Get<GameLogBuilder>(gold.Pointer));
@@ -162,9 +163,11 @@ public class GameLogsTests
     public void TheLogTableBelongsToTheNativeManagerNotToTheWrapper()
     {
         IntPtr one = Native.New<IGameLogManager>();
-        var log = NativeLog();
+        var log = new GameLog("gold");
+        Native.Body<IGameLogManager>(100664017, (self, args) => IntPtr.Zero);
 
-        new IGameLogManager(one).LogsByKey["gold"] = log;
+        new IGameLogManager(one).AddLog(log);
+        new IGameLogManager(one).AddLog(new GameLog(new LocalizableTextVariables(Native.New<LocalizableTextVariables>())));
 
         Assert.Same(log, new IGameLogManager(one).GetLog("gold"));
         Assert.Throws<KeyNotFoundException>(() => new IGameLogManager(Native.New<IGameLogManager>()).GetLog("gold"));
