@@ -51,7 +51,7 @@ namespace NativeRuntime
 
         internal sealed class ClassRec
         {
-            public string Assembly, Namespace, Name;
+            public string Namespace, Name;
             public ClassRec Parent, Declaring, GenericDefinition;
             public ClassRec[] TypeArguments = Array.Empty<ClassRec>();
             public IntPtr Ptr, TypePtr;
@@ -79,19 +79,10 @@ namespace NativeRuntime
                     return c;
                 }
             }
-
-            public bool IsSubclassOf(ClassRec other)
-            {
-                for (ClassRec c = this; c != null; c = c.Parent)
-                    if (c == other || c.GenericDefinition == other) return true;
-                return false;
-            }
         }
 
         internal sealed class FieldRec
         {
-            public ClassRec Owner;
-            public string Name;
             public int Offset;
             public IntPtr Ptr;
             public IntPtr StaticData;
@@ -128,23 +119,23 @@ namespace NativeRuntime
 
         // ---- classes -------------------------------------------------------------------------------
 
-        internal static ClassRec Class(string assembly, string ns, string name)
+        internal static ClassRec Class(string ns, string name)
         {
             lock (Gate)
             {
                 string key = ns + "." + name;
                 if (!ClassesByName.TryGetValue(key, out ClassRec rec))
                 {
-                    rec = NewClass(assembly, ns, name);
+                    rec = NewClass(ns, name);
                     ClassesByName[key] = rec;
                 }
                 return rec;
             }
         }
 
-        private static ClassRec NewClass(string assembly, string ns, string name)
+        private static ClassRec NewClass(string ns, string name)
         {
-            var rec = new ClassRec { Assembly = assembly, Namespace = ns, Name = name, Ptr = Handle(), TypePtr = Handle() };
+            var rec = new ClassRec { Namespace = ns, Name = name, Ptr = Handle(), TypePtr = Handle() };
             ClassesByPtr[rec.Ptr] = rec;
             ClassesByType[rec.TypePtr] = rec;
             return rec;
@@ -157,7 +148,7 @@ namespace NativeRuntime
                 string key = enclosing.FullName + "/" + name;
                 if (!ClassesByName.TryGetValue(key, out ClassRec rec))
                 {
-                    rec = NewClass(enclosing.Assembly, enclosing.Namespace, name);
+                    rec = NewClass(enclosing.Namespace, name);
                     rec.Declaring = enclosing;
                     ClassesByName[key] = rec;
                 }
@@ -172,7 +163,7 @@ namespace NativeRuntime
                 string key = definition.FullName + "<" + string.Join(",", arguments.Select(a => a.FullName)) + ">";
                 if (!ClassesByName.TryGetValue(key, out ClassRec rec))
                 {
-                    rec = NewClass(definition.Assembly, definition.Namespace, definition.Name);
+                    rec = NewClass(definition.Namespace, definition.Name);
                     rec.Declaring = definition.Declaring;
                     rec.GenericDefinition = definition;
                     rec.TypeArguments = arguments;
@@ -238,7 +229,7 @@ namespace NativeRuntime
         {
             if (Primitives.TryGetValue(t, out string primitive))
             {
-                ClassRec p = Class("mscorlib.dll", "System", primitive);
+                ClassRec p = Class("System", primitive);
                 if (t.IsValueType) p.ValueSize = Marshal.SizeOf(t == typeof(bool) ? typeof(byte) : t == typeof(char) ? typeof(short) : t);
                 return p.Ptr;
             }
@@ -251,12 +242,7 @@ namespace NativeRuntime
                 return instance;
             }
             string ns = t.Namespace ?? "";
-            string assembly = "Soldedex.dll";
-            if (ns == "Il2CppSystem" || ns.StartsWith("Il2CppSystem.", StringComparison.Ordinal))
-            {
-                ns = ns.Substring("Il2Cpp".Length);
-                assembly = "mscorlib.dll";
-            }
+            if (ns == "Il2CppSystem" || ns.StartsWith("Il2CppSystem.", StringComparison.Ordinal)) ns = ns.Substring("Il2Cpp".Length);
             ClassRec rec;
             if (t.DeclaringType != null)
             {
@@ -265,7 +251,7 @@ namespace NativeRuntime
             }
             else
             {
-                rec = Class(assembly, ns, t.Name);
+                rec = Class(ns, t.Name);
             }
             if (!t.IsGenericTypeDefinition) BindParent(rec.Ptr, t);
             return rec.Ptr;
@@ -281,7 +267,7 @@ namespace NativeRuntime
                 for (ClassRec c = rec; c != null; c = c.Parent)
                     if (c.Fields.TryGetValue(name, out FieldRec found)) return found.Ptr;
                 ClassRec root = rec.Root;
-                var field = new FieldRec { Owner = rec, Name = name, Offset = root.NextOffset, Ptr = Handle() };
+                var field = new FieldRec { Offset = root.NextOffset, Ptr = Handle() };
                 root.NextOffset += SlotSize;
                 if (root.NextOffset > ObjectCapacity) throw new InvalidOperationException("too many fields in " + root.FullName);
                 rec.Fields[name] = field;
@@ -438,7 +424,7 @@ namespace NativeRuntime
         internal static IntPtr NewArray(IntPtr elementClass, long length, int elementSize)
         {
             ClassRec element = ClassOf(elementClass);
-            ClassRec arrayClass = Class("mscorlib.dll", "", element.FullName + "[]");
+            ClassRec arrayClass = Class("", element.FullName + "[]");
             long size = ArrayDataOffset + Math.Max(1, length) * elementSize;
             IntPtr p = Marshal.AllocHGlobal((IntPtr)size);
             new Span<byte>((void*)p, (int)size).Clear();
@@ -449,7 +435,7 @@ namespace NativeRuntime
 
         internal static IntPtr NewException(string message)
         {
-            IntPtr klass = Class("mscorlib.dll", "System", "Exception").Ptr;
+            IntPtr klass = Class("System", "Exception").Ptr;
             IntPtr obj = NewObject(klass);
             *(IntPtr*)((byte*)obj + FieldOf(Field(klass, "_message")).Offset) = IL2CPP.ManagedStringToIl2Cpp(message);
             return obj;
@@ -457,7 +443,7 @@ namespace NativeRuntime
 
         internal static string ExceptionMessage(IntPtr exc)
         {
-            IntPtr klass = Class("mscorlib.dll", "System", "Exception").Ptr;
+            IntPtr klass = Class("System", "Exception").Ptr;
             IntPtr message = *(IntPtr*)((byte*)exc + FieldOf(Field(klass, "_message")).Offset);
             return ClassOfObject(exc).FullName + ": " + IL2CPP.Il2CppStringToManaged(message);
         }
@@ -468,7 +454,7 @@ namespace NativeRuntime
         public static IntPtr ClassPtr(string ns, string name)
         {
             string[] parts = name.Split('/');
-            ClassRec rec = Class("Soldedex.dll", ns, parts[0]);
+            ClassRec rec = Class(ns, parts[0]);
             foreach (string nested in parts.Skip(1)) rec = Nested(rec, nested);
             return rec.Ptr;
         }
@@ -501,8 +487,6 @@ namespace NativeRuntime
         /// <summary>A boxed value of the native class of T.</summary>
         public static IntPtr Box<T>(T value) where T : unmanaged
             => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
-
-        public static T Unbox<T>(IntPtr boxed) where T : unmanaged => *(T*)IL2CPP.il2cpp_object_unbox(boxed);
 
         public static IntPtr String(string value) => IL2CPP.ManagedStringToIl2Cpp(value);
 

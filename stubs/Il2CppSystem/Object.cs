@@ -96,7 +96,7 @@ namespace Il2CppSystem
         public static Type internal_from_handle(IntPtr handle)
         {
             Native.ClassOfType(handle);
-            IntPtr obj = Native.NewObject(Native.Class("mscorlib.dll", "System", "RuntimeType").Ptr);
+            IntPtr obj = Native.NewObject(Native.Class("System", "RuntimeType").Ptr);
             *(IntPtr*)(obj + Native.HeaderSize) = handle;
             return new Type(obj);
         }
@@ -121,7 +121,7 @@ namespace Il2CppSystem.Reflection
         {
         }
 
-        internal MethodInfo(IntPtr method, bool _) : base(Native.NewObject(Native.Class("mscorlib.dll", "System.Reflection", "RuntimeMethodInfo").Ptr))
+        internal MethodInfo(IntPtr method, bool _) : base(Native.NewObject(Native.Class("System.Reflection", "RuntimeMethodInfo").Ptr))
         {
             *(IntPtr*)(Pointer + Native.HeaderSize) = method;
         }
@@ -149,16 +149,6 @@ namespace Il2CppSystem.Threading.Tasks
     public class Task : Object
     {
         public Task(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-}
-
-namespace Il2CppSystem.Text.RegularExpressions
-{
-    public class Match : Object
-    {
-        public Match(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -20,7 +20,7 @@ namespace Il2CppInterop.Runtime
         }
 
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
-            => Native.Class(assemblyName, namespaze, className).Ptr;
+            => Native.Class(namespaze, className).Ptr;
 
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
             => enclosingType == IntPtr.Zero ? IntPtr.Zero : Native.Nested(Native.ClassOf(enclosingType), nestedTypeName).Ptr;
