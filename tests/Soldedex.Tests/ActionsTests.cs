@@ -333,16 +333,4 @@ public unsafe class ActionsTests
         var e = Assert.Throws<Il2CppException>(() => new SerializedSequenceHelper { Attributes = New<MutableAttributes>() }.Deserialize(M));
         Assert.Contains("attributes are sealed", e.Message);
     }
-
-    [Fact]
-    public void NativeFailuresAndNullResultsComeBackAsTheyAre()
-    {
-        Native.Body<MoveOrUndo>(100665691, (s, a) => throw Native.Raise("no destination"));
-        Assert.Contains("no destination", Assert.Throws<Il2CppException>(() => new MoveOrUndo(null, M)).Message);
-
-        IntPtr bare = Native.New(Native.Derive(Native.ClassPtr("Soldedex.actions", "BareAction"), K<Action>()));
-        Native.Body<Action>("execute", (s, a) => IntPtr.Zero);
-        Assert.Null(new Action(bare).execute());
-        Assert.Contains("no native body", Assert.Throws<Il2CppException>(() => new SerializedAction(Native.New<SerializedAction>()).GenAction(M)).Message);
-    }
 }

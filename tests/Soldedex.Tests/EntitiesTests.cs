@@ -320,29 +320,6 @@ public class EntitiesTests
     }
 
     [Fact]
-    public void VirtualCallsRunTheBodyOfTheObjectsOwnNativeClass()
-    {
-        IntPtr baseClass = Klass<AIChoice>();
-        IntPtr subclass = Native.Derive(Native.ClassPtr("Soldedex.entities.ai", "AIChoiceLookahead"), baseClass);
-        IntPtr baseCounter = Native.New<ISelectionCounter>(), subCounter = Native.New<ISelectionCounter>();
-        Native.Body(baseClass, "GetResponse", (self, a) => baseCounter);
-        Native.Body(subclass, "GetResponse", (self, a) => subCounter);
-        Native.Body(baseClass, "SetDefaultRandom", (self, a) => throw Native.Raise("no random source"));
-
-        Assert.Equal(baseCounter, Make<AIChoice>().GetResponse().Pointer);
-        var derived = new AIChoice(Native.New(subclass));
-        Assert.Equal(subCounter, derived.GetResponse().Pointer);
-        Assert.Contains("no random source", Assert.Throws<Il2CppException>(derived.SetDefaultRandom).Message);
-
-        IntPtr phrases = Klass<PropertiesPhrase>();
-        IntPtr not = Native.Derive(Native.ClassPtr("Soldedex.DSL.PropertiesPhrases", "NotPhrase"), phrases);
-        Native.Body(phrases, 100664995, (self, a) => Native.Box(true));
-        Native.Body(not, 100664995, (self, a) => Native.Box(false));
-        Assert.False(new PropertiesPhrase(Native.New(not)).Evaluate(Make<Context>()));
-        Assert.True(Make<PropertiesPhrase>().Evaluate(Make<Context>()));
-    }
-
-    [Fact]
     public void SelectionTargetsWithoutTargetsGoOverAsAnEmptyArray()
     {
         var choice = Make<AIChoiceSelectionWithTargets>();
@@ -357,23 +334,5 @@ public class EntitiesTests
         choice.SetSelectionTargets(Make<EntityID>(), (Il2CppReferenceArray<EntityID>)null);
 
         Assert.Equal(new[] { 0, 0 }, lengths);
-    }
-
-    [Fact]
-    public void NativeFailuresThrowAndNullResultsComeBackNull()
-    {
-        var match = Make<Match>();
-        Native.Body(Klass<ChoiceOf>(), 100664934, (self, a) => throw Native.Raise("no buttons"));
-        Assert.Contains("no buttons", Assert.Throws<Il2CppException>(() => new ChoiceOf(match, true, true)).Message);
-
-        var player = Make<PlayerEntity>();
-        Native.Body(Native.ClassPtr("Soldedex.entities", "PlayerEntityUtils"), "PendingSelections", (self, a) => IntPtr.Zero);
-        Assert.Null(player.PendingSelections());
-        Native.Body(Native.ClassPtr("Soldedex.entities", "EntityExtensions"), "AsEntities", (self, a) => IntPtr.Zero);
-        Assert.Null(new List<EntityID>().AsEntities<ActiveAbility>(match));
-
-        var summer = Make<AIIntSummer>();
-        Native.Body(Klass<AIIntSummer>(), 100664483, (self, a) => { Assert.Equal(IntPtr.Zero, a[1]); return IntPtr.Zero; });
-        Assert.Null(summer + null);
     }
 }

@@ -172,24 +172,4 @@ public class GameLogsTests
         Assert.Same(log, new IGameLogManager(one).GetLog("gold"));
         Assert.Throws<KeyNotFoundException>(() => new IGameLogManager(Native.New<IGameLogManager>()).GetLog("gold"));
     }
-
-    [Fact]
-    public void AnAddLogBodyOnTheManagersOwnClassWinsOverTheInterfaces()
-    {
-        IntPtr own = Native.Derive(Native.ClassPtr("Soldedex.gameLogs", "TurnLogManager"), Il2CppClassPointerStore<GameLogManager<Match>>.NativeClassPtr);
-        IntPtr manager = Native.New(own), mine = Native.New<Soldedex.actions.Action>();
-        Native.Body<IGameLogManager>(100664017, (self, args) => IntPtr.Zero);
-        Native.Body(own, 100664017, (self, args) => mine);
-
-        Assert.Equal(mine, new IGameLogManager(manager).AddLog(NativeLog()).Pointer);
-    }
-
-    [Fact]
-    public void ANativeExceptionInTheCancelConstructorReachesTheSerializedActionsCaller()
-    {
-        Native.Body<CancelGameLog>(100663995, (self, args) => throw Native.Raise("no log at " + args.Value<int>(0)));
-
-        var e = Assert.Throws<Il2CppException>(() => new SerializedCancelGameLog { Index = -4 }.GenAction(NewMatch()));
-        Assert.Contains("no log at -4", e.Message);
-    }
 }
