@@ -1,5 +1,5 @@
-// The start: plays the host's part (the game's native side) for the jobs the library runs, then runs them
-// through the library's own classes and prints what comes back.
+// The start: plays the host's part (the game's native side), then reads the script-type registry and a
+// match's mode and player lookup through the library's own classes and prints what comes back.
 using System;
 using System.Linq;
 using Il2CppInterop.Runtime;

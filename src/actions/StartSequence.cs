@@ -1,17 +1,106 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Soldedex.attributes;
 using Soldedex.utils.ids;
 
 namespace Soldedex.actions;
 
 /// <summary>
-/// The action SerializedStartSequence builds: start one sequence, with its attributes, for a
-/// player. Unlike the native StartSequences (a list of SequenceHelpers, no player) it keeps the
-/// player it was made for. Its values are set and read by managed code only.
+/// Proxy for the native class StartSequence, the action SerializedStartSequence builds: start one
+/// sequence, with its attributes, for a player. Unlike StartSequences (a list of SequenceHelpers,
+/// no player) it keeps the player it was made for. Its execute is the inherited virtual one.
 /// </summary>
 public class StartSequence : Action
 {
-    public SequenceID SequenceID;
-    public string SequenceName;
-    public MutableAttributes Attributes;
-    public AccountID PlayerID;
+    private static readonly IntPtr NativeFieldInfoPtr_SequenceID;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SequenceName;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Attributes;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerID;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static StartSequence()
+    {
+        Il2CppClassPointerStore<StartSequence>.NativeClassPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.actions", "StartSequence");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StartSequence>.NativeClassPtr);
+        NativeFieldInfoPtr_SequenceID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StartSequence>.NativeClassPtr, "SequenceID");
+        NativeFieldInfoPtr_SequenceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StartSequence>.NativeClassPtr, "SequenceName");
+        NativeFieldInfoPtr_Attributes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StartSequence>.NativeClassPtr, "Attributes");
+        NativeFieldInfoPtr_PlayerID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StartSequence>.NativeClassPtr, "PlayerID");
+        // No metadata token is known for the constructor, so it is resolved by name and signature.
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StartSequence>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    public unsafe StartSequence() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StartSequence>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object without running any native constructor.
+    /// </summary>
+    public StartSequence(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public unsafe SequenceID SequenceID
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SequenceID));
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SequenceID>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SequenceID), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe string SequenceName
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SequenceName));
+            return IL2CPP.Il2CppStringToManaged(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SequenceName), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe MutableAttributes Attributes
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes));
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MutableAttributes>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe AccountID PlayerID
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID));
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AccountID>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 }

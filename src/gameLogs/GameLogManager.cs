@@ -396,7 +396,6 @@ namespace Soldedex.gameLogs
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr(log);
-            IGameLogManager.Hold(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), log);
             IntPtr exc;
             // This calls the fixed method handle directly instead of going through the virtual
             // table, even though the method is declared virtual.

@@ -16,6 +16,8 @@ public class IGameLogManager : Il2CppObjectBase
 {
     private static readonly nint NativeMethodInfoPtr_AddLog_Public_Abstract_Virtual_New_Action_GameLog_0;
 
+    private static readonly nint NativeMethodInfoPtr_GetLog_Public_Abstract_Virtual_New_GameLog_String_0;
+
     [CallerCount(0)]
     public unsafe virtual actions.Action AddLog(GameLog log)
     {
@@ -23,7 +25,6 @@ public class IGameLogManager : Il2CppObjectBase
         nint num = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(log);
-        Hold(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), log);
         // The method is resolved against this object's runtime class, so an override in a native
         // subclass is the one invoked. Native exceptions come back in num rather than being
         // thrown.
@@ -38,41 +39,17 @@ public class IGameLogManager : Il2CppObjectBase
         return result;
     }
 
-    private static readonly System.Collections.Generic.Dictionary<nint, System.Collections.Generic.Dictionary<string, GameLog>> logsByManager = new();
-
     /// <summary>
-    /// The logs a native manager was given, by their text key. The native manager keeps no keys, so
-    /// the table lives on the managed side, one per native manager object: every wrapper of it sees
-    /// the same table.
+    /// The log the native manager holds under key, or null where it answers none.
     /// </summary>
-    private static System.Collections.Generic.Dictionary<string, GameLog> LogsOf(nint manager)
+    public unsafe virtual GameLog GetLog(string key)
     {
-        lock (logsByManager)
-        {
-            if (!logsByManager.TryGetValue(manager, out var logs))
-            {
-                logs = new System.Collections.Generic.Dictionary<string, GameLog>();
-                logsByManager[manager] = logs;
-            }
-            return logs;
-        }
-    }
-
-    /// <summary>
-    /// Records a log added to a native manager under its text, so it can be looked up by that key.
-    /// </summary>
-    internal static void Hold(nint manager, GameLog log)
-    {
-        if (log?.Text != null)
-            LogsOf(manager)[log.Text] = log;
-    }
-
-    /// <summary>
-    /// The log this manager was given under key; a key it does not hold throws KeyNotFoundException.
-    /// </summary>
-    public GameLog GetLog(string key)
-    {
-        return LogsOf(IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[key];
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* ptr = stackalloc nint[1];
+        *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLog_Public_Abstract_Virtual_New_GameLog_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return (result == 0L) ? null : Il2CppObjectPool.Get<GameLog>(result);
     }
 
     static IGameLogManager()
@@ -80,6 +57,8 @@ public class IGameLogManager : Il2CppObjectBase
         // The class pointer must be stored before the method lookup below, which reads it.
         Il2CppClassPointerStore<IGameLogManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.gameLogs", "IGameLogManager");
         NativeMethodInfoPtr_AddLog_Public_Abstract_Virtual_New_Action_GameLog_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameLogManager>.NativeClassPtr, 100664017);
+        // No metadata token is known for GetLog, so it is resolved by name and signature.
+        NativeMethodInfoPtr_GetLog_Public_Abstract_Virtual_New_GameLog_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameLogManager>.NativeClassPtr, false, "GetLog", "Soldedex.gameLogs.GameLog", "System.String");
     }
 
     public IGameLogManager(nint pointer)

@@ -1,5 +1,3 @@
-using Il2CppInterop.Runtime;
-
 namespace Soldedex.undo;
 
 /// <summary>
@@ -17,20 +15,6 @@ public static class MatchWithUndoableActionsUtils
     private static readonly nint NativeMethodInfoPtr_GetLatestSelectionUndoNode_Public_Static_UndoNode_1_MatchWithUndos_MatchWithUndos_0;
 
     private static readonly nint NativeMethodInfoPtr_GetLatestEffectUndoNode_Public_Static_UndoNode_1_MatchWithUndos_MatchWithUndos_0;
-
-    static MatchWithUndoableActionsUtils()
-    {
-        // A static class cannot be a type argument of the class pointer store, so the class
-        // pointer stays local. No metadata tokens are written for these generic helpers, so they
-        // are resolved by name.
-        nint classPtr = IL2CPP.GetIl2CppClass("Soldedex.dll", "Soldedex.undo", "MatchWithUndoableActionsUtils");
-        IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_CreateNewUndoEntry_Public_Static_Action_MatchWithUndos_PlayerEntity_AbilityDefinition_byref_UndoNode_1_MatchWithUndos_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateNewUndoEntry", "Soldedex.actions.Action", "MatchWithUndos", "Soldedex.entities.PlayerEntity", "Soldedex.entities.AbilityDefinition", "Soldedex.entities.UndoNode<MatchWithUndos>&");
-        NativeMethodInfoPtr_CreateChildUndoEntry_Public_Static_Action_MatchWithUndos_PlayerEntity_UndoNode_1_MatchWithUndos_byref_UndoNode_1_MatchWithUndos_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "CreateChildUndoEntry", "Soldedex.actions.Action", "MatchWithUndos", "Soldedex.entities.PlayerEntity", "Soldedex.entities.UndoNode<MatchWithUndos>", "Soldedex.entities.UndoNode<MatchWithUndos>&");
-        NativeMethodInfoPtr_GetLatestUndoNode_Public_Static_UndoNode_1_MatchWithUndos_MatchWithUndos_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetLatestUndoNode", "Soldedex.entities.UndoNode<MatchWithUndos>", "MatchWithUndos");
-        NativeMethodInfoPtr_GetLatestSelectionUndoNode_Public_Static_UndoNode_1_MatchWithUndos_MatchWithUndos_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetLatestSelectionUndoNode", "Soldedex.entities.UndoNode<MatchWithUndos>", "MatchWithUndos");
-        NativeMethodInfoPtr_GetLatestEffectUndoNode_Public_Static_UndoNode_1_MatchWithUndos_MatchWithUndos_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetLatestEffectUndoNode", "Soldedex.entities.UndoNode<MatchWithUndos>", "MatchWithUndos");
-    }
 
     /// <summary>
     /// Each store is generic so that every type argument gets its own static Pointer, because each

@@ -2,6 +2,7 @@
 // managed types, each instance owning a native object so that it can cross an IL2CPP call.
 using System;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -59,11 +60,25 @@ namespace Il2CppSystem
         }
     }
 
-    /// <summary>A boxed native Nullable&lt;T&gt;.</summary>
-    public class Nullable<T> : ValueType where T : new()
+    /// <summary>
+    /// A boxed native Nullable&lt;T&gt;: a one-byte hasValue, then the value at the next multiple of
+    /// its size (at most 8), as a native struct lays them out. A null box is an empty one.
+    /// </summary>
+    public unsafe class Nullable<T> : ValueType where T : new()
     {
         public Nullable(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public bool HasValue => Pointer != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(Pointer);
+
+        public T Value
+        {
+            get
+            {
+                if (!HasValue) throw new InvalidOperationException("Nullable object must have a value.");
+                return Unsafe.ReadUnaligned<T>((void*)(IL2CPP.il2cpp_object_unbox(Pointer) + Math.Min(Unsafe.SizeOf<T>(), 8)));
+            }
         }
     }
 

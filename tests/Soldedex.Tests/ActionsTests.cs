@@ -253,17 +253,33 @@ public unsafe class ActionsTests
     }
 
     [Fact]
-    public void SerializedStartAndStopSequenceGiveTheirActions()
+    public void SavedStartAndStopSequenceRunTheHostBodiesOfTheirNativeClasses()
     {
-        var id = New<SequenceID>();
-        var player = New<AccountID>();
+        Native.Body<StartSequence>(".ctor", (s, a) => IntPtr.Zero);
+        Native.Body<StopSequence>(".ctor", (s, a) => IntPtr.Zero);
+        SequenceID introId = New<SequenceID>(), outroId = New<SequenceID>();
+        AccountID ada = New<AccountID>(), bob = New<AccountID>();
         var attributes = New<MutableAttributes>();
+        var start = new SerializedStartSequence { SequenceID = introId, SequenceName = "intro", Attributes = attributes, PlayerID = ada }.GenAction(M);
+        var stop = new SerializedStopSequence { SequenceID = outroId, SequenceName = "outro", PlayerID = bob }.GenAction(M);
+        var seen = new List<(IntPtr, string, IntPtr, IntPtr)>();
+        IntPtr Field(IntPtr self, string name) => *(IntPtr*)Native.FieldAddress(self, name);
+        var steps = new NList();
+        steps.Add(stop);
+        Native.Body<StartSequence>("execute", (s, a) =>
+        {
+            seen.Add((Field(s, "SequenceID"), IL2CPP.Il2CppStringToManaged(Field(s, "SequenceName")), Field(s, "Attributes"), Field(s, "PlayerID")));
+            return steps.Pointer;
+        });
+        Native.Body<StopSequence>("execute", (s, a) =>
+        {
+            seen.Add((Field(s, "SequenceID"), IL2CPP.Il2CppStringToManaged(Field(s, "SequenceName")), IntPtr.Zero, Field(s, "PlayerID")));
+            return IntPtr.Zero;
+        });
 
-        var start = (StartSequence)new SerializedStartSequence { SequenceID = id, SequenceName = "intro", Attributes = attributes, PlayerID = player }.GenAction(M);
-        Assert.Same(start, Il2CppObjectPool.Get<Action>(start.Pointer));
-        Assert.Equal((id, "intro", attributes, player), (start.SequenceID, start.SequenceName, start.Attributes, start.PlayerID));
-        var stop = (StopSequence)new SerializedStopSequence { SequenceID = id, SequenceName = "intro", PlayerID = player }.GenAction(M);
-        Assert.Equal((id, "intro", player), (stop.SequenceID, stop.SequenceName, stop.PlayerID));
+        start.Execute();
+
+        Assert.Equal(new[] { (introId.Pointer, "intro", attributes.Pointer, ada.Pointer), (outroId.Pointer, "outro", IntPtr.Zero, bob.Pointer) }, seen);
     }
 
     private static Match CameraMatch()

@@ -56,16 +56,16 @@ public class GameLogsTests
         IntPtr manager = Native.New<IGameLogManager>();
         Native.Body<IHasLogManager>(100664031, (self, args) => self == match.Pointer ? manager : IntPtr.Zero);
         var context = new ScriptContext(Native.New<ScriptContext>()) { Match = match };
-        var gold = new GameLogBuilder("gold");
-        var log = new GameLog("gold");
-        Native.Body<IGameLogManager>(100664017, (self, args) => IntPtr.Zero);
+        GameLog first = new GameLog("first"), second = NativeLog();
+        Native.Body<IGameLogManager>("GetLog", (self, args) => self != manager ? IntPtr.Zero
+            : args.String(0) switch { "k1" => first.Pointer, "k2" => second.Pointer, _ => throw Native.Raise("no log " + args.String(0)) });
+        var k1 = new GameLogBuilder("k1");
 
-        context.GameLogManager.AddLog(log);
-
-        Assert.Same(log, gold.Build(context));
-        Assert.Same(gold, Il2CppObjectPool.Get<GameLogBuilder>(gold.Pointer));
-        var e = Assert.Throws<KeyNotFoundException>(() => new GameLogBuilder("silver").Build(context));
-        Assert.Contains("silver", e.Message);
+        Assert.Same(first, k1.Build(context));
+        Assert.Equal(second.Pointer, new GameLogBuilder("k2").Build(context).Pointer);
+        Assert.Same(k1, Il2CppObjectPool.Get<GameLogBuilder>(k1.Pointer));
+        var e = Assert.Throws<Il2CppException>(() => new GameLogBuilder("k3").Build(context));
+        Assert.Contains("no log k3", e.Message);
     }
 
     [Fact]
@@ -157,19 +157,5 @@ public class GameLogsTests
         Assert.Equal((found, found), (effect.GetAttribute(definition).Pointer, selection.GetAttribute(definition).Pointer));
         Assert.Equal(func.Pointer, builder._func.Pointer);
         Assert.Same(result, builder._func.Invoke(match));
-    }
-
-    [Fact]
-    public void TheLogTableBelongsToTheNativeManagerNotToTheWrapper()
-    {
-        IntPtr one = Native.New<IGameLogManager>();
-        var log = new GameLog("gold");
-        Native.Body<IGameLogManager>(100664017, (self, args) => IntPtr.Zero);
-
-        new IGameLogManager(one).AddLog(log);
-        new IGameLogManager(one).AddLog(new GameLog(new LocalizableTextVariables(Native.New<LocalizableTextVariables>())));
-
-        Assert.Same(log, new IGameLogManager(one).GetLog("gold"));
-        Assert.Throws<KeyNotFoundException>(() => new IGameLogManager(Native.New<IGameLogManager>()).GetLog("gold"));
     }
 }

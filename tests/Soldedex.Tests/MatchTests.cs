@@ -206,6 +206,27 @@ public unsafe class MatchTests
     }
 
     [Fact]
+    public void ANativeNullableReadsItsValueOrNone()
+    {
+        SelectionMessage timed = New<SelectionMessage>(), untimed = New<SelectionMessage>();
+        IntPtr Boxed(int? value)
+        {
+            IntPtr box = Native.New<Il2CppSystem.Nullable<int>>();
+            *(int?*)IL2CPP.il2cpp_object_unbox(box) = value;
+            return box;
+        }
+        Body(100663497, (self, a) => Boxed(a[0] == timed.Pointer ? 250 : null));
+        IntPtr chosen = Native.New<Soldedex.actions.ChooseState>();
+        *(int?*)Native.FieldAddress(chosen, "_choice") = 2;
+        var match = NewMatch();
+
+        var delay = match.AIDecisionDelayForSelection(timed);
+        Assert.Equal((true, 250), (delay.HasValue, delay.Value));
+        Assert.False(match.AIDecisionDelayForSelection(untimed).HasValue);
+        Assert.Equal(2, new Soldedex.actions.ChooseState(chosen)._choice.Value);
+    }
+
+    [Fact]
     public void ClientMessagesAreWrittenDispatchedAndQueuedForReconnect()
     {
         AccountID account = New<AccountID>(), oldClient = New<AccountID>();
