@@ -72,14 +72,7 @@ namespace Il2CppSystem
 
         public bool HasValue => Pointer != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(Pointer);
 
-        public T Value
-        {
-            get
-            {
-                if (!HasValue) throw new InvalidOperationException("Nullable object must have a value.");
-                return Unsafe.ReadUnaligned<T>((void*)(IL2CPP.il2cpp_object_unbox(Pointer) + Math.Min(Unsafe.SizeOf<T>(), 8)));
-            }
-        }
+        public T Value => Unsafe.ReadUnaligned<T>((void*)(IL2CPP.il2cpp_object_unbox(Pointer) + Math.Min(Unsafe.SizeOf<T>(), 8)));
     }
 
     public class ValueTuple<T1, T2> : ValueType
