@@ -141,7 +141,7 @@ public partial class MatchThreadV2 {
 
             LatestRespondedPlayer = Match.ActivePlayer;
             Debug.Log("NEXT ITER; {XI} {S} {A} {AR}"._Format(AllPlayerPendingResponses(), CurrentSelectionGroupNumber,
-                Stack.Action(),
+                Stack.ExecuteState,
                 HasPendingResponses()));
         }
 
@@ -244,13 +244,13 @@ public partial class MatchThreadV2 {
         // yielded and only an error logged.
         if (playerSelections.Item1 is {} && playerSelections.Item1.AccountId != null) {
             int selectionCounter = 0;
-            // Where is lazy, so the counter restarts only on a fresh enumeration. Any and First
-            // each enumerate it again, and the counter keeps growing across them.
+            // The filter is enumerated once into a list, so Any and First read the same
+            // results and the counter is not advanced again.
             var pendingResponses = playerSelections.Item2.Where(ps => {
                 selectionCounter++;
                 return PlayerIdsMatch(ps.Player, seatedSelectingPlayer) &&
                        selectionCounter > selectionsSinceBase;
-            });
+            }).ToList();
 
             if (!pendingResponses.Any())
                 yield break;

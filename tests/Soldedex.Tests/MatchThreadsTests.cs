@@ -199,12 +199,14 @@ public class MatchThreadsTests
         Assert.Same(ask, thread.pendingSelections.Single().ConstructedAction);
         Assert.Equal(Soldedex.matchThread.data.ExecuteState.AwaitingResponses, thread.Stack.ExecuteState);
 
-        thread.Run();   // still pending: the stack does not run
+        var later = host.NewAction();
+        thread.PushAction(later);
+        thread.Run();   // still pending: the stack does not run, and the action pushed meanwhile is not started
         Assert.Equal(new[] { outer.Pointer }, host.Executed);
 
         thread.Clear();
         thread.Run();
-        Assert.Equal(new[] { outer.Pointer, after.Pointer }, host.Executed);
+        Assert.Equal(new[] { outer.Pointer, later.Pointer, after.Pointer }, host.Executed);
         Assert.Equal(Soldedex.matchThread.data.ExecuteState.Idle, thread.Stack.ExecuteState);
     }
 
