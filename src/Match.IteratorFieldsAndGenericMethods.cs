@@ -17,7 +17,7 @@ namespace Soldedex
             public unsafe attributes.IAttribute<Il2CppSystem.Nullable<int>> __2__current
             {
                 get => ReadReference<attributes.IAttribute<Il2CppSystem.Nullable<int>>>(NativeFieldInfoPtr___2__current);
-                set => WriteReference(NativeFieldInfoPtr___2__current, (Il2CppObjectBase)value);
+                set => WriteReference(NativeFieldInfoPtr___2__current, value);
             }
 
             public unsafe int __l__initialThreadId

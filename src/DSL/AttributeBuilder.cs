@@ -37,8 +37,8 @@ public class AttributeBuilder : Il2CppSystem.Object
       // Allocating with il2cpp_object_new does not run the native constructor, so the constructor
       // is invoked here on the new object, with one argument slot for func.
       IntPtr* voidPP = stackalloc IntPtr[1];
-      *voidPP = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) func);
-      IL2CPP.il2cpp_runtime_invoke(AttributeBuilder.NativeMethodInfoPtr__ctor_Public_Void_Func_2_ScriptContext_IAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, out num);
+      *voidPP = IL2CPP.Il2CppObjectBaseToPtr(func);
+      IL2CPP.il2cpp_runtime_invoke(AttributeBuilder.NativeMethodInfoPtr__ctor_Public_Void_Func_2_ScriptContext_IAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, out num);
       // Turns a native exception reported through num into a managed throw. Without it, a failed
       // constructor would go unnoticed.
       Il2CppException.RaiseExceptionIfNecessary(num);
@@ -57,7 +57,7 @@ public class AttributeBuilder : Il2CppSystem.Object
       {
         // The field address is the object pointer plus the field offset. For example, an object at
         // 0x1000 with offset 0x10 gives 0x1010.
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder.NativeFieldInfoPtr__func));
+        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder.NativeFieldInfoPtr__func));
         IntPtr pointer = *(IntPtr*) num;
         Il2CppSystem.Func<ScriptContext, IAttribute> func;
         // A zero pointer means the native field is empty, and it maps to null.
@@ -73,10 +73,10 @@ public class AttributeBuilder : Il2CppSystem.Object
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The store goes through the write barrier so the native GC sees the new reference. A
         // plain pointer store would bypass it.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder.NativeFieldInfoPtr__func)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder.NativeFieldInfoPtr__func)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -85,11 +85,11 @@ public class AttributeBuilder : Il2CppSystem.Object
     public virtual unsafe IAttribute Build(ScriptContext context)
     {
       // Throws before the arguments are built if this wrapper has no native object.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr num;
       IntPtr* voidPP = stackalloc IntPtr[1];
-      *voidPP = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) context);
-      IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(AttributeBuilder.NativeMethodInfoPtr_Build_Public_Virtual_Final_New_IAttribute_ScriptContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, out num);
+      *voidPP = IL2CPP.Il2CppObjectBaseToPtr(context);
+      IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(AttributeBuilder.NativeMethodInfoPtr_Build_Public_Virtual_Final_New_IAttribute_ScriptContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, out num);
       // Checked before the result is read, since a failed call leaves the pointer meaningless.
       Il2CppException.RaiseExceptionIfNecessary(num);
       IntPtr num1 = pointer;

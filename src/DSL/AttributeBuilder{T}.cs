@@ -60,7 +60,7 @@ public class AttributeBuilder<T> : AttributeBuilder
         IntPtr num;
         // The native constructor takes no arguments, so a null argument array is passed.
         IntPtr* voidPP = (IntPtr*) null;
-        IL2CPP.il2cpp_runtime_invoke(AttributeBuilder<T>.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, out num);
+        IL2CPP.il2cpp_runtime_invoke(AttributeBuilder<T>.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, out num);
         // Raises any native exception before the new object is used.
         Il2CppException.RaiseExceptionIfNecessary(num);
       }
@@ -70,11 +70,11 @@ public class AttributeBuilder<T> : AttributeBuilder
       public unsafe IAttribute __ctor_b__0(ScriptContext context)
       {
         // Throws before the context is marshalled if this wrapper has no native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num;
         IntPtr* voidPP = stackalloc IntPtr[1];
-        *voidPP = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) context);
-        IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(AttributeBuilder<T>.__c__DisplayClass0_0.NativeMethodInfoPtr___ctor_b__0_Internal_IAttribute_ScriptContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, out num);
+        *voidPP = IL2CPP.Il2CppObjectBaseToPtr(context);
+        IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(AttributeBuilder<T>.__c__DisplayClass0_0.NativeMethodInfoPtr___ctor_b__0_Internal_IAttribute_ScriptContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, out num);
         // Checked before the returned pointer is read.
         Il2CppException.RaiseExceptionIfNecessary(num);
         IntPtr num1 = pointer;
@@ -100,7 +100,7 @@ public class AttributeBuilder<T> : AttributeBuilder
         get
         {
           // Same layout rule as elsewhere: object pointer plus the offset of the attribute field.
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder<T>.__c__DisplayClass0_0.NativeFieldInfoPtr_attribute));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder<T>.__c__DisplayClass0_0.NativeFieldInfoPtr_attribute));
           IntPtr pointer = *(IntPtr*) num;
           AttributeDefinition<T> definition;
           if (pointer == IntPtr.Zero)
@@ -115,9 +115,9 @@ public class AttributeBuilder<T> : AttributeBuilder
         }
         set
         {
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // The write barrier keeps the native GC aware of the stored reference.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder<T>.__c__DisplayClass0_0.NativeFieldInfoPtr_attribute)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder<T>.__c__DisplayClass0_0.NativeFieldInfoPtr_attribute)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -128,7 +128,7 @@ public class AttributeBuilder<T> : AttributeBuilder
       {
         get
         {
-          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder<T>.__c__DisplayClass0_0.NativeFieldInfoPtr_value));
+          IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder<T>.__c__DisplayClass0_0.NativeFieldInfoPtr_value));
           // Reads T directly from the field address computed above.
           return IL2CPP.PointerToValueGeneric<T>(num, true, false);
         }

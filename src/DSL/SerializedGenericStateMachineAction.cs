@@ -44,14 +44,13 @@ public class SerializedGenericStateMachineAction : global::Soldedex.actions.seri
     [CallerCount(0)]
     public unsafe override global::Soldedex.actions.Action GenAction(Match match)
     {
-        var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
         var ___0_match = match;
-        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* __args = stackalloc IntPtr[1];
         // A null match is passed as a zero pointer rather than rejected here. Only the receiver
         // goes through the NotNull conversion.
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(___0_match);
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_GenAction_Protected_Virtual_Action_Match_0), __thisPtr, (void**)__args, out var __exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenAction_Protected_Virtual_Action_Match_0), __thisPtr, (void**)__args, out var __exception);
         // A native exception is rethrown as a managed exception before the result is touched.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         var __unboxedResult = __result;
@@ -67,8 +66,7 @@ public class SerializedGenericStateMachineAction : global::Soldedex.actions.seri
     [CallerCount(459), CachedScanResults(RefRangeStart = 1, RefRangeEnd = 460, XrefRangeStart = 1, XrefRangeEnd = 460, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe SerializedGenericStateMachineAction() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializedGenericStateMachineAction>.NativeClassPtr))
     {
-        var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var __exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -88,14 +86,12 @@ public class SerializedGenericStateMachineAction : global::Soldedex.actions.seri
     {
         get
         {
-            var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_CurrentStateName)));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_CurrentStateName)));
         }
 
         set
         {
-            var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __value = value;
             // Stores go through the GC write barrier so the native collector sees the new
             // reference. A plain pointer write could let the referenced object be collected or
@@ -108,16 +104,14 @@ public class SerializedGenericStateMachineAction : global::Soldedex.actions.seri
     {
         get
         {
-            var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-            var __result = *(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_BuilderID));
+            var __result = *(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_BuilderID));
             // A zero field yields null rather than a wrapper around a null pointer.
             return __result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.DSL.ScriptBuilderID>(__result);
         }
 
         set
         {
-            var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __value = value;
             IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr)((byte*)__pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_BuilderID)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__value));
         }
@@ -131,15 +125,13 @@ public class SerializedGenericStateMachineAction : global::Soldedex.actions.seri
     {
         get
         {
-            var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-            var __result = *(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_StateData));
+            var __result = *(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_StateData));
             return __result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, global::Soldedex.DSL.SerializableStateData>>(__result);
         }
 
         set
         {
-            var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __value = value;
             // Assigning null stores a zero pointer, and the getter then returns null.
             IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr)((byte*)__pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_StateData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__value));
@@ -150,15 +142,13 @@ public class SerializedGenericStateMachineAction : global::Soldedex.actions.seri
     {
         get
         {
-            var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-            var __result = *(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_AbilityEntityID));
+            var __result = *(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_AbilityEntityID));
             return __result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.utils.ids.EntityID>(__result);
         }
 
         set
         {
-            var __this = (global::Soldedex.DSL.SerializedGenericStateMachineAction)this;
-            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __value = value;
             IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr)((byte*)__pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.SerializedGenericStateMachineAction.NativeFieldInfoPtr_AbilityEntityID)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__value));
         }

@@ -58,8 +58,7 @@ public class StateData : global::Il2CppSystem.Object
     [CallerCount(4), CachedScanResults(RefRangeStart = 953474, RefRangeEnd = 953478, XrefRangeStart = 953468, XrefRangeEnd = 953474, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe StateData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StateData>.NativeClassPtr))
     {
-        var __this = (global::Soldedex.DSL.StateData)this;
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var __exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -70,11 +69,10 @@ public class StateData : global::Il2CppSystem.Object
     [CallerCount(150), CachedScanResults(RefRangeStart = 33238, RefRangeEnd = 33388, XrefRangeStart = 33238, XrefRangeEnd = 33388, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe StateData(global::Soldedex.attributes.MutableAttributes attributes) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StateData>.NativeClassPtr))
     {
-        var __this = (global::Soldedex.DSL.StateData)this;
         var ___0_attributes = attributes;
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(___0_attributes);
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MutableAttributes_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MutableAttributes_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -110,9 +108,8 @@ public class StateData : global::Il2CppSystem.Object
     [CallerCount(3), CachedScanResults(RefRangeStart = 942106, RefRangeEnd = 942109, XrefRangeStart = 942106, XrefRangeEnd = 942109, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe global::Soldedex.attributes.IAttribute<T> GetAttribute<T>(global::Soldedex.attributes.AttributeDefinition<T> definition)
     {
-        var __this = (global::Soldedex.DSL.StateData)this;
         var ___0_definition = definition;
-        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(___0_definition);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>.Pointer, __thisPtr, (void**)__args, out var __exception);
@@ -129,10 +126,9 @@ public class StateData : global::Il2CppSystem.Object
     [CallerCount(8), CachedScanResults(RefRangeStart = 953491, RefRangeEnd = 953499, XrefRangeStart = 953489, XrefRangeEnd = 953491, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe T GetAttributeValue<T>(global::Soldedex.attributes.AttributeDefinition<T> definition, Il2CppSystem.Func<T> defaultValue) where T : class
     {
-        var __this = (global::Soldedex.DSL.StateData)this;
         var ___0_definition = definition;
         var ___1_defaultValue = defaultValue;
-        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* __args = stackalloc IntPtr[2];
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(___0_definition);
         __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(___1_defaultValue);
@@ -164,8 +160,7 @@ public class StateData : global::Il2CppSystem.Object
     [CallerCount(1), CachedScanResults(RefRangeStart = 953509, RefRangeEnd = 953510, XrefRangeStart = 953504, XrefRangeEnd = 953509, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe global::Soldedex.DSL.SerializableStateData ToSerializable()
     {
-        var __this = (global::Soldedex.DSL.StateData)this;
-        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+        var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSerializable_Public_SerializableStateData_0, __thisPtr, (void**)null, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         var __unboxedResult = __result;
@@ -184,15 +179,13 @@ public class StateData : global::Il2CppSystem.Object
     {
         get
         {
-            var __this = (global::Soldedex.DSL.StateData)this;
-            var __result = *(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.StateData.NativeFieldInfoPtr__attributes));
+            var __result = *(System.IntPtr*)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.StateData.NativeFieldInfoPtr__attributes));
             return __result == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.attributes.MutableAttributes>(__result);
         }
 
         set
         {
-            var __this = (global::Soldedex.DSL.StateData)this;
-            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+            var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __value = value;
             // Goes through the write barrier for the same reason as the other reference stores.
             IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr)((byte*)__pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.DSL.StateData.NativeFieldInfoPtr__attributes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__value));

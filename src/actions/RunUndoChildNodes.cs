@@ -21,7 +21,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
     {
         get
         {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field is read straight from object memory at the offset the runtime reports, so
             // a null native value comes back as null and not as a wrapper.
             IntPtr intPtr = *(IntPtr*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>.NativeFieldInfoPtr__parentUndo));
@@ -29,14 +29,14 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier so the native collector
             // sees the new reference; a plain pointer store could let the object be collected
             // while still referenced.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
                 intPtr + 
                 (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>.NativeFieldInfoPtr__parentUndo), 
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -48,7 +48,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>.NativeFieldInfoPtr__matchWithUndos);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>.NativeFieldInfoPtr__matchWithUndos);
             return IL2CPP.PointerToValueGeneric<MatchWithUndos>(intPtr, true, false);
         }
     }
@@ -76,9 +76,9 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
         // Two argument slots, in the order of the native constructor's parameters: match first,
         // then parent undo node. Swapping them passes objects of the wrong type to native code.
         IntPtr* intPtr2 = stackalloc IntPtr[2];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)m);
-        intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parentUndo);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(RunUndoChildNodes<MatchWithUndos>.NativeMethodInfoPtr__ctor_Public_Void_Match_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
+        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(m);
+        intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parentUndo);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(RunUndoChildNodes<MatchWithUndos>.NativeMethodInfoPtr__ctor_Public_Void_Match_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // A native exception comes back through the out pointer rather than unwinding, so it must
         // be rethrown here or the constructor would silently return a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -44,7 +44,7 @@ namespace Soldedex.actions
             {
                 // The field address is the object base plus the offset reported by the runtime.
                 // The offset is looked up on every access, not cached.
-                nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>.NativeFieldInfoPtr_targets));
+                nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>.NativeFieldInfoPtr_targets));
                 nint value = *(nint*)fieldPtr;
                 // A zero pointer maps to null. Any other pointer is wrapped through the object
                 // pool, which may return an existing wrapper for the same native object.
@@ -52,12 +52,12 @@ namespace Soldedex.actions
             }
             set
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier rather than a raw pointer write.
                 // This lets the native collector see the new reference, and a plain write could
                 // let the target collection be freed while still in use. A null value stores a
                 // zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>.NativeFieldInfoPtr_targets)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>.NativeFieldInfoPtr_targets)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -68,10 +68,10 @@ namespace Soldedex.actions
             // The two argument slots must follow the native constructor's parameter order: the
             // match first, then the targets. A null argument is passed as a zero pointer.
             nint* ptr = stackalloc nint[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)m);
-            *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)targets);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(m);
+            *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(targets);
             nint intPtr;
-            nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>.NativeMethodInfoPtr__ctor_Public_Void_Match_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>.NativeMethodInfoPtr__ctor_Public_Void_Match_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // An exception thrown in native code comes back through the out pointer and is raised
             // here as a managed exception. The return value of the constructor call is ignored.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -83,14 +83,14 @@ namespace Soldedex.actions
         {
             // This call is made only for its side effect: it throws if the wrapper has no native
             // object. Its result is discarded.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* ptr = stackalloc nint[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)context);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
             nint intPtr;
             // This resolves the virtual slot on the actual native object, so a native subclass
             // override of undo is the one that runs. The constructor and _ToString_b__7_0 do not
             // do this; they invoke their method handle directly.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), StaticTargetPicker<T>.NativeMethodInfoPtr_undo_Protected_Virtual_IEnumerable_1_Action_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_undo_Protected_Virtual_IEnumerable_1_Action_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (value == 0) ? null : Il2CppObjectPool.Get<IEnumerable<Action>>(value);
         }
@@ -101,10 +101,10 @@ namespace Soldedex.actions
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961448, XrefRangeEnd = 961452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* ptr = null;
                 nint intPtr;
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), StaticTargetPicker<T>.NativeMethodInfoPtr_get_responseParser_Public_Virtual_get_ResponseParser_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_get_responseParser_Public_Virtual_get_ResponseParser_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (value == 0) ? null : Il2CppObjectPool.Get<ResponseParser<T>>(value);
             }
@@ -114,10 +114,10 @@ namespace Soldedex.actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961452, XrefRangeEnd = 961455, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe SelectionRequest pickTargets()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* ptr = null;
             nint intPtr;
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), StaticTargetPicker<T>.NativeMethodInfoPtr_pickTargets_Public_Virtual_SelectionRequest_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_pickTargets_Public_Virtual_SelectionRequest_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (value == 0) ? null : Il2CppObjectPool.Get<SelectionRequest>(value);
         }
@@ -126,13 +126,13 @@ namespace Soldedex.actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961455, XrefRangeEnd = 961496, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe bool HasValidTargets()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* ptr = null;
             nint intPtr;
             // The native call returns a boxed boolean, so the result is unboxed and read as a
             // bool. A null return here would be dereferenced, because the result is not checked
             // for zero before unboxing.
-            nint myIl2CppClass = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), StaticTargetPicker<T>.NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            nint myIl2CppClass = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Each call crosses into the native runtime, so the answer reflects the current native
             // state of the targets.
@@ -143,10 +143,10 @@ namespace Soldedex.actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961496, XrefRangeEnd = 961523, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe string ToString()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* ptr = null;
             nint intPtr;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), StaticTargetPicker<T>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native string is converted to a managed string. A zero pointer is handled by the
             // conversion helper.
@@ -157,14 +157,14 @@ namespace Soldedex.actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961523, XrefRangeEnd = 961530, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe IEnumerable<Entity> _ToString_b__7_0(EntityID id)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* ptr = stackalloc nint[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)id);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(id);
             nint intPtr;
             // This is a direct, non-virtual invoke on the helper used by ToString. It takes one
             // EntityID and returns the native enumerable of entities, or null when the native side
             // returns zero.
-            nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>.NativeMethodInfoPtr__ToString_b__7_0_Private_IEnumerable_1_Entity_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>.NativeMethodInfoPtr__ToString_b__7_0_Private_IEnumerable_1_Entity_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (value == 0) ? null : Il2CppObjectPool.Get<IEnumerable<Entity>>(value);
         }
@@ -235,14 +235,14 @@ namespace Soldedex.actions
             {
                 get
                 {
-                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___1__state));
+                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___1__state));
                     return *(int*)fieldPtr;
                 }
                 // This is a value field, so it is written in place without a write barrier. Only
                 // reference fields need the barrier.
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -250,14 +250,14 @@ namespace Soldedex.actions
             {
                 get
                 {
-                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___2__current));
+                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___2__current));
                     nint value = *(nint*)fieldPtr;
                     return (value == 0) ? null : Il2CppObjectPool.Get<Action>(value);
                 }
                 set
                 {
-                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -269,12 +269,12 @@ namespace Soldedex.actions
             {
                 get
                 {
-                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___l__initialThreadId));
+                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___l__initialThreadId));
                     return *(int*)fieldPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___l__initialThreadId)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___l__initialThreadId)) = value;
                 }
             }
 
@@ -285,14 +285,14 @@ namespace Soldedex.actions
             {
                 get
                 {
-                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___4__this));
+                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___4__this));
                     nint value = *(nint*)fieldPtr;
                     return (value == 0) ? null : Il2CppObjectPool.Get<StaticTargetPicker<T>>(value);
                 }
                 set
                 {
-                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -305,14 +305,14 @@ namespace Soldedex.actions
             {
                 get
                 {
-                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr_context));
+                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr_context));
                     nint value = *(nint*)fieldPtr;
                     return (value == 0) ? null : Il2CppObjectPool.Get<Context>(value);
                 }
                 set
                 {
-                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr_context)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr_context)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -320,14 +320,14 @@ namespace Soldedex.actions
             {
                 get
                 {
-                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___3__context));
+                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___3__context));
                     nint value = *(nint*)fieldPtr;
                     return (value == 0) ? null : Il2CppObjectPool.Get<Context>(value);
                 }
                 set
                 {
-                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___3__context)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___3__context)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -339,14 +339,14 @@ namespace Soldedex.actions
             {
                 get
                 {
-                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___7__wrap1));
+                    nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___7__wrap1));
                     nint value = *(nint*)fieldPtr;
                     return (value == 0) ? null : Il2CppObjectPool.Get<IEnumerator<T>>(value);
                 }
                 set
                 {
-                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(StaticTargetPicker<T>._undo_d__2.NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -366,9 +366,9 @@ namespace Soldedex.actions
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961376, XrefRangeEnd = 961381, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr;
-                IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -382,9 +382,9 @@ namespace Soldedex.actions
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint intPtr;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                    nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return (value == 0) ? null : Il2CppObjectPool.Get<Action>(value);
                 }
@@ -399,9 +399,9 @@ namespace Soldedex.actions
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr;
-                IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -415,9 +415,9 @@ namespace Soldedex.actions
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint intPtr;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                    nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
@@ -431,9 +431,9 @@ namespace Soldedex.actions
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe IEnumerator<Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr;
-                nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (value == 0) ? null : Il2CppObjectPool.Get<IEnumerator<Action>>(value);
             }
@@ -442,9 +442,9 @@ namespace Soldedex.actions
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961405, XrefRangeEnd = 961413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe IEnumerator System_Collections_IEnumerable_GetEnumerator()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr;
-                nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (value == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(value);
             }
@@ -457,9 +457,9 @@ namespace Soldedex.actions
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961402, XrefRangeEnd = 961405, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void __m__Finally1()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr;
-                IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -471,9 +471,9 @@ namespace Soldedex.actions
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 961381, XrefRangeEnd = 961402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr;
-                nint myIl2CppClass = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                nint myIl2CppClass = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(myIl2CppClass);
             }

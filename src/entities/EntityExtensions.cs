@@ -22,8 +22,8 @@ public static class EntityExtensions
 		// Argument slots must follow the native parameter order: entIDs in slot 0, m in slot 1.
 		// Swapping them hands the native method the wrong objects.
 		IntPtr* intPtr = stackalloc IntPtr[2];
-		*intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entIDs);
-		*(nint*)((nuint)intPtr + (nuint)1U * (nuint)unchecked((long)sizeof(IntPtr))) = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)m);
+		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entIDs);
+		*(nint*)((nuint)intPtr + (nuint)1U * (nuint)unchecked((long)sizeof(IntPtr))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
 		// A static field of a generic class is a separate slot for each TEntity, so every closed
 		// instantiation invokes through its own native method pointer, not the shared non-generic
 		// one.
@@ -62,8 +62,8 @@ public static class EntityExtensions
 	{
 		IntPtr exc;
 		IntPtr* intPtr = stackalloc IntPtr[2];
-		*intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entIDs);
-		*(nint*)((nuint)intPtr + (nuint)1U * (nuint)unchecked((long)sizeof(IntPtr))) = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)m);
+		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entIDs);
+		*(nint*)((nuint)intPtr + (nuint)1U * (nuint)unchecked((long)sizeof(IntPtr))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
 		// The instance pointer is zero because the native method is static.
 		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EntityExtensions.NativeMethodInfoPtr_AsEntities_Public_Static_IEnumerable_1_Entity_IEnumerable_1_EntityID_Match_0, IntPtr.Zero, (void**)intPtr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -97,7 +97,7 @@ public static class EntityExtensions
 			// There is one slot because the native method takes only entID. The closure itself
 			// goes in as the instance pointer.
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(entID);
+			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(entID);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EntityExtensions.__c__DisplayClass0_0.NativeMethodInfoPtr__AsEntities_b__0_Internal_IEnumerable_1_Entity_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;
@@ -176,7 +176,7 @@ public static class EntityExtensions
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(entID);
+			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(entID);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EntityExtensions.__c__DisplayClass1_0<TEntity>.NativeMethodInfoPtr__AsEntities_b__0_Internal_IEnumerable_1_TEntity_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;

@@ -103,7 +103,7 @@ namespace Soldedex.gameLogs
                 // Stores the native object pointer through the GC write barrier, so the native
                 // collector sees the new reference instead of a raw memory write. A null value
                 // stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (global::System.IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__match)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (global::System.IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__match)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -29,16 +29,16 @@ public class UndoNodeBuilder<MatchWithUndos> : Il2CppSystem.Object where MatchWi
         {
             // Reads the native field at the object pointer plus its offset. A zero pointer comes
             // back as null.
-            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__func);
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__func);
             IntPtr valuePtr = *(IntPtr*)fieldPtr;
             return (!(valuePtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Func<MatchWithUndos, Il2CppSystem.ValueTuple<IEnumerable<Soldedex.actions.Action>, UndoNode<MatchWithUndos>>>>(valuePtr) : null;
         }
         set
         {
-            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes go through the write barrier so the native collector keeps track of the
             // stored delegate.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__func), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__func), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -49,10 +49,10 @@ public class UndoNodeBuilder<MatchWithUndos> : Il2CppSystem.Object where MatchWi
     {
         IntPtr intPtr = default(IntPtr);
         void** intPtr2 = stackalloc void*[1];
-        *intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)func);
+        *intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
         // Allocation has already happened in the chained constructor. Only then is the native
         // constructor invoked, with func as its single argument.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_MatchWithUndos_ValueTuple_2_IEnumerable_1_Action_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr2, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_MatchWithUndos_ValueTuple_2_IEnumerable_1_Action_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -45,7 +45,7 @@ public class UndoableEffect : Il2CppSystem.Object
         {
             // The field is read at its runtime offset. A zero pointer comes back as null rather
             // than as a wrapper around nothing.
-            IntPtr value = Marshal.ReadIntPtr(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(UndoableEffect.NativeFieldInfoPtr_Attributes));
+            IntPtr value = Marshal.ReadIntPtr(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UndoableEffect.NativeFieldInfoPtr_Attributes));
             if (value != IntPtr.Zero)
             {
                 return Il2CppObjectPool.Get<MutableAttributes>(value);
@@ -54,10 +54,10 @@ public class UndoableEffect : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the write barrier so the native garbage collector sees the
             // new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(UndoableEffect.NativeFieldInfoPtr_Attributes), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(UndoableEffect.NativeFieldInfoPtr_Attributes), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -65,11 +65,11 @@ public class UndoableEffect : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 942106, RefRangeEnd = 942109, XrefRangeStart = 942100, XrefRangeEnd = 942106, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe IAttribute<T> GetAttribute<T>(AttributeDefinition<T> definition)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The runtime takes an array of argument pointers, here with one slot for definition.
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)definition);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UndoableEffect.MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out var exc);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(definition);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UndoableEffect.MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         // A native exception is rethrown as a managed one before the result is touched.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         if (intPtr != IntPtr.Zero)
@@ -102,7 +102,7 @@ public class UndoableEffect : Il2CppSystem.Object
     {
         // The constructor takes no arguments, so the argument array is null.
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UndoableEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out var exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UndoableEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -34,16 +34,16 @@ public class UndoableSelection : Il2CppSystem.Object
             // The field's address is the object's native pointer plus the offset the runtime
             // reports. A zero stored pointer comes back as null; any other value comes back as a
             // pooled wrapper.
-            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes);
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes);
             IntPtr valuePtr = *(IntPtr*)fieldPtr;
             return (!(valuePtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<MutableAttributes>(valuePtr) : null;
         }
         set
         {
-            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores go through the runtime's write barrier so the native collector sees the new
             // reference. A plain pointer write would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -52,13 +52,13 @@ public class UndoableSelection : Il2CppSystem.Object
     public unsafe IAttribute<T> GetAttribute<T>(AttributeDefinition<T> definition)
     {
         // Throws before any argument is marshalled if this wrapper has no native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = stackalloc void*[1];
-        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)definition);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(definition);
         // The open generic method cannot be invoked directly, so the per-T store supplies the
         // method closed over T.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
         // A native exception comes back through intPtr and is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
@@ -71,7 +71,7 @@ public class UndoableSelection : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UndoableSelection>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -98,7 +98,7 @@ public class UndoableSelection : Il2CppSystem.Object
 
     private sealed class MethodInfoStoreGeneric_Has_Public_Void_AttributeDefinition_1_T_T_0<T>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Has_Public_Void_AttributeDefinition_1_T_T_0, Il2CppClassPointerStore<UndoableSelection>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Has_Public_Void_AttributeDefinition_1_T_T_0, Il2CppClassPointerStore<UndoableSelection>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     /// <summary>
@@ -107,11 +107,11 @@ public class UndoableSelection : Il2CppSystem.Object
     /// </summary>
     private sealed class MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0, Il2CppClassPointerStore<UndoableSelection>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0, Il2CppClassPointerStore<UndoableSelection>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_GetAttributeValue_Public_T_AttributeDefinition_1_T_T_0<T>
     {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAttributeValue_Public_T_AttributeDefinition_1_T_T_0, Il2CppClassPointerStore<UndoableSelection>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAttributeValue_Public_T_AttributeDefinition_1_T_T_0, Il2CppClassPointerStore<UndoableSelection>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

@@ -47,10 +47,10 @@ public class AddGameLogBuilder<MatchWithGameLogs> : ActionBuilder
         // Arguments go to il2cpp_runtime_invoke as an array of pointers, one slot per parameter. A
         // null glBuilder is passed as a zero pointer.
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)glBuilder);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(glBuilder);
         // Allocates the native object first through the chained constructor, then runs the native
         // constructor on it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameLogBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameLogBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         // A nonzero exc is a native exception object. It is rethrown as a managed exception rather
         // than returning a half-built object.
         if ((long)exc != 0L)
@@ -64,12 +64,12 @@ public class AddGameLogBuilder<MatchWithGameLogs> : ActionBuilder
     public override unsafe Soldedex.actions.Action Build(ScriptContext context)
     {
         // Throws early if this wrapper has no native object behind it.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)context);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(context);
         // Dispatch goes through the object's virtual method, so a native subclass override runs
         // instead of this class's body.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Build_Public_Virtual_Action_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Action_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         if ((long)exc != 0L)
         {
             throw new Il2CppException(exc);
@@ -83,11 +83,11 @@ public class AddGameLogBuilder<MatchWithGameLogs> : ActionBuilder
     [CachedScanResults(RefRangeStart = 3832, RefRangeEnd = 3843, XrefRangeStart = 3832, XrefRangeEnd = 3843, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe bool CanBeRun(ScriptContext context)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)context);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(context);
         // Same virtual dispatch as Build, so native overrides of CanBeRun are honoured.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CanBeRun_Public_Virtual_Boolean_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanBeRun_Public_Virtual_Boolean_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         if ((long)exc != 0L)
         {
             throw new Il2CppException(exc);
@@ -111,16 +111,16 @@ public class AddGameLogBuilder<MatchWithGameLogs> : ActionBuilder
         get
         {
             // Reads the field directly at its native offset, looked up on each access.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__glBuilder));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__glBuilder));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.gameLogs.GameLogBuilder>(intPtr2);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes go through the GC write barrier so the native collector sees the new
             // reference. Writing it as a raw store would skip that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__glBuilder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__glBuilder)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

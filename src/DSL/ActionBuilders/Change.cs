@@ -54,6 +54,6 @@ public abstract class Change : Il2CppSystem.Object
         /// Lazily built when first touched. It needs Il2CppClassPointerStore for T to be populated
         /// and the outer static constructor to have run.
         /// </summary>
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Attribute_Public_Static_ChangeAttributeBuilder_1_T_AttributeDefinition_1_T_T_0, Il2CppClassPointerStore<Change>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Attribute_Public_Static_ChangeAttributeBuilder_1_T_AttributeDefinition_1_T_T_0, Il2CppClassPointerStore<Change>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

@@ -38,11 +38,11 @@ public class ChangeAttributeBuilder<T> : ActionBuilder
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 955349, XrefRangeEnd = 955377, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe Soldedex.actions.Action Build(ScriptContext context)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)context);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(context);
         // Virtual dispatch, so the native override of Build on the actual object runs.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Build_Public_Virtual_Action_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Action_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         if ((long)exc != 0L)
         {
             throw new Il2CppException(exc);
@@ -64,15 +64,15 @@ public class ChangeAttributeBuilder<T> : ActionBuilder
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attr));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attr));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.attributes.AttributeDefinition<T>>(intPtr2);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference store through the GC write barrier, as the collector requires.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -83,7 +83,7 @@ public class ChangeAttributeBuilder<T> : ActionBuilder
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
             // The field pointer is handed over as is. PointerToValueGeneric reads either a value
             // type in place or a stored reference, depending on T.
             return IL2CPP.PointerToValueGeneric<T>(ptr, true, false);

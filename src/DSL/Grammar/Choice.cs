@@ -32,7 +32,7 @@ public abstract class Choice : Il2CppSystem.Object
         // One slot holds the single argument; il2cpp_runtime_invoke takes its arguments as an
         // array of pointers, one per parameter.
         IntPtr* intPtr =  stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buttons);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         // The instance argument is IntPtr.Zero because the target is static.
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceButtonTargetBuilder_Il2CppReferenceArray_1_ButtonBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
         // Any exception thrown on the native side comes back through obj and is rethrown here as a
@@ -52,7 +52,7 @@ public abstract class Choice : Il2CppSystem.Object
         // handling a null sequence is left to the runtime.
         nint obj;
         IntPtr* intPtr =  stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buttons);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceButtonTargetBuilder_IEnumerable_1_ButtonBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         nint intPtr3 = intPtr2;
@@ -69,7 +69,7 @@ public abstract class Choice : Il2CppSystem.Object
         }
         nint obj;
         IntPtr* intPtr =  stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buttons);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_ValueTuple_2_String_Boolean_0, IntPtr.Zero, (void**)intPtr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         nint intPtr3 = intPtr2;
@@ -82,7 +82,7 @@ public abstract class Choice : Il2CppSystem.Object
     {
         nint obj;
         IntPtr* intPtr =  stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buttons);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_IEnumerable_1_ValueTuple_2_String_Boolean_0, IntPtr.Zero, (void**)intPtr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         nint intPtr3 = intPtr2;
@@ -99,7 +99,7 @@ public abstract class Choice : Il2CppSystem.Object
         }
         nint obj;
         IntPtr* intPtr =  stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buttons);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_ValueTuple_2_LocalizableText_Boolean_0, IntPtr.Zero, (void**)intPtr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         nint intPtr3 = intPtr2;
@@ -112,7 +112,7 @@ public abstract class Choice : Il2CppSystem.Object
     {
         nint obj;
         IntPtr* intPtr =  stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)buttons);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_IEnumerable_1_ValueTuple_2_LocalizableText_Boolean_0, IntPtr.Zero, (void**)intPtr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         nint intPtr3 = intPtr2;
@@ -174,7 +174,7 @@ public abstract class Choice : Il2CppSystem.Object
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             nint obj;
-            IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out obj);
+            IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -184,13 +184,13 @@ public abstract class Choice : Il2CppSystem.Object
         {
             // Calling this on a wrapper with no native object throws here, before any argument is
             // built.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj;
             IntPtr* intPtr =  stackalloc IntPtr[1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)p));
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
             // Each converter maps a text-and-flag pair to a LocalizableText-and-flag pair by
             // running the native method on the shared instance.
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__Of_b__2_0_Internal_ValueTuple_2_LocalizableText_Boolean_ValueTuple_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out obj);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__Of_b__2_0_Internal_ValueTuple_2_LocalizableText_Boolean_ValueTuple_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The returned pointer is wrapped directly, with no zero check, unlike the
             // reference-returning calls above.
@@ -201,11 +201,11 @@ public abstract class Choice : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 954703, XrefRangeEnd = 954710, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool> _Of_b__3_0(Il2CppSystem.ValueTuple<string, bool> p)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj;
             IntPtr* intPtr =  stackalloc IntPtr[1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)p));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__Of_b__3_0_Internal_ValueTuple_2_LocalizableText_Boolean_ValueTuple_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out obj);
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__Of_b__3_0_Internal_ValueTuple_2_LocalizableText_Boolean_ValueTuple_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return new Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>(intPtr2);
         }
@@ -227,7 +227,7 @@ public abstract class Choice : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(Choice.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(Choice.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -245,7 +245,7 @@ public abstract class Choice : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(Choice.__c.NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(Choice.__c.NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -262,7 +262,7 @@ public abstract class Choice : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(Choice.__c.NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(Choice.__c.NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         private static readonly nint NativeFieldInfoPtr___9;

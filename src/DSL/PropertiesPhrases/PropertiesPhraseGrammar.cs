@@ -38,7 +38,7 @@ namespace Soldedex.DSL.PropertiesPhrases
         [CachedScanResults(RefRangeStart = 954622, RefRangeEnd = 954627, XrefRangeStart = 954606, XrefRangeEnd = 954622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe PropertiesPhrase Not(PropertiesPhrase phrase) {
           IntPtr* intPtr1 = stackalloc IntPtr[1];
-          *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) phrase);
+          *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(phrase);
           IntPtr exc = IntPtr.Zero;
           // Static native method, so the instance pointer is zero and the single argument slot
           // holds the phrase pointer.
@@ -54,7 +54,7 @@ namespace Soldedex.DSL.PropertiesPhrases
         [CachedScanResults(RefRangeStart = 954643, RefRangeEnd = 954646, XrefRangeStart = 954627, XrefRangeEnd = 954643, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe PropertiesPhrase In(FromPhrase fromPhrase) {
           IntPtr* intPtr1 = stackalloc IntPtr[1];
-          *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) fromPhrase);
+          *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(fromPhrase);
           IntPtr exc = IntPtr.Zero;
           IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.NativeMethodInfoPtr_In_Public_Static_PropertiesPhrase_FromPhrase_0, IntPtr.Zero, (void**) intPtr1, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ namespace Soldedex.DSL.PropertiesPhrases
         [CachedScanResults(RefRangeStart = 954662, RefRangeEnd = 954663, XrefRangeStart = 954646, XrefRangeEnd = 954662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe PropertiesPhrase HasChildWhere(PropertiesPhrase childPredicate) {
           IntPtr* intPtr1 = stackalloc IntPtr[1];
-          *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) childPredicate);
+          *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(childPredicate);
           IntPtr exc = IntPtr.Zero;
           IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.NativeMethodInfoPtr_HasChildWhere_Public_Static_PropertiesPhrase_PropertiesPhrase_0, IntPtr.Zero, (void**) intPtr1, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -92,7 +92,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             return num == IntPtr.Zero ? (PropertiesPhrase) null : Il2CppObjectPool.Get<PropertiesPhrase>(num);
           }
           // Writing stores the raw pointer with no write barrier; a null value clears the field.
-          set => IL2CPP.il2cpp_field_static_set_value(PropertiesPhraseGrammar.NativeFieldInfoPtr_HasChild, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          set => IL2CPP.il2cpp_field_static_set_value(PropertiesPhraseGrammar.NativeFieldInfoPtr_HasChild, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("Soldedex.DSL.PropertiesPhrases.PropertiesPhraseGrammar+<>c")]
@@ -123,7 +123,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -134,12 +134,12 @@ namespace Soldedex.DSL.PropertiesPhrases
             {
         // Converting this with the not-null form first makes a call on a wrapper with no native
         // object throw on the managed side instead of passing a zero instance to the runtime.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr1 = stackalloc IntPtr[2];
-        *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) a);
-        intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) entity);
+        *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(a);
+        intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(entity);
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c.NativeMethodInfoPtr___cctor_b__4_0_Internal_Boolean_ScriptContext_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c.NativeMethodInfoPtr___cctor_b__4_0_Internal_Boolean_ScriptContext_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed, so the result is unboxed and read as one byte; a
         // null result pointer would be dereferenced here, since only exceptions are checked.
@@ -160,7 +160,7 @@ namespace Soldedex.DSL.PropertiesPhrases
                 IL2CPP.il2cpp_field_static_get_value(PropertiesPhraseGrammar.__c.NativeFieldInfoPtr____9, (void*) &num);
                 return num == IntPtr.Zero ? (PropertiesPhraseGrammar.__c) null : Il2CppObjectPool.Get<PropertiesPhraseGrammar.__c>(num);
               }
-              set => IL2CPP.il2cpp_field_static_set_value(PropertiesPhraseGrammar.__c.NativeFieldInfoPtr____9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+              set => IL2CPP.il2cpp_field_static_set_value(PropertiesPhraseGrammar.__c.NativeFieldInfoPtr____9, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -188,7 +188,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass0_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -196,12 +196,12 @@ namespace Soldedex.DSL.PropertiesPhrases
               ScriptContext context,
               Entity entity)
             {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr1 = stackalloc IntPtr[2];
-        *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) context);
-        intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) entity);
+        *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(context);
+        intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(entity);
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeMethodInfoPtr__Not_b__0_Internal_Boolean_ScriptContext_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeMethodInfoPtr__Not_b__0_Internal_Boolean_ScriptContext_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*) IL2CPP.il2cpp_object_unbox(num);
             }
@@ -215,16 +215,16 @@ namespace Soldedex.DSL.PropertiesPhrases
                 // Reads the managed field straight from the native object at the field offset the
                 // runtime reports, so a null object pointer fails in the not-null conversion
                 // before any memory is touched.
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeFieldInfoPtr_phrase)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeFieldInfoPtr_phrase)));
                 return num == IntPtr.Zero ? (PropertiesPhrase) null : Il2CppObjectPool.Get<PropertiesPhrase>(num);
               }
               set
               {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the garbage collector write barrier rather than a raw pointer
                 // write, so the collector sees the new reference from this object; a plain store
                 // here could let the referenced phrase be collected while still held.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeFieldInfoPtr_phrase)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeFieldInfoPtr_phrase)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
         }
@@ -252,7 +252,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -261,12 +261,12 @@ namespace Soldedex.DSL.PropertiesPhrases
               ScriptContext context,
               Entity entity)
             {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr1 = stackalloc IntPtr[2];
-        *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) context);
-        intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) entity);
+        *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(context);
+        intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(entity);
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeMethodInfoPtr__In_b__0_Internal_Boolean_ScriptContext_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeMethodInfoPtr__In_b__0_Internal_Boolean_ScriptContext_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*) IL2CPP.il2cpp_object_unbox(num);
             }
@@ -277,13 +277,13 @@ namespace Soldedex.DSL.PropertiesPhrases
             public unsafe FromPhrase fromPhrase {
               get
               {
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeFieldInfoPtr_fromPhrase)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeFieldInfoPtr_fromPhrase)));
                 return num == IntPtr.Zero ? (FromPhrase) null : Il2CppObjectPool.Get<FromPhrase>(num);
               }
               set
               {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeFieldInfoPtr_fromPhrase)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeFieldInfoPtr_fromPhrase)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
         }
@@ -312,7 +312,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass3_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -321,12 +321,12 @@ namespace Soldedex.DSL.PropertiesPhrases
               ScriptContext context,
               Entity entity)
             {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr1 = stackalloc IntPtr[2];
-        *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) context);
-        intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) entity);
+        *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(context);
+        intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(entity);
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeMethodInfoPtr__HasChildWhere_b__0_Internal_Boolean_ScriptContext_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeMethodInfoPtr__HasChildWhere_b__0_Internal_Boolean_ScriptContext_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*) IL2CPP.il2cpp_object_unbox(num);
             }
@@ -337,13 +337,13 @@ namespace Soldedex.DSL.PropertiesPhrases
             public unsafe PropertiesPhrase childPredicate {
               get
               {
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeFieldInfoPtr_childPredicate)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeFieldInfoPtr_childPredicate)));
                 return num == IntPtr.Zero ? (PropertiesPhrase) null : Il2CppObjectPool.Get<PropertiesPhrase>(num);
               }
               set
               {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeFieldInfoPtr_childPredicate)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeFieldInfoPtr_childPredicate)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
         }
@@ -377,17 +377,17 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass3_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass3_1>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 954605, XrefRangeEnd = 954606, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _HasChildWhere_b__1(Entity child) {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr1 = stackalloc IntPtr[1];
-                *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) child);
+                *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(child);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeMethodInfoPtr__HasChildWhere_b__1_Internal_Boolean_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtr1, out exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeMethodInfoPtr__HasChildWhere_b__1_Internal_Boolean_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(num);
             }
@@ -402,13 +402,13 @@ namespace Soldedex.DSL.PropertiesPhrases
             public unsafe ScriptContext context {
               get
               {
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeFieldInfoPtr_context)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeFieldInfoPtr_context)));
                 return num == IntPtr.Zero ? (ScriptContext) null : Il2CppObjectPool.Get<ScriptContext>(num);
               }
               set
               {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeFieldInfoPtr_context)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeFieldInfoPtr_context)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
 
@@ -419,13 +419,13 @@ namespace Soldedex.DSL.PropertiesPhrases
             public unsafe PropertiesPhraseGrammar.__c__DisplayClass3_0 field_Public___c__DisplayClass3_0_0 {
               get
               {
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0)));
                 return num == IntPtr.Zero ? (PropertiesPhraseGrammar.__c__DisplayClass3_0) null : Il2CppObjectPool.Get<PropertiesPhraseGrammar.__c__DisplayClass3_0>(num);
               }
               set
               {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
               }
             }
         }

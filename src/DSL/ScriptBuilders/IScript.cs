@@ -35,14 +35,14 @@ namespace Soldedex.DSL.ScriptBuilders
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe virtual Il2CppSystem.ValueTuple<T, StateDataMap<T>> StartingState(Match match, Soldedex.entities.AbilityDefinition ability)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // Argument slots are ordered as the native signature expects: match first, then
             // ability.
             IntPtr* ptr2 = stackalloc IntPtr[2];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)match);
-            ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)ability);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_StartingState_Public_Abstract_Virtual_New_ValueTuple_2_T_StateDataMap_1_T_Match_AbilityDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exc);
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(match);
+            ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ability);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StartingState_Public_Abstract_Virtual_New_ValueTuple_2_T_StateDataMap_1_T_Match_AbilityDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed tuple pointer, which is wrapped as-is into the
             // managed tuple view.
@@ -56,10 +56,10 @@ namespace Soldedex.DSL.ScriptBuilders
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe virtual ScriptBuilder<T> Start()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void* ptr2 = default(IntPtr*);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_ScriptBuilder_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_ScriptBuilder_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr ptr3 = val;
             ScriptBuilder<T> val2;
@@ -82,10 +82,10 @@ namespace Soldedex.DSL.ScriptBuilders
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe virtual ScriptBuilder Script()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void* ptr2 = default(IntPtr*);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Script_Public_Abstract_Virtual_New_ScriptBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Script_Public_Abstract_Virtual_New_ScriptBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr ptr3 = val;
             ScriptBuilder val2;

@@ -30,11 +30,11 @@ namespace Soldedex.DSL.ScriptBuilders
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe virtual GenericStateMachineAction Build(Match match)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr2 = stackalloc IntPtr[1];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)match);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_GenericStateMachineAction_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exc);
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(match);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_GenericStateMachineAction_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr ptr3 = val;
             GenericStateMachineAction val2;
@@ -52,12 +52,12 @@ namespace Soldedex.DSL.ScriptBuilders
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe virtual GenericStateMachineAction BuildAsAbility(Match match, Soldedex.entities.AbilityDefinition ability)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr2 = stackalloc IntPtr[2];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)match);
-            ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)ability);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_BuildAsAbility_Public_Abstract_Virtual_New_GenericStateMachineAction_Match_AbilityDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exc);
+            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(match);
+            ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ability);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BuildAsAbility_Public_Abstract_Virtual_New_GenericStateMachineAction_Match_AbilityDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr ptr3 = val;
             GenericStateMachineAction val2;
@@ -75,18 +75,18 @@ namespace Soldedex.DSL.ScriptBuilders
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe virtual GenericStateMachineAction ContinueFromState(string currentStateName, Il2CppSystem.Collections.Generic.Dictionary<string, SerializableStateData> stateDataNames, Match match, Soldedex.utils.ids.EntityID abilityEntityID)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr2 = stackalloc IntPtr[4];
             *ptr2 = IL2CPP.ManagedStringToIl2Cpp(currentStateName);
-            ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateDataNames);
-            ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)match);
+            ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(stateDataNames);
+            ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(match);
             // The entity ID is passed as an object pointer like the other arguments, so it is
             // handed over by reference.
-            ptr2[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)abilityEntityID);
+            ptr2[3] = IL2CPP.Il2CppObjectBaseToPtr(abilityEntityID);
             // All four slots must be filled before the invoke; the native side reads exactly four
             // arguments.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_ContinueFromState_Public_Abstract_Virtual_New_GenericStateMachineAction_String_Dictionary_2_String_SerializableStateData_Match_EntityID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ContinueFromState_Public_Abstract_Virtual_New_GenericStateMachineAction_String_Dictionary_2_String_SerializableStateData_Match_EntityID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr ptr3 = val;
             GenericStateMachineAction val2;
@@ -116,7 +116,7 @@ namespace Soldedex.DSL.ScriptBuilders
             // protected native constructor on it, called directly rather than by virtual lookup.
             IntPtr exc = default(IntPtr);
             void* ptr2 = default(IntPtr*);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

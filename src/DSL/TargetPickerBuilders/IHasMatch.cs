@@ -31,13 +31,13 @@ namespace Soldedex.DSL.TargetPickerBuilders
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void* ptr2 = default(IntPtr*);
                 // Dispatches through the object's virtual slot rather than calling the method
                 // pointer directly, so the implementing class's override runs; no arguments are
                 // passed.
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_Match_Public_Abstract_Virtual_New_get_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exc);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Match_Public_Abstract_Virtual_New_get_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the returned pointer into a managed T.
                 return IL2CPP.PointerToValueGeneric<T>(val, false, true);

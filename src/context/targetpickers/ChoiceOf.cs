@@ -51,17 +51,16 @@ namespace Soldedex.context.targetpickers
         {
             // The native method is called directly, not through virtual dispatch, so a native
             // override in a subclass is not used here.
-            var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             // One argument slot per native parameter. The buffer lives only for this call, so the
             // native side must not keep the pointer.
             var __args = stackalloc IntPtr[1];
             // A null id is passed as a zero pointer. This wrapper does not check it before the
             // native call.
-            __args[0] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eid);
+            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eid);
             var ___methodInfo_err = System.IntPtr.Zero;
             // Il2CppObjectBaseToPtrNotNull throws before the call if this wrapper has no live
             // native object.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithSource_Public_ChoiceOf_EntityID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithSource_Public_ChoiceOf_EntityID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
             // A native exception is rethrown as a managed one here, before the result is read.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
             // Returns the pooled managed wrapper for the native result, or null when the native
@@ -73,11 +72,10 @@ namespace Soldedex.context.targetpickers
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 3939, RefRangeEnd = 3941, XrefRangeStart = 3939, XrefRangeEnd = 3941, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public Soldedex.context.targetpickers.ChoiceOf WithTargetInfoAttributes(Soldedex.attributes.ReadOnlyAttributes attrs)
         {
-            var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var __args = stackalloc IntPtr[1];
-            __args[0] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attrs);
+            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attrs);
             var ___methodInfo_err = System.IntPtr.Zero;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithTargetInfoAttributes_Public_ChoiceOf_ReadOnlyAttributes_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithTargetInfoAttributes_Public_ChoiceOf_ReadOnlyAttributes_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
             return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.context.targetpickers.ChoiceOf>(__result);
         }
@@ -85,11 +83,10 @@ namespace Soldedex.context.targetpickers
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public Soldedex.context.targetpickers.ChoiceOf WithAutoSelect()
         {
-            var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             // A null argument pointer tells the runtime the method takes no parameters.
             var __args = (IntPtr*)0;
             var ___methodInfo_err = System.IntPtr.Zero;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithAutoSelect_Public_ChoiceOf_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithAutoSelect_Public_ChoiceOf_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
             return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.context.targetpickers.ChoiceOf>(__result);
         }
@@ -100,14 +97,13 @@ namespace Soldedex.context.targetpickers
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 956820, XrefRangeEnd = 956824, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 var __args = (IntPtr*)0;
                 var ___methodInfo_err = System.IntPtr.Zero;
                 // The virtual method is looked up on the object's actual native class, so a native
                 // subclass override runs. A call through the base slot pointer alone would skip
                 // it.
-                var __method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_responseParser_Public_Virtual_get_ResponseParser_1_Int32_0);
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+                var __method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_responseParser_Public_Virtual_get_ResponseParser_1_Int32_0);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
                 return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.actions.responseparsers.ResponseParser<int>>(__result);
             }
@@ -117,13 +113,12 @@ namespace Soldedex.context.targetpickers
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 956824, XrefRangeEnd = 956844, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override Soldedex.actions.SelectionRequest pickTargets()
         {
-            var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var __args = (IntPtr*)0;
             var ___methodInfo_err = System.IntPtr.Zero;
             // Virtual dispatch is resolved per call against the runtime class of this object, as
             // in responseParser.
-            var __method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_pickTargets_Public_Virtual_SelectionRequest_0);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+            var __method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_pickTargets_Public_Virtual_SelectionRequest_0);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
             return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.actions.SelectionRequest>(__result);
         }
@@ -132,12 +127,11 @@ namespace Soldedex.context.targetpickers
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 956844, XrefRangeEnd = 956907, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Networking.selection.targetinformation.TargetInformation> MakeTargetInformation()
         {
-            var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var __args = (IntPtr*)0;
             var ___methodInfo_err = System.IntPtr.Zero;
             // Invoked through the declared method pointer without virtual lookup, so this always
             // runs this class's native body, even though the managed member is virtual.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeTargetInformation_Public_Virtual_Final_New_Il2CppReferenceArray_1_TargetInformation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeTargetInformation_Public_Virtual_Final_New_Il2CppReferenceArray_1_TargetInformation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
             return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Networking.selection.targetinformation.TargetInformation>>(__result);
         }
@@ -145,12 +139,11 @@ namespace Soldedex.context.targetpickers
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public override bool HasValidTargets()
         {
-            var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var __args = (IntPtr*)0;
             var ___methodInfo_err = System.IntPtr.Zero;
             // Resolved per call so the most derived native override of HasValidTargets is used.
-            var __method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+            var __method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
             // The runtime returns value-type results boxed. Unboxing gives a pointer to the raw
             // bool inside the box, which is then read.
@@ -162,15 +155,14 @@ namespace Soldedex.context.targetpickers
         public ChoiceOf(Match m, bool forced, bool oldWay, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>> buttons)
             : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Soldedex.context.targetpickers.ChoiceOf>.NativeClassPtr))
         {
-            var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var __args = stackalloc IntPtr[4];
             // References go in as object pointers, the two bools as pointers to their values.
-            __args[0] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
             __args[1] = (nint)(&forced);
             __args[2] = (nint)(&oldWay);
-            __args[3] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(buttons);
+            __args[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(buttons);
             var ___methodInfo_err = System.IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_Boolean_Boolean_Il2CppReferenceArray_1_ValueTuple_2_LocalizableText_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_Boolean_Boolean_Il2CppReferenceArray_1_ValueTuple_2_LocalizableText_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
         }
 
@@ -195,10 +187,9 @@ namespace Soldedex.context.targetpickers
         {
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 // Reads the raw reference stored at the field's offset inside the native object.
                 // The offset is fetched on every access.
-                var __value = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buttons));
+                var __value = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buttons));
                 // A zero reference maps to null. Otherwise the object pool returns a wrapper for
                 // the native array.
                 return __value == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>>>(__value);
@@ -206,8 +197,7 @@ namespace Soldedex.context.targetpickers
 
             set
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var __ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+                var __ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the garbage collector's write barrier so
                 // the collector sees the new reference. A plain pointer store could let the
                 // referenced object be collected or missed. A null value stores a zero pointer.
@@ -221,17 +211,15 @@ namespace Soldedex.context.targetpickers
         {
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 // Value-type fields are read straight from memory. The read assumes a one-byte
                 // native bool at that offset.
-                return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__forced));
+                return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__forced));
             }
 
             // Bool fields hold no references, so they are written directly with no write barrier.
             set
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__forced)) = value;
+                *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__forced)) = value;
             }
         }
 
@@ -241,8 +229,7 @@ namespace Soldedex.context.targetpickers
         {
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var __value = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetInfoAttributes));
+                var __value = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetInfoAttributes));
                 // A zero pointer maps to null. Any other value is wrapped as ReadOnlyAttributes,
                 // as the field type states.
                 return __value == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.attributes.ReadOnlyAttributes>(__value);
@@ -250,8 +237,7 @@ namespace Soldedex.context.targetpickers
 
             set
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var __ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+                var __ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the write barrier for the same reason as the _buttons setter.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__ptr, (IntPtr)((byte*)__ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetInfoAttributes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -263,14 +249,12 @@ namespace Soldedex.context.targetpickers
         {
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoForceOuter));
+                return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoForceOuter));
             }
 
             set
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoForceOuter)) = value;
+                *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoForceOuter)) = value;
             }
         }
 
@@ -280,16 +264,14 @@ namespace Soldedex.context.targetpickers
         {
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var __value = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetEntity));
+                var __value = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetEntity));
                 // Returns null while no entity is stored in the native field.
                 return __value == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.entities.Entity>(__value);
             }
 
             set
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var __ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+                var __ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the write barrier, since Entity is a reference held by the native
                 // object.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__ptr, (IntPtr)((byte*)__ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetEntity)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -302,16 +284,14 @@ namespace Soldedex.context.targetpickers
         {
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var __value = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectionSource));
+                var __value = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectionSource));
                 // EntityID is read as a reference here, so an unset source reads back as null.
                 return __value == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.utils.ids.EntityID>(__value);
             }
 
             set
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                var __ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+                var __ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the write barrier because the field holds a reference. WithSource
                 // is the native way to set it.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__ptr, (IntPtr)((byte*)__ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectionSource)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -324,15 +304,13 @@ namespace Soldedex.context.targetpickers
         {
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 // Read with the same direct one-byte access as _forced.
-                return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldWay));
+                return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldWay));
             }
 
             set
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldWay)) = value;
+                *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldWay)) = value;
             }
         }
 
@@ -342,16 +320,14 @@ namespace Soldedex.context.targetpickers
         {
             get
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 // Read with the same direct one-byte access as _forced. WithAutoSelect is the
                 // native way to set it.
-                return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoSelect));
+                return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoSelect));
             }
 
             set
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
-                *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoSelect)) = value;
+                *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoSelect)) = value;
             }
         }
 
@@ -366,14 +342,13 @@ namespace Soldedex.context.targetpickers
             {
                 // Wraps the nested native helper class that holds the selector used by
                 // MakeTargetInformation to take the text from each button tuple.
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 var __args = stackalloc IntPtr[1];
                 // The native method takes the tuple by value. Unboxing passes a pointer to the
                 // tuple's data rather than to its box, so the runtime copies the fields as it
                 // expects. A null p throws here before the call.
-                __args[0] = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
+                __args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
                 var ___methodInfo_err = System.IntPtr.Zero;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MakeTargetInformation_b__15_0_Internal_LocalizableText_ValueTuple_2_LocalizableText_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MakeTargetInformation_b__15_0_Internal_LocalizableText_ValueTuple_2_LocalizableText_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
                 // Returns the first element of the tuple as produced natively, or null when it is
                 // empty.
@@ -387,11 +362,10 @@ namespace Soldedex.context.targetpickers
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
-                var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 var __args = (IntPtr*)0;
                 var ___methodInfo_err = System.IntPtr.Zero;
                 // The constructor returns nothing, so only its error pointer is checked.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ___methodInfo_err);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___methodInfo_err);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___methodInfo_err);
             }
 
