@@ -58,22 +58,11 @@ namespace Soldedex.DSL.ScriptBuilders
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void* ptr2 = default(IntPtr*);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_ScriptBuilder_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_ScriptBuilder_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr ptr3 = val;
-            ScriptBuilder<T> val2;
-            if (val == default(IntPtr))
-            {
-                val2 = null;
-            }
-            else
-            {
-                // Goes through the object pool so the same native object maps to a reused managed
-                // wrapper rather than a fresh one each call.
-                val2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ScriptBuilder<T>>(ptr3);
-            }
-            return val2;
+            // Goes through the object pool so the same native object maps to a reused managed
+            // wrapper rather than a fresh one each call.
+            return val == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ScriptBuilder<T>>(val);
         }
 
         /// <summary>
@@ -84,20 +73,9 @@ namespace Soldedex.DSL.ScriptBuilders
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void* ptr2 = default(IntPtr*);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Script_Public_Abstract_Virtual_New_ScriptBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Script_Public_Abstract_Virtual_New_ScriptBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr ptr3 = val;
-            ScriptBuilder val2;
-            if (val == default(IntPtr))
-            {
-                val2 = null;
-            }
-            else
-            {
-                val2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ScriptBuilder>(ptr3);
-            }
-            return val2;
+            return val == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ScriptBuilder>(val);
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_StartingState_Public_Abstract_Virtual_New_ValueTuple_2_T_StateDataMap_1_T_Match_AbilityDefinition_0;

@@ -36,17 +36,7 @@ namespace Soldedex.DSL.ScriptBuilders
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(match);
             IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_GenericStateMachineAction_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr ptr3 = val;
-            GenericStateMachineAction val2;
-            if (val == default(IntPtr))
-            {
-                val2 = null;
-            }
-            else
-            {
-                val2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GenericStateMachineAction>(ptr3);
-            }
-            return val2;
+            return val == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GenericStateMachineAction>(val);
         }
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -59,17 +49,7 @@ namespace Soldedex.DSL.ScriptBuilders
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ability);
             IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BuildAsAbility_Public_Abstract_Virtual_New_GenericStateMachineAction_Match_AbilityDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr ptr3 = val;
-            GenericStateMachineAction val2;
-            if (val == default(IntPtr))
-            {
-                val2 = null;
-            }
-            else
-            {
-                val2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GenericStateMachineAction>(ptr3);
-            }
-            return val2;
+            return val == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GenericStateMachineAction>(val);
         }
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -88,17 +68,7 @@ namespace Soldedex.DSL.ScriptBuilders
             // arguments.
             IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ContinueFromState_Public_Abstract_Virtual_New_GenericStateMachineAction_String_Dictionary_2_String_SerializableStateData_Match_EntityID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr ptr3 = val;
-            GenericStateMachineAction val2;
-            if (val == default(IntPtr))
-            {
-                val2 = null;
-            }
-            else
-            {
-                val2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GenericStateMachineAction>(ptr3);
-            }
-            return val2;
+            return val == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GenericStateMachineAction>(val);
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_GenericStateMachineAction_Match_0;
@@ -115,8 +85,7 @@ namespace Soldedex.DSL.ScriptBuilders
             // The native object was already allocated by the chained constructor; this runs the
             // protected native constructor on it, called directly rather than by virtual lookup.
             IntPtr exc = default(IntPtr);
-            void* ptr2 = default(IntPtr*);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
