@@ -140,7 +140,7 @@ public partial class Match : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native call returns a boxed Int32, so the result is unboxed and read as a 4-byte
 		// int; this assumes the runtime never returns null for a value-type result.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(9)]
@@ -154,7 +154,7 @@ public partial class Match : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetNextSelectionCounter_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The counter comes back boxed and is unboxed into an int.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(3)]
@@ -269,7 +269,7 @@ public partial class Match : Il2CppSystem.Object
 		IntPtr ptr = intPtr;
 		// A zero pointer means the native method returned null and is passed on as null; any other
 		// pointer is wrapped through the object pool.
-		return (intPtr == (IntPtr)0) ? null : ((context.Context)(object)Il2CppObjectPool.Get<context.Context>(ptr));
+		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<context.Context>(ptr);
 	}
 
 	[CallerCount(0)]
@@ -288,7 +288,7 @@ public partial class Match : Il2CppSystem.Object
 		IntPtr ptr2 = intPtr;
 		// A null native result stays null; a non-null one comes back through the object pool
 		// rather than as a new wrapper.
-		return (intPtr == (IntPtr)0) ? null : ((DSL.ScriptBuilders.ScriptBuilder)(object)Il2CppObjectPool.Get<DSL.ScriptBuilders.ScriptBuilder>(ptr2));
+		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DSL.ScriptBuilders.ScriptBuilder>(ptr2);
 	}
 
 	[CallerCount(1)]
@@ -328,7 +328,7 @@ public partial class Match : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_IsUndoStackClear_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The boolean result is boxed natively and read back as one byte.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -19,7 +19,7 @@ public partial class Match : Il2CppSystem.Object
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entities);
 			// The slot holds a raw native object pointer. A zero pointer means the native field is
 			// null, and it must not be passed to the object pool.
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.Dictionary<Soldedex.utils.ids.EntityID, Soldedex.entities.Entity> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -52,7 +52,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventReactor);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Soldedex.events.EventReactor result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -81,12 +81,12 @@ public partial class Match : Il2CppSystem.Object
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime);
 			// Value fields are read in place from native memory, so they need no pool lookup and
 			// no write barrier.
-			return *(long*)(void*)num;
+			return *(long*)num;
 		}
 		set
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime);
-			*(long*)(void*)num = value;
+			*(long*)num = value;
 		}
 	}
 
@@ -99,13 +99,13 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseTimers_k__BackingField);
-			return *(byte*)(void*)num != 0;
+			return *(byte*)num != 0;
 		}
 		set
 		{
 			// Writes only 1 or 0, so the byte always holds a canonical bool.
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseTimers_k__BackingField);
-			*(byte*)(void*)num = value ? ((byte)1) : ((byte)0);
+			*(byte*)num = value ? ((byte)1) : ((byte)0);
 		}
 	}
 
@@ -117,12 +117,12 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseTurnTimers_k__BackingField);
-			return *(byte*)(void*)num != 0;
+			return *(byte*)num != 0;
 		}
 		set
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseTurnTimers_k__BackingField);
-			*(byte*)(void*)num = value ? ((byte)1) : ((byte)0);
+			*(byte*)num = value ? ((byte)1) : ((byte)0);
 		}
 	}
 
@@ -134,12 +134,12 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forceGameOver);
-			return *(byte*)(void*)num != 0;
+			return *(byte*)num != 0;
 		}
 		set
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forceGameOver);
-			*(byte*)(void*)num = value ? ((byte)1) : ((byte)0);
+			*(byte*)num = value ? ((byte)1) : ((byte)0);
 		}
 	}
 
@@ -151,12 +151,12 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reconnectingPlayer);
-			return *(byte*)(void*)num != 0;
+			return *(byte*)num != 0;
 		}
 		set
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reconnectingPlayer);
-			*(byte*)(void*)num = value ? ((byte)1) : ((byte)0);
+			*(byte*)num = value ? ((byte)1) : ((byte)0);
 		}
 	}
 
@@ -169,7 +169,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reconnectMessageQueue);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.Queue<Soldedex.json.events.SOLNEREXEvent> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -196,7 +196,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaveData);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			SaveData result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -224,7 +224,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WriteSaveData);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Func<SaveData, bool, Il2CppSystem.Threading.Tasks.Task> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -248,7 +248,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WriteNewSaveData);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Func<SaveData, Il2CppSystem.Threading.Tasks.Task> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -275,7 +275,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WritePlayerResignedState);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Func<Soldedex.messages.SerializedGameState, Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -302,7 +302,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WriteSimultaneousSaveData);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Func<SaveData, Soldedex.utils.ids.AccountID, Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.utils.ids.AccountID>, Il2CppSystem.Threading.Tasks.Task> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -329,7 +329,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerNotifier);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Func<string, Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -356,7 +356,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemoveIdlePlayer);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Func<Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -384,7 +384,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastSelectionMessage);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Networking.selection.messages.SelectionMessage result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -411,7 +411,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastSelectionMessageV2);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.Dictionary<Soldedex.utils.ids.AccountID, Networking.selection.messages.SelectionMessage> result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -438,7 +438,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimerID);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Soldedex.utils.ids.TimerID result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -464,7 +464,7 @@ public partial class Match : Il2CppSystem.Object
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Strings are converted in both directions on every access. Each read allocates a new
 			// managed string, and each write allocates a new native string.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimerType)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimerType)));
 		}
 		set
 		{
@@ -484,7 +484,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MessageActionFactory_k__BackingField);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Soldedex.actions.IMessageActionFactory result;
 			if (num2 == IntPtr.Zero)
 			{
@@ -511,7 +511,7 @@ public partial class Match : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousAISelections);
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num2 = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.Queue<string> result;
 			if (num2 == IntPtr.Zero)
 			{

@@ -22,7 +22,7 @@ namespace Soldedex
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ptr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
@@ -37,7 +37,7 @@ namespace Soldedex
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ptr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    var intPtr = *(IntPtr*)(void*)ptr;
+                    var intPtr = *(IntPtr*)ptr;
                     return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Soldedex.attributes.IAttribute>(intPtr);
                 }
                 set
@@ -53,7 +53,7 @@ namespace Soldedex
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ptr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
@@ -140,7 +140,7 @@ namespace Soldedex
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ptr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
@@ -193,7 +193,7 @@ namespace Soldedex
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             public unsafe Soldedex.attributes.IAttribute<Il2CppSystem.Nullable<int>> Current

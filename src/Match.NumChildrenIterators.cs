@@ -15,7 +15,7 @@ public unsafe partial class Match : Il2CppSystem.Object
 				// offset; a zero pointer maps to null, and any other value goes through the object
 				// pool, so repeated reads of the same native object return the same managed
 				// wrapper.
-				return *(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___2__current)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.attributes.IAttribute<global::Il2CppSystem.Nullable<int>>>(*(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___2__current)));
+				return *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___2__current)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.attributes.IAttribute<global::Il2CppSystem.Nullable<int>>>(*(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___2__current)));
 			}
 			set
 			{
@@ -26,7 +26,7 @@ public unsafe partial class Match : Il2CppSystem.Object
 				// rather than by a plain pointer store, or the native collector may miss the new
 				// reference and free an object that is still held. A null value is stored as a
 				// zero pointer.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___2__current)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___2__current)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -41,11 +41,11 @@ public unsafe partial class Match : Il2CppSystem.Object
 			{
 				// Value fields are read and written directly at the field offset with no write
 				// barrier, because they hold no object reference.
-				return *(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___l__initialThreadId));
+				return *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___l__initialThreadId));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___l__initialThreadId)) = value;
+				*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___l__initialThreadId)) = value;
 			}
 		}
 
@@ -60,7 +60,7 @@ public unsafe partial class Match : Il2CppSystem.Object
 			{
 				// Same pattern as the current-item getter: zero gives null, and anything else is
 				// wrapped through the object pool.
-				return *(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_parent)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.Entity>(*(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_parent)));
+				return *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_parent)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.Entity>(*(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_parent)));
 			}
 			set
 			{
@@ -70,7 +70,7 @@ public unsafe partial class Match : Il2CppSystem.Object
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is needed here for the same reason as in the other reference
 				// setters.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_parent)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_parent)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -83,12 +83,12 @@ public unsafe partial class Match : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__parent)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.Entity>(*(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__parent)));
+				return *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__parent)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.Entity>(*(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__parent)));
 			}
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__parent)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__parent)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -100,12 +100,12 @@ public unsafe partial class Match : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_perspective)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.utils.ids.AccountID>(*(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_perspective)));
+				return *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_perspective)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.utils.ids.AccountID>(*(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_perspective)));
 			}
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_perspective)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_perspective)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -117,12 +117,12 @@ public unsafe partial class Match : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__perspective)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.utils.ids.AccountID>(*(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__perspective)));
+				return *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__perspective)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.utils.ids.AccountID>(*(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__perspective)));
 			}
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__perspective)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__perspective)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -135,12 +135,12 @@ public unsafe partial class Match : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_removedEntities)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Soldedex.entities.Entity>>(*(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_removedEntities)));
+				return *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_removedEntities)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Soldedex.entities.Entity>>(*(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_removedEntities)));
 			}
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_removedEntities)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr_removedEntities)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -152,12 +152,12 @@ public unsafe partial class Match : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__removedEntities)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Soldedex.entities.Entity>>(*(IntPtr*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__removedEntities)));
+				return *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__removedEntities)) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Soldedex.entities.Entity>>(*(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__removedEntities)));
 			}
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__removedEntities)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__186.NativeFieldInfoPtr___3__removedEntities)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -246,11 +246,11 @@ public unsafe partial class Match : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__187.NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__187.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__187.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_MakeObfuscatedNumChildren_d__187.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 

@@ -120,7 +120,7 @@ namespace Soldedex
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native runtime returns the bool boxed, so the box is opened and only its first
             // byte is read. Any nonzero byte counts as true.
-            return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+            return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
         }
 
         [CallerCount(0)]
@@ -250,7 +250,7 @@ namespace Soldedex
                 // The int comes back boxed. Unboxing reads four bytes from the box's value area.
                 // Unboxing a zero pointer is not handled here, so this relies on the native getter
                 // always returning a boxed value.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

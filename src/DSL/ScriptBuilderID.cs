@@ -34,7 +34,7 @@ public sealed class ScriptBuilderID : TypedID
 		// The managed string is converted to a native string before being passed as the single
 		// argument.
 		void** ptr = stackalloc void*[1] { IL2CPP.ManagedStringToIl2Cpp(id).ToPointer() };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -44,7 +44,7 @@ public sealed class ScriptBuilderID : TypedID
 	{
 		// Static native method, so the instance argument is zero.
 		void** ptr = stackalloc void*[1] { IL2CPP.ManagedStringToIl2Cpp(guid).ToPointer() };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateID_Public_Static_TypedID_String_0, IntPtr.Zero, (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateID_Public_Static_TypedID_String_0, IntPtr.Zero, ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null; the return is typed as the base TypedID.

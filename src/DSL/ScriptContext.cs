@@ -51,7 +51,7 @@ public partial class ScriptContext : Il2CppSystem.Object
             System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the write barrier so the native collector tracks the new Match
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Match)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Match)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -77,7 +77,7 @@ public partial class ScriptContext : Il2CppSystem.Object
             System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the write barrier so the native collector tracks the new Ability
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ability)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ability)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -92,7 +92,7 @@ public partial class ScriptContext : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(match);
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_AbilityDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_AbilityDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -109,7 +109,7 @@ public partial class ScriptContext : Il2CppSystem.Object
         void** ptr = null;
         // The virtual slot is resolved against this instance, so a native subclass override runs
         // instead of the base method.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_CurrentState_Public_Abstract_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_CurrentState_Public_Abstract_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The result is converted to T from the returned pointer rather than read as an object
         // reference.
@@ -123,7 +123,7 @@ public partial class ScriptContext : Il2CppSystem.Object
         System.IntPtr intPtr = default(System.IntPtr);
         void** ptr = null;
         // Resolved through the instance's virtual table, so a native override is the one invoked.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentStateData_Public_Abstract_Virtual_New_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentStateData_Public_Abstract_Virtual_New_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         System.IntPtr intPtr3 = intPtr2;
         StateData result;
@@ -146,7 +146,7 @@ public partial class ScriptContext : Il2CppSystem.Object
         System.IntPtr intPtr = default(System.IntPtr);
         void** ptr = null;
         // Dispatches virtually, like GetCurrentStateData.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPreviousStateData_Public_Abstract_Virtual_New_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPreviousStateData_Public_Abstract_Virtual_New_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         System.IntPtr intPtr3 = intPtr2;
         StateData result;

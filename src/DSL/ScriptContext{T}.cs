@@ -118,7 +118,7 @@ public class ScriptContext<T> : ScriptContext where T : Enum, new()
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the native collector tracks the new
 			// reference; a plain store could leave it collected while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stateData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stateData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -57,7 +57,7 @@ public class StatelessScriptContext : ScriptContext
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
 		// The object is allocated by the chained constructor first, then the native constructor is
 		// run on it; the return value of a constructor call is ignored.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_AbilityDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_AbilityDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		// A native exception is rethrown as a managed one, so a failed native constructor surfaces
 		// here and not later.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

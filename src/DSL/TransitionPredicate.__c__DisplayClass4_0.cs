@@ -38,7 +38,7 @@ namespace Soldedex.DSL
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Stores through the write barrier so the collector sees the new reference
                     // held by the native object.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe TransitionPredicate other
@@ -51,7 +51,7 @@ namespace Soldedex.DSL
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_other)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_other)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -80,7 +80,7 @@ namespace Soldedex.DSL
                 IntPtr exception;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_ScriptContext_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
             private static readonly IntPtr NativeFieldInfoPtr___4__this;
             private static readonly IntPtr NativeFieldInfoPtr_other;

@@ -48,7 +48,7 @@ namespace Soldedex.DSL
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool, so the result has to be unboxed before it is
             // read.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         /// <summary>
         /// Asks the native runtime for a combined condition joining this one with the other by and.
@@ -102,7 +102,7 @@ namespace Soldedex.DSL
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the collector's write barrier because a plain pointer store into a
                 // managed native object would skip that barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__predicate)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr__predicate;

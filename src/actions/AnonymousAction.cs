@@ -41,7 +41,7 @@ namespace Soldedex.actions {
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
 			ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_Context_IEnumerable_1_Action_Match_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_Context_IEnumerable_1_Action_Match_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			// Any native exception raised by the constructor is rethrown here as a managed
 			// exception, so a half-built object is not returned silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ namespace Soldedex.actions {
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
 			ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_1_Context_Match_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_1_Context_Match_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -87,7 +87,7 @@ namespace Soldedex.actions {
 				// The field offset is looked up at each access, and the native pointer plus that
 				// offset is read as an object reference slot.
 				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// An empty slot gives null; otherwise the pool hands back a managed wrapper for
 				// the same native delegate.
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<global::Soldedex.context.Context, Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>>>(intPtr2);
@@ -136,7 +136,7 @@ namespace Soldedex.actions {
 				// pointer.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_IEnumerable_1_Action_Context_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_IEnumerable_1_Action_Context_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>>(intPtr);
 			}
@@ -150,7 +150,7 @@ namespace Soldedex.actions {
 			public unsafe Il2CppSystem.Action<global::Soldedex.context.Context> action {
 				get {
 					IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<global::Soldedex.context.Context>>(intPtr2);
 				}
 				set {
@@ -165,7 +165,7 @@ namespace Soldedex.actions {
 			public unsafe global::Soldedex.actions.AnonymousAction __4__this {
 				get {
 					IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.AnonymousAction>(intPtr2);
 				}
 				set {
@@ -228,7 +228,7 @@ namespace Soldedex.actions {
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the bool boxed, so it is unboxed and read in place; a
 				// zero pointer here would fault rather than give false.
-				return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			/// <summary>
@@ -301,7 +301,7 @@ namespace Soldedex.actions {
 			public unsafe int __1__state {
 				get {
 					IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				// The state is a plain int with no object reference, so a direct store at the
 				// field offset is enough and no write barrier is needed.
@@ -312,7 +312,7 @@ namespace Soldedex.actions {
 			public unsafe global::Soldedex.actions.Action __2__current {
 				get {
 					IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr2);
 				}
 				set {
@@ -329,7 +329,7 @@ namespace Soldedex.actions {
 			public unsafe int __l__initialThreadId {
 				get {
 					IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				// This is a value field like the state, so a raw store is enough; writing a wrong
 				// thread id only changes what the native enumerator code reads back.
@@ -340,7 +340,7 @@ namespace Soldedex.actions {
 			public unsafe global::Soldedex.actions.AnonymousAction __4__this {
 				get {
 					IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.AnonymousAction>(intPtr2);
 				}
 				set {

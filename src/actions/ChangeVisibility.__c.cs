@@ -48,7 +48,7 @@ namespace Soldedex.actions
 					// The runtime copies the field's pointer into the local. A zero pointer means
 					// the field has not been set yet.
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Soldedex.actions.ChangeVisibility.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-					return (intPtr == global::System.IntPtr.Zero) ? null : ((global::Soldedex.actions.ChangeVisibility.__c)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.ChangeVisibility.__c>(intPtr));
+					return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.ChangeVisibility.__c>(intPtr);
 				}
 				set
 				{
@@ -101,7 +101,7 @@ namespace Soldedex.actions
 				// The single argument slot holds the player pointer.
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c.NativeMethodInfoPtr__execute_b__4_0_Internal_PlayerEntity_PlayerEntity_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				return (intPtr == global::System.IntPtr.Zero) ? null : ((global::Soldedex.entities.PlayerEntity)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.PlayerEntity>(intPtr));
+				return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.PlayerEntity>(intPtr);
 			}
 		}
 	}

@@ -42,7 +42,7 @@ namespace Soldedex.actions
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeFieldInfoPtr_descendantsHiddenBefore)
 					;
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.obfuscation.DescendantsHidden)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.obfuscation.DescendantsHidden>(intPtr2));
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.obfuscation.DescendantsHidden>(intPtr2);
 				}
 				set
 				{
@@ -64,7 +64,7 @@ namespace Soldedex.actions
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeFieldInfoPtr___4__this)
 					;
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.actions.ChangeVisibility)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.ChangeVisibility>(intPtr2));
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.ChangeVisibility>(intPtr2);
 				}
 				set
 				{
@@ -99,7 +99,7 @@ namespace Soldedex.actions
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// The native method returns a boxed bool, so the pointer is unboxed and read as a
 				// single bool.
-				return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 	}

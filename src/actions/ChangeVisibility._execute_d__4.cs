@@ -79,11 +79,11 @@ namespace Soldedex.actions
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___1__state)
 					;
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___1__state)) = value;
+					*(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___1__state)) = value;
 				}
 			}
 			/// <summary>
@@ -96,7 +96,7 @@ namespace Soldedex.actions
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___2__current)
 					;
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.actions.Action)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr2));
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr2);
 				}
 				set
 				{
@@ -115,11 +115,11 @@ namespace Soldedex.actions
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___l__initialThreadId)
 					;
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___l__initialThreadId)) = value;
+					*(int*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___l__initialThreadId)) = value;
 				}
 			}
 			public unsafe global::Soldedex.actions.ChangeVisibility __4__this
@@ -129,7 +129,7 @@ namespace Soldedex.actions
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___4__this)
 					;
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.actions.ChangeVisibility)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.ChangeVisibility>(intPtr2));
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.ChangeVisibility>(intPtr2);
 				}
 				set
 				{
@@ -149,7 +149,7 @@ namespace Soldedex.actions
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___8__1)
 					;
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0>(intPtr2));
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0>(intPtr2);
 				}
 				set
 				{
@@ -189,7 +189,7 @@ namespace Soldedex.actions
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___7__wrap2)
 					;
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.entities.PlayerEntity>)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.entities.PlayerEntity>>(intPtr2));
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.entities.PlayerEntity>>(intPtr2);
 				}
 				set
 				{
@@ -208,7 +208,7 @@ namespace Soldedex.actions
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__player_5__4)
 					;
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.entities.PlayerEntity)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.PlayerEntity>(intPtr2));
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.PlayerEntity>(intPtr2);
 				}
 				set
 				{
@@ -227,11 +227,11 @@ namespace Soldedex.actions
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__oldPlayerHidden_5__5)
 					;
-					return *(bool*)(void*)intPtr;
+					return *(bool*)intPtr;
 				}
 				set
 				{
-					*(bool*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__oldPlayerHidden_5__5)) = value;
+					*(bool*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__oldPlayerHidden_5__5)) = value;
 				}
 			}
 			/// <summary>
@@ -243,11 +243,11 @@ namespace Soldedex.actions
 				{
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__newPlayerHidden_5__6)
 					;
-					return *(bool*)(void*)intPtr;
+					return *(bool*)intPtr;
 				}
 				set
 				{
-					*(bool*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__newPlayerHidden_5__6)) = value;
+					*(bool*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__newPlayerHidden_5__6)) = value;
 				}
 			}
 			/// <summary>
@@ -277,7 +277,7 @@ namespace Soldedex.actions
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___7__wrap7)
 					;
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-					return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.attributes.IAttribute<global::Il2CppSystem.Nullable<int>>>)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.attributes.IAttribute<global::Il2CppSystem.Nullable<int>>>>(intPtr2));
+					return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.attributes.IAttribute<global::Il2CppSystem.Nullable<int>>>>(intPtr2);
 				}
 				set
 				{
@@ -300,7 +300,7 @@ namespace Soldedex.actions
 					global::System.IntPtr* ptr = null;
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-					return (intPtr == global::System.IntPtr.Zero) ? null : ((global::Soldedex.actions.Action)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr));
+					return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr);
 				}
 			}
 			/// <summary>
@@ -317,7 +317,7 @@ namespace Soldedex.actions
 					global::System.IntPtr* ptr = null;
 					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-					return (intPtr == global::System.IntPtr.Zero) ? null : ((global::Il2CppSystem.Object)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr));
+					return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr);
 				}
 			}
 			/// <summary>
@@ -348,7 +348,7 @@ namespace Soldedex.actions
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// The boxed bool result is read as a single byte.
-				return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 			/// <summary>
 			/// Releases the resources of the outer loop. Among these finally steps, it is the only
@@ -403,7 +403,7 @@ namespace Soldedex.actions
 				global::System.IntPtr* ptr = null;
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				return (intPtr == global::System.IntPtr.Zero) ? null : ((global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action>)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action>>(intPtr));
+				return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action>>(intPtr);
 			}
 			/// <summary>
 			/// Non-generic enumerator view of the same native sequence.
@@ -417,7 +417,7 @@ namespace Soldedex.actions
 				global::System.IntPtr* ptr = null;
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				return (intPtr == global::System.IntPtr.Zero) ? null : ((global::Il2CppSystem.Collections.IEnumerator)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr));
+				return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
 		}
 	}

@@ -55,7 +55,7 @@ namespace Soldedex.actions
 				global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
 				// A zero pointer maps to null. Otherwise the pool returns a managed wrapper for
 				// the same native object.
-				return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.entities.Entity)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.Entity>(intPtr2));
+				return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.Entity>(intPtr2);
 			}
 			set
 			{
@@ -78,7 +78,7 @@ namespace Soldedex.actions
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ChangeVisibility.NativeFieldInfoPtr__parentVisibility)
 				;
 				global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-				return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.obfuscation.Visibility)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.obfuscation.Visibility>(intPtr2));
+				return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.obfuscation.Visibility>(intPtr2);
 			}
 			set
 			{
@@ -98,7 +98,7 @@ namespace Soldedex.actions
 				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ChangeVisibility.NativeFieldInfoPtr__descendantsVisibility)
 				;
 				global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-				return (intPtr2 == global::System.IntPtr.Zero) ? null : ((global::Soldedex.obfuscation.DescendantsHidden)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.obfuscation.DescendantsHidden>(intPtr2));
+				return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.obfuscation.DescendantsHidden>(intPtr2);
 			}
 			set
 			{
@@ -153,7 +153,7 @@ namespace Soldedex.actions
 			// The result is the enumerable the native method returns. Its body runs lazily in
 			// native code as the sequence is enumerated, not during this call. A zero pointer
 			// becomes null.
-			return (intPtr == global::System.IntPtr.Zero) ? null : ((global::Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>>(intPtr));
+			return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>>(intPtr);
 		}
 	}
 }

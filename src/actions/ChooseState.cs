@@ -74,7 +74,7 @@ namespace Soldedex.actions
             Il2CppSystem.Collections.Generic.IEnumerable<Action> ret;
             // execute is resolved through the object's virtual table first, so a subclass override
             // on the native side runs instead of this class's body.
-            var ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var returnPtr_ = ptr;
             // A zero pointer from the native call becomes null; otherwise the pool returns a
@@ -113,7 +113,7 @@ namespace Soldedex.actions
             serialized.SerializedAction ret;
             // Same virtual dispatch as execute: the method is looked up on the actual native
             // object before it is invoked.
-            var ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeSerializedAction_Protected_Virtual_SerializedAction_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeSerializedAction_Protected_Virtual_SerializedAction_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var returnPtr_ = ptr;
             ret = returnPtr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<serialized.SerializedAction>(returnPtr_);

@@ -29,7 +29,7 @@ public class EmitContextualTutorialEvent : Action
         intPtr3[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
         // The argument slots must match the order of the native constructor's parameters: match,
         // actions generator, undo generator, player.
-        IL2CPP.il2cpp_runtime_invoke(EmitContextualTutorialEvent.NativeMethodInfoPtr__ctor_Public_Void_Match_Func_2_Context_List_1_TutorialAction_Func_2_Int32_TutorialAction_PlayerEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(EmitContextualTutorialEvent.NativeMethodInfoPtr__ctor_Public_Void_Match_Func_2_Context_List_1_TutorialAction_Func_2_Int32_TutorialAction_PlayerEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr3, out intPtr2);
 		// Any exception raised inside the native call is only turned into a managed exception
 		// here, so this check must come right after the invoke and before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -41,7 +41,7 @@ public class EmitContextualTutorialEvent : Action
 		void** ptr = null;
 		// The method is looked up on the object's runtime class, so a native subclass's override
 		// of execute runs instead of this class's own body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmitContextualTutorialEvent.NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmitContextualTutorialEvent.NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// A zero pointer from native code comes back as null, so callers must handle a null
@@ -56,7 +56,7 @@ public class EmitContextualTutorialEvent : Action
 		IntPtr intPtr;
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmitContextualTutorialEvent.NativeMethodInfoPtr_undo_Protected_Virtual_IEnumerable_1_Action_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmitContextualTutorialEvent.NativeMethodInfoPtr_undo_Protected_Virtual_IEnumerable_1_Action_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Action>>(intPtr4);
@@ -70,7 +70,7 @@ public class EmitContextualTutorialEvent : Action
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         // This call uses the method pointer directly with no virtual lookup, so a subclass cannot
         // override how one TutorialAction becomes an EmitTutorialEvent.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EmitContextualTutorialEvent.NativeMethodInfoPtr__execute_b__5_0_Private_EmitTutorialEvent_TutorialAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EmitContextualTutorialEvent.NativeMethodInfoPtr__execute_b__5_0_Private_EmitTutorialEvent_TutorialAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EmitTutorialEvent>(intPtr4);

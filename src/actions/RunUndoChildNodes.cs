@@ -24,7 +24,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field is read straight from object memory at the offset the runtime reports, so
             // a null native value comes back as null and not as a wrapper.
-            IntPtr intPtr = *(IntPtr*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>.NativeFieldInfoPtr__parentUndo));
+            IntPtr intPtr = *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>.NativeFieldInfoPtr__parentUndo));
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UndoNode<MatchWithUndos>>(intPtr);
         }
         set
@@ -144,12 +144,12 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(int*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___1__state));
+				return *(int*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -158,7 +158,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr pointer = *(IntPtr*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___2__current));
+				IntPtr pointer = *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___2__current));
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Action>(pointer);
 			}
 			set
@@ -178,12 +178,12 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(int*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___l__initialThreadId));
+				return *(int*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___l__initialThreadId));
 			}
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___l__initialThreadId)) = value;
+				*(int*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___l__initialThreadId)) = value;
 			}
 		}
 
@@ -192,7 +192,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr pointer = *(IntPtr*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___4__this));
+				IntPtr pointer = *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___4__this));
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RunUndoChildNodes<MatchWithUndos>>(pointer);
 			}
 			set
@@ -208,7 +208,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr pointer = *(IntPtr*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr__player_5__2));
+				IntPtr pointer = *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr__player_5__2));
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlayerEntity>(pointer);
 			}
 			set
@@ -228,7 +228,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr pointer = *(IntPtr*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___7__wrap2));
+				IntPtr pointer = *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___7__wrap2));
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<UndoNode<MatchWithUndos>>>(pointer);
 			}
 			set
@@ -244,7 +244,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr pointer = *(IntPtr*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr__childUndo_5__4));
+				IntPtr pointer = *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr__childUndo_5__4));
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UndoNode<MatchWithUndos>>(pointer);
 			}
 			set
@@ -264,7 +264,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr pointer = *(IntPtr*)(void*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___7__wrap4));
+				IntPtr pointer = *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(RunUndoChildNodes<MatchWithUndos>._execute_d__3.NativeFieldInfoPtr___7__wrap4));
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Action>>(pointer);
 			}
 			set
@@ -337,7 +337,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, so it is unboxed here; the return pointer is
             // not checked for zero.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ public class StopSequences : Action
 		{
 			// The field is read at the offset the native runtime reports for this class, so the
 			// managed layout never has to match the native one.
-			IntPtr obj = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sequences));
+			IntPtr obj = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sequences));
 			// A zero pointer maps to null. Any other pointer is wrapped by the object pool rather
 			// than copied.
 			return ((IntPtr)obj == IntPtr.Zero) ? ((IEnumerable<SequenceHelper>)null) : Il2CppObjectPool.Get<IEnumerable<SequenceHelper>>(obj);
@@ -142,11 +142,11 @@ public class StopSequences : Action
 		{
 			get
 			{
-				return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -154,7 +154,7 @@ public class StopSequences : Action
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr obj = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				return ((IntPtr)obj == IntPtr.Zero) ? ((Action)null) : Il2CppObjectPool.Get<Action>(obj);
 			}
 			set
@@ -173,11 +173,11 @@ public class StopSequences : Action
 		{
 			get
 			{
-				return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
 			}
 		}
 
@@ -185,7 +185,7 @@ public class StopSequences : Action
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr obj = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return ((IntPtr)obj == IntPtr.Zero) ? ((StopSequences)null) : Il2CppObjectPool.Get<StopSequences>(obj);
 			}
 			set
@@ -202,7 +202,7 @@ public class StopSequences : Action
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
+				IntPtr obj = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
 				return ((IntPtr)obj == IntPtr.Zero) ? ((IEnumerator<SequenceHelper>)null) : Il2CppObjectPool.Get<IEnumerator<SequenceHelper>>(obj);
 			}
 			set
@@ -287,7 +287,7 @@ public class StopSequences : Action
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native invoke returns the bool boxed as an object, so it is unboxed before
 			// reading. A false result means the native iterator has finished.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]

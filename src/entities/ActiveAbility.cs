@@ -37,7 +37,7 @@ public class ActiveAbility : Entity
             (void*)IL2CPP.Il2CppObjectBaseToPtr(m),
             (void*)IL2CPP.ManagedStringToIl2Cpp(name)
         };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_Match_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_Match_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -54,7 +54,7 @@ public class ActiveAbility : Entity
             (void*)IL2CPP.Il2CppObjectBaseToPtr(match),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parent)
         };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializedEntity_Match_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializedEntity_Match_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

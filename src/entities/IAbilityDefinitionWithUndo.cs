@@ -33,7 +33,7 @@ public class IAbilityDefinitionWithUndo<MatchWithUndos> : Il2CppObjectBase where
         };
         // Dispatch goes through the object's virtual table, so a native subclass's implementation
         // runs instead of the abstract slot.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Undo_Public_Abstract_Virtual_New_IEnumerable_1_Action_UndoNode_1_MatchWithUndos_Match_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Undo_Public_Abstract_Virtual_New_IEnumerable_1_Action_UndoNode_1_MatchWithUndos_Match_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero native result comes back as null, not as a wrapper.
         return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.actions.Action>>(intPtr2) : null;

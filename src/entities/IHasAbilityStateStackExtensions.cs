@@ -29,7 +29,7 @@ public static class IHasAbilityStateStackExtensions
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(abilityStack);
 		// Static native method, so the instance pointer is zero; a null stack is passed as a zero
 		// pointer.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StackTrace_Public_Static_String_IEnumerable_1_ActiveAbility_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StackTrace_Public_Static_String_IEnumerable_1_ActiveAbility_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Copies the returned native string into a managed string.
 		return IL2CPP.Il2CppStringToManaged(value);

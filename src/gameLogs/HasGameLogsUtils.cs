@@ -151,7 +151,7 @@ public static class HasGameLogsUtils
             nint result = IL2CPP.il2cpp_runtime_invoke(__c__1<MatchWithGameLogs>.NativeMethodInfoPtr__nextGameLogIndex_b__1_0_Internal_Int32_SerializedGameLog_0, this.Pointer, (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed int, so it is unboxed and read as a 32-bit value.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

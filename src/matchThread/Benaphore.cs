@@ -21,7 +21,7 @@ namespace Soldedex.matchThread
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action)};
             // The method is resolved on the object's own class, not called directly, because the
             // native method is abstract. The concrete match thread's override is what runs.
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PushAction_Public_Abstract_Virtual_New_Void_Action_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)args, out il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PushAction_Public_Abstract_Virtual_New_Void_Action_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
             // If the native call threw, the exception comes back through il2cpp_method_info and is
             // rethrown here as a managed exception. Without this line a failure would pass
             // silently.
@@ -35,7 +35,7 @@ namespace Soldedex.matchThread
             System.IntPtr il2cpp_method_info;
             // No arguments, so a null argument array is passed.
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)args, out il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
         }
 
@@ -45,7 +45,7 @@ namespace Soldedex.matchThread
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr il2cpp_method_info;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasPendingResponses_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)args, out il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasPendingResponses_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
             // The runtime returns value types boxed. The result must be unboxed and read as a
             // Boolean; reading ret itself would give a pointer, not the flag.
@@ -58,7 +58,7 @@ namespace Soldedex.matchThread
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr il2cpp_method_info;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)args, out il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
         }
 
@@ -71,7 +71,7 @@ namespace Soldedex.matchThread
             // pointer, and what counter that yields is up to the native implementation.
             System.IntPtr* args = stackalloc System.IntPtr[]{
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player)};
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCounterForPlayerEntity_Public_Abstract_Virtual_New_Int32_PlayerEntity_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)args, out il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCounterForPlayerEntity_Public_Abstract_Virtual_New_Int32_PlayerEntity_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
             // The returned Int32 is boxed in the same way as the Boolean results and is unboxed
             // before it is read.
@@ -84,7 +84,7 @@ namespace Soldedex.matchThread
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr il2cpp_method_info;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsInSelectionLoop_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)args, out il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsInSelectionLoop_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
             return *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -95,7 +95,7 @@ namespace Soldedex.matchThread
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr il2cpp_method_info;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DumpPendingResponses_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)args, out il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DumpPendingResponses_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
             // The native string is copied into a managed string, so later changes on the native
             // side do not show up in the returned value.
@@ -108,7 +108,7 @@ namespace Soldedex.matchThread
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr il2cpp_method_info;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DebugInfo_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)args, out il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DebugInfo_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
             // Same conversion as DumpPendingResponses. The text is a snapshot taken at the time of
             // the call.
@@ -194,7 +194,7 @@ namespace Soldedex.matchThread
                 // The managed value is turned into a new native string, and the pointer to it is
                 // stored in the field. Any game code that looks the thread up by this name will
                 // see the new value.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MAIN_THREAD, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp((System.String)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MAIN_THREAD, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -211,7 +211,7 @@ namespace Soldedex.matchThread
             set
             {
                 // Replaces the game-wide name for this thread. It is not scoped to one match.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CHEATS_THREAD, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp((System.String)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CHEATS_THREAD, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -227,7 +227,7 @@ namespace Soldedex.matchThread
             set
             {
                 // Replaces the game-wide name for this thread. It is not scoped to one match.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TIMER_THREAD, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp((System.String)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TIMER_THREAD, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -243,7 +243,7 @@ namespace Soldedex.matchThread
             set
             {
                 // Replaces the game-wide name for this thread. It is not scoped to one match.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RESIGN_THREAD, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp((System.String)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RESIGN_THREAD, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

@@ -95,7 +95,7 @@ public class AddGameLogBuilder<MatchWithGameLogs> : ActionBuilder
 
         // The native bool comes back boxed and is unboxed here. A zero result pointer would be
         // dereferenced, not mapped to false.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     /// <summary>
@@ -111,8 +111,8 @@ public class AddGameLogBuilder<MatchWithGameLogs> : ActionBuilder
         get
         {
             // Reads the field directly at its native offset, looked up on each access.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__glBuilder));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__glBuilder));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.gameLogs.GameLogBuilder>(intPtr2);
         }
         set
@@ -120,7 +120,7 @@ public class AddGameLogBuilder<MatchWithGameLogs> : ActionBuilder
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes go through the GC write barrier so the native collector sees the new
             // reference. Writing it as a raw store would skip that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__glBuilder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__glBuilder)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -64,15 +64,15 @@ public class ChangeAttributeBuilder<T> : ActionBuilder
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attr));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attr));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.attributes.AttributeDefinition<T>>(intPtr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference store through the GC write barrier, as the collector requires.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -83,7 +83,7 @@ public class ChangeAttributeBuilder<T> : ActionBuilder
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
             // The field pointer is handed over as is. PointerToValueGeneric reads either a value
             // type in place or a stored reference, depending on T.
             return IL2CPP.PointerToValueGeneric<T>(ptr, true, false);

@@ -67,7 +67,7 @@ public abstract partial class FromPhraseGrammar
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -85,7 +85,7 @@ public abstract partial class FromPhraseGrammar
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__3_1, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__3_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -103,7 +103,7 @@ public abstract partial class FromPhraseGrammar
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__4_3, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__4_3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -54,7 +54,7 @@ public unsafe abstract partial class FromPhraseGrammar : Il2CppSystem.Object
 		{
 			// Writes straight into the native static field, so the new value is seen by native
 			// code as well as by other wrappers.
-			IL2CPP.il2cpp_field_static_set_value(FromPhraseGrammar.NativeFieldInfoPtr_Players, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(FromPhraseGrammar.NativeFieldInfoPtr_Players, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -68,7 +68,7 @@ public unsafe abstract partial class FromPhraseGrammar : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(FromPhraseGrammar.NativeFieldInfoPtr_ThisAbility, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(FromPhraseGrammar.NativeFieldInfoPtr_ThisAbility, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -82,7 +82,7 @@ public unsafe abstract partial class FromPhraseGrammar : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(FromPhraseGrammar.NativeFieldInfoPtr_PreviousTargets, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(FromPhraseGrammar.NativeFieldInfoPtr_PreviousTargets, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

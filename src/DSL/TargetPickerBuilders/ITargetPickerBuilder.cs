@@ -40,7 +40,7 @@ public class ITargetPickerBuilder : Il2CppObjectBase
 			// A native exception is rethrown here, before the result pointer is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A bool comes back boxed, so it is unboxed and read in place.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
