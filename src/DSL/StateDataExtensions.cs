@@ -77,8 +77,8 @@ namespace Soldedex.DSL
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[3];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            *(ptr + (nuint)1 * (nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attributeDef);
-            *(ptr + (nuint)2 * (nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
+            ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attributeDef);
+            ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
             // The exception pointer is checked before the return value is used, so a native throw
             // never yields a half-built result.
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.NativeMethodInfoPtr_AddEntityIDs_Public_Static_StateData_StateData_AttributeDefinition_1_Il2CppReferenceArray_1_EntityID_IEnumerable_1_EntityID_0, IntPtr.Zero, (void**)ptr, out intPtr);
@@ -112,8 +112,8 @@ namespace Soldedex.DSL
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[3];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            *(ptr + (nuint)1 * (nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attributeDef);
-            *(ptr + (nuint)2 * (nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
+            ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attributeDef);
+            ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
             // Same invocation pattern as the IEnumerable overload but through the array-typed
             // method handle. Passing the wrong handle would send the arguments to a method with a
             // different signature.
@@ -141,8 +141,8 @@ namespace Soldedex.DSL
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[3];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            *(ptr + (nuint)1 * (nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attributeDef);
-            *(ptr + (nuint)2 * (nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
+            ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attributeDef);
+            ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.NativeMethodInfoPtr_AddEntityIDsList_Public_Static_StateData_StateData_AttributeDefinition_1_List_1_EntityID_IEnumerable_1_EntityID_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr ptr2 = intPtr2;
@@ -171,8 +171,8 @@ namespace Soldedex.DSL
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[3];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            *(ptr + (nuint)1 * (nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attributeDef);
-            *(ptr + (nuint)2 * (nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
+            ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attributeDef);
+            ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.NativeMethodInfoPtr_AddEntityIDsList_Public_Static_StateData_StateData_AttributeDefinition_1_List_1_EntityID_Il2CppReferenceArray_1_EntityID_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr ptr2 = intPtr2;

@@ -23,7 +23,7 @@ public static class EntityExtensions
 		// Swapping them hands the native method the wrong objects.
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entIDs);
-		*(nint*)((nuint)intPtr + (nuint)1U * (nuint)unchecked((long)sizeof(IntPtr))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+		intPtr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
 		// A static field of a generic class is a separate slot for each TEntity, so every closed
 		// instantiation invokes through its own native method pointer, not the shared non-generic
 		// one.
@@ -63,7 +63,7 @@ public static class EntityExtensions
 		IntPtr exc;
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entIDs);
-		*(nint*)((nuint)intPtr + (nuint)1U * (nuint)unchecked((long)sizeof(IntPtr))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+		intPtr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
 		// The instance pointer is zero because the native method is static.
 		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EntityExtensions.NativeMethodInfoPtr_AsEntities_Public_Static_IEnumerable_1_Entity_IEnumerable_1_EntityID_Match_0, IntPtr.Zero, (void**)intPtr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
