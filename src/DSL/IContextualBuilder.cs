@@ -43,7 +43,7 @@ public class
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	public virtual unsafe T Build(Soldedex.DSL.ScriptContext context)
 	{
-		var ___Method = (IntPtr)0;
+		var exc = (IntPtr)0;
 		
 		
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -62,10 +62,10 @@ public class
 				NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_T_ScriptContext_0),
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
 			(void**)__args,
-			out ___Method);
+			out exc);
 		
 		
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Method);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		
 		
 		// Converts the raw result to T whether T is a value type or a reference type.

@@ -32,7 +32,7 @@ public class
 	public virtual unsafe Soldedex.DSL.StateData ExtractStateData(
 		Soldedex.DSL.StateData currentStateData)
 	{
-		var ___Method = (IntPtr)0;
+		var exc = (IntPtr)0;
 		
 		
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -51,10 +51,10 @@ public class
 				NativeMethodInfoPtr_ExtractStateData_Public_Abstract_Virtual_New_StateData_StateData_0),
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
 			(void**)__args,
-			out ___Method);
+			out exc);
 		
 		
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Method);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		
 		
 		// A zero return from native code maps to null rather than a wrapper around a null pointer.

@@ -65,7 +65,7 @@ public class
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<Soldedex.DSL.TextVariableMutator>.NativeClassPtr))
 	{
-		var ___Method
+		var exc
 			= (IntPtr)0;
 		
 		
@@ -79,11 +79,11 @@ public class
 					.NativeMethodInfoPtr__ctor_Public_Void_Func_3_ScriptContext_LocalizableTextVariables_LocalizableTextVariables_0,
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
 			(void**)__args,
-			out ___Method);
+			out exc);
 		
 		// A native exception thrown by the constructor is rethrown here, leaving the allocated
 		// object partly constructed.
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Method);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(
@@ -99,7 +99,7 @@ public class
 		Soldedex.DSL.ScriptContext context,
 		Soldedex.utils.localization.LocalizableTextVariables text)
 	{
-		var ___Method
+		var exc
 			= (IntPtr)0;
 		
 		
@@ -119,9 +119,9 @@ public class
 					.NativeMethodInfoPtr_Apply_Public_LocalizableTextVariables_ScriptContext_LocalizableTextVariables_0,
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
 			(void**)__args,
-			out ___Method);
+			out exc);
 		
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___Method);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		
 		// A zero result becomes null; otherwise the pooled wrapper for that native object is
 		// returned.

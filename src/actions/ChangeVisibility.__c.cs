@@ -82,10 +82,10 @@ namespace Soldedex.actions
 			[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Soldedex.actions.ChangeVisibility.__c>.NativeClassPtr))
 			{
-				global::System.IntPtr intPtr2;
+				global::System.IntPtr exc;
 				global::System.IntPtr* ptr = null;
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			/// <summary>
 			/// Invokes the native mapping method for one player. A null player is passed as a zero
@@ -95,12 +95,12 @@ namespace Soldedex.actions
 			public unsafe global::Soldedex.entities.PlayerEntity _execute_b__4_0(global::Soldedex.entities.PlayerEntity p)
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr intPtr2;
+				global::System.IntPtr exc;
 				global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
 				*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p);
 				// The single argument slot holds the player pointer.
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c.NativeMethodInfoPtr__execute_b__4_0_Internal_PlayerEntity_PlayerEntity_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c.NativeMethodInfoPtr__execute_b__4_0_Internal_PlayerEntity_PlayerEntity_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Soldedex.entities.PlayerEntity>(intPtr);
 			}
 		}

@@ -77,10 +77,10 @@ namespace Soldedex.actions
 			[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass4_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0>.NativeClassPtr))
 			{
-				global::System.IntPtr intPtr2;
+				global::System.IntPtr exc;
 				global::System.IntPtr* ptr = null;
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			/// <summary>
 			/// Native per-player predicate that uses the captured state. The returned boxed bool is
@@ -90,13 +90,13 @@ namespace Soldedex.actions
 			public unsafe bool _execute_b__1(global::Soldedex.entities.PlayerEntity p)
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::System.IntPtr intPtr2;
+				global::System.IntPtr exc;
 				global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
 				*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p);
 				// A native exception is raised before unboxing. Without that, a failed call could
 				// leave a zero result and the unbox would read invalid memory.
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeMethodInfoPtr__execute_b__1_Internal_Boolean_PlayerEntity_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeMethodInfoPtr__execute_b__1_Internal_Boolean_PlayerEntity_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native method returns a boxed bool, so the pointer is unboxed and read as a
 				// single bool.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);

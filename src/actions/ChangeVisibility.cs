@@ -116,7 +116,7 @@ namespace Soldedex.actions
 		public unsafe ChangeVisibility(global::Soldedex.Match m, global::Soldedex.entities.Entity parent, global::Soldedex.obfuscation.DescendantsHidden descendantsVisibility, global::Soldedex.obfuscation.Visibility parentVisibility = null) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ChangeVisibility>.NativeClassPtr))
 		{
 			// Receives any exception raised on the native side.
-			global::System.IntPtr intPtr2;
+			global::System.IntPtr exc;
 			// One slot per argument, in the native parameter order m, parent,
 			// descendantsVisibility, parentVisibility. Reordering the slots passes the wrong
 			// object to each parameter.
@@ -130,10 +130,10 @@ namespace Soldedex.actions
 			;
 			// The native return value is ignored because the constructor returns void. Arguments
 			// that are null go across as zero pointers.
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ChangeVisibility.NativeMethodInfoPtr__ctor_Public_Void_Match_Entity_DescendantsHidden_Visibility_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ChangeVisibility.NativeMethodInfoPtr__ctor_Public_Void_Match_Entity_DescendantsHidden_Visibility_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Turns a native exception into a managed one, so a failed construction never returns
 			// silently.
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 963054, XrefRangeEnd = 963060, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -142,14 +142,14 @@ namespace Soldedex.actions
 			// Throws early if this wrapper has no native object behind it, before any native call
 			// is made.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr2;
+			global::System.IntPtr exc;
 			// Execute takes no arguments, so a null argument array is passed.
 			global::System.IntPtr* ptr = null;
 			// Resolves the override for this object's runtime class before invoking, so native
 			// subclasses keep their own behaviour.
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ChangeVisibility.NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ChangeVisibility.NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Any exception is raised here, before the result is wrapped.
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is the enumerable the native method returns. Its body runs lazily in
 			// native code as the sequence is enumerated, not during this call. A zero pointer
 			// becomes null.

@@ -21,7 +21,7 @@ public class EmitContextualTutorialEvent : Action
     /// </summary>
     public unsafe EmitContextualTutorialEvent(Match m,Func actionsGenerator,Il2CppSystem.Func<int, TutorialAction> undoGenerator, PlayerEntity player = null) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EmitContextualTutorialEvent>.NativeClassPtr))
     {
-		IntPtr intPtr2 = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		void** intPtr3 = stackalloc void*[4];
 		*intPtr3 = (void*)IL2CPP.Il2CppObjectBaseToPtr(m);
         intPtr3[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionsGenerator);
@@ -29,10 +29,10 @@ public class EmitContextualTutorialEvent : Action
         intPtr3[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
         // The argument slots must match the order of the native constructor's parameters: match,
         // actions generator, undo generator, player.
-        IL2CPP.il2cpp_runtime_invoke(EmitContextualTutorialEvent.NativeMethodInfoPtr__ctor_Public_Void_Match_Func_2_Context_List_1_TutorialAction_Func_2_Int32_TutorialAction_PlayerEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr3, out intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(EmitContextualTutorialEvent.NativeMethodInfoPtr__ctor_Public_Void_Match_Func_2_Context_List_1_TutorialAction_Func_2_Int32_TutorialAction_PlayerEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr3, out exc);
 		// Any exception raised inside the native call is only turned into a managed exception
 		// here, so this check must come right after the invoke and before any result is used.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
     {

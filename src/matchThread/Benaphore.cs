@@ -14,39 +14,39 @@ namespace Soldedex.matchThread
             // This throws before any native work if the wrapper holds a null pointer, so a stale
             // or empty wrapper never reaches il2cpp_runtime_invoke.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr il2cpp_method_info;
+            System.IntPtr exc;
             // The native call takes an array of argument pointers. A null action goes through as a
             // zero pointer rather than being rejected here.
             System.IntPtr* args = stackalloc System.IntPtr[]{
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action)};
             // The method is resolved on the object's own class, not called directly, because the
             // native method is abstract. The concrete match thread's override is what runs.
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PushAction_Public_Abstract_Virtual_New_Void_Action_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
-            // If the native call threw, the exception comes back through il2cpp_method_info and is
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PushAction_Public_Abstract_Virtual_New_Void_Action_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            // If the native call threw, the exception comes back through exc and is
             // rethrown here as a managed exception. Without this line a failure would pass
             // silently.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual unsafe void Run()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr il2cpp_method_info;
+            System.IntPtr exc;
             // No arguments, so a null argument array is passed.
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual unsafe bool HasPendingResponses()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr il2cpp_method_info;
+            System.IntPtr exc;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasPendingResponses_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasPendingResponses_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value types boxed. The result must be unboxed and read as a
             // Boolean; reading ret itself would give a pointer, not the flag.
             return *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -56,23 +56,23 @@ namespace Soldedex.matchThread
         public virtual unsafe void Clear()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr il2cpp_method_info;
+            System.IntPtr exc;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual unsafe int GetCounterForPlayerEntity(Soldedex.entities.PlayerEntity player)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr il2cpp_method_info;
+            System.IntPtr exc;
             // The player is passed as its native object pointer. A null player becomes a zero
             // pointer, and what counter that yields is up to the native implementation.
             System.IntPtr* args = stackalloc System.IntPtr[]{
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player)};
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCounterForPlayerEntity_Public_Abstract_Virtual_New_Int32_PlayerEntity_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCounterForPlayerEntity_Public_Abstract_Virtual_New_Int32_PlayerEntity_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned Int32 is boxed in the same way as the Boolean results and is unboxed
             // before it is read.
             return *(System.Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -82,10 +82,10 @@ namespace Soldedex.matchThread
         public virtual unsafe bool IsInSelectionLoop()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr il2cpp_method_info;
+            System.IntPtr exc;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsInSelectionLoop_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsInSelectionLoop_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
 
@@ -93,10 +93,10 @@ namespace Soldedex.matchThread
         public virtual unsafe string DumpPendingResponses()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr il2cpp_method_info;
+            System.IntPtr exc;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DumpPendingResponses_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DumpPendingResponses_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is copied into a managed string, so later changes on the native
             // side do not show up in the returned value.
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
@@ -106,10 +106,10 @@ namespace Soldedex.matchThread
         public virtual unsafe string DebugInfo()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr il2cpp_method_info;
+            System.IntPtr exc;
             System.IntPtr* args = null;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DebugInfo_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2cpp_method_info);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_info);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DebugInfo_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same conversion as DumpPendingResponses. The text is a snapshot taken at the time of
             // the call.
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);

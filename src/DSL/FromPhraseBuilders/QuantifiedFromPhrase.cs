@@ -57,13 +57,13 @@ namespace Soldedex.DSL.FromPhraseBuilders
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 955168, XrefRangeEnd = 955169, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe override Il2CppReferenceArray<Entity> GetEntities(ScriptContext context)
 		{
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = context == null ? default(IntPtr) : context.Pointer;
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetEntities_Public_Virtual_Il2CppReferenceArray_1_Entity_ScriptContext_0), this.Pointer, (void**)ptr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetEntities_Public_Virtual_Il2CppReferenceArray_1_Entity_ScriptContext_0), this.Pointer, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native result comes back as null, not as an empty array.
-			return (ptr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Entity>>(ptr2) : null;
+			return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Entity>>(result) : null;
 		}
 
         /// <summary>
@@ -76,12 +76,12 @@ namespace Soldedex.DSL.FromPhraseBuilders
 		{
 			// Returns the native result wrapped from the pool, or null when the native call
 			// returns a zero pointer.
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = other == null ? default(IntPtr) : other.Pointer;
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_And_Public_QuantifiedFromPhrase_QuantifiedFromPhrase_0, this.Pointer, (void**)ptr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
-			return (ptr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<QuantifiedFromPhrase>(ptr2) : null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_And_Public_QuantifiedFromPhrase_QuantifiedFromPhrase_0, this.Pointer, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<QuantifiedFromPhrase>(result) : null;
 		}
 
         /// <summary>
@@ -92,12 +92,12 @@ namespace Soldedex.DSL.FromPhraseBuilders
         [CachedScanResults(RefRangeStart = 955203, RefRangeEnd = 955205, XrefRangeStart = 955198, XrefRangeEnd = 955203, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe implicit operator StaticTargetBuilder(QuantifiedFromPhrase fromPhrase)
 		{
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = fromPhrase == null ? default(IntPtr) : fromPhrase.Pointer;
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_StaticTargetBuilder_QuantifiedFromPhrase_0, IntPtr.Zero, (void**)ptr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
-			return (ptr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<StaticTargetBuilder>(ptr2) : null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_StaticTargetBuilder_QuantifiedFromPhrase_0, IntPtr.Zero, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<StaticTargetBuilder>(result) : null;
 		}
 
         /// <summary>
@@ -150,12 +150,12 @@ namespace Soldedex.DSL.FromPhraseBuilders
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 955160, XrefRangeEnd = 955164, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerable<Entity> _And_b__0(ScriptContext context)
 			{
-				IntPtr value;
+				IntPtr exc;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = context == null ? default(IntPtr) : context.Pointer;
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__And_b__0_Internal_IEnumerable_1_Entity_ScriptContext_0, this.Pointer, (void**)ptr, out value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
-				return (ptr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Entity>>(ptr2) : null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__And_b__0_Internal_IEnumerable_1_Entity_ScriptContext_0, this.Pointer, (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Entity>>(result) : null;
 			}
 
 			public __c__DisplayClass3_0(IntPtr pointer) : base(pointer)

@@ -28,16 +28,16 @@ public abstract class Choice : Il2CppSystem.Object
         {
             buttons = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Soldedex.DSL.CustomChoiceGrammar.ButtonBuilder>(0L);
         }
-        nint obj;
+        nint exc;
         // One slot holds the single argument; il2cpp_runtime_invoke takes its arguments as an
         // array of pointers, one per parameter.
         IntPtr* intPtr =  stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         // The instance argument is IntPtr.Zero because the target is static.
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceButtonTargetBuilder_Il2CppReferenceArray_1_ButtonBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
-        // Any exception thrown on the native side comes back through obj and is rethrown here as a
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceButtonTargetBuilder_Il2CppReferenceArray_1_ButtonBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
+        // Any exception thrown on the native side comes back through exc and is rethrown here as a
         // managed exception before the result is used.
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         nint intPtr3 = intPtr2;
         // A zero result maps to null; otherwise the object pool returns a managed wrapper for the
         // native builder.
@@ -50,11 +50,11 @@ public abstract class Choice : Il2CppSystem.Object
     {
         // Unlike the array overloads, the IEnumerable overloads pass null through unchanged, so
         // handling a null sequence is left to the runtime.
-        nint obj;
+        nint exc;
         IntPtr* intPtr =  stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceButtonTargetBuilder_IEnumerable_1_ButtonBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceButtonTargetBuilder_IEnumerable_1_ButtonBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         nint intPtr3 = intPtr2;
         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceButtonTargetBuilder>(intPtr3);
     }
@@ -67,11 +67,11 @@ public abstract class Choice : Il2CppSystem.Object
         {
             buttons = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, bool>>(0L);
         }
-        nint obj;
+        nint exc;
         IntPtr* intPtr =  stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_ValueTuple_2_String_Boolean_0, IntPtr.Zero, (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_ValueTuple_2_String_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         nint intPtr3 = intPtr2;
         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr3);
     }
@@ -80,11 +80,11 @@ public abstract class Choice : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 954749, XrefRangeEnd = 954768, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder Of(Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<string, bool>> buttons)
     {
-        nint obj;
+        nint exc;
         IntPtr* intPtr =  stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_IEnumerable_1_ValueTuple_2_String_Boolean_0, IntPtr.Zero, (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_IEnumerable_1_ValueTuple_2_String_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         nint intPtr3 = intPtr2;
         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr3);
     }
@@ -97,11 +97,11 @@ public abstract class Choice : Il2CppSystem.Object
         {
             buttons = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>>(0L);
         }
-        nint obj;
+        nint exc;
         IntPtr* intPtr =  stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_ValueTuple_2_LocalizableText_Boolean_0, IntPtr.Zero, (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_ValueTuple_2_LocalizableText_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         nint intPtr3 = intPtr2;
         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr3);
     }
@@ -110,11 +110,11 @@ public abstract class Choice : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 954779, RefRangeEnd = 954783, XrefRangeStart = 954772, XrefRangeEnd = 954779, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder Of(Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>> buttons)
     {
-        nint obj;
+        nint exc;
         IntPtr* intPtr =  stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_IEnumerable_1_ValueTuple_2_LocalizableText_Boolean_0, IntPtr.Zero, (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_IEnumerable_1_ValueTuple_2_LocalizableText_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         nint intPtr3 = intPtr2;
         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr3);
     }
@@ -173,9 +173,9 @@ public abstract class Choice : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
-            nint obj;
-            IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint exc;
+            IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -185,13 +185,13 @@ public abstract class Choice : Il2CppSystem.Object
             // Calling this on a wrapper with no native object throws here, before any argument is
             // built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
+            nint exc;
             IntPtr* intPtr =  stackalloc IntPtr[1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
             // Each converter maps a text-and-flag pair to a LocalizableText-and-flag pair by
             // running the native method on the shared instance.
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__Of_b__2_0_Internal_ValueTuple_2_LocalizableText_Boolean_ValueTuple_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__Of_b__2_0_Internal_ValueTuple_2_LocalizableText_Boolean_ValueTuple_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned pointer is wrapped directly, with no zero check, unlike the
             // reference-returning calls above.
             return new Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>(intPtr2);
@@ -202,11 +202,11 @@ public abstract class Choice : Il2CppSystem.Object
         public unsafe Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool> _Of_b__3_0(Il2CppSystem.ValueTuple<string, bool> p)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
+            nint exc;
             IntPtr* intPtr =  stackalloc IntPtr[1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__Of_b__3_0_Internal_ValueTuple_2_LocalizableText_Boolean_ValueTuple_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.__c.NativeMethodInfoPtr__Of_b__3_0_Internal_ValueTuple_2_LocalizableText_Boolean_ValueTuple_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>(intPtr2);
         }
 

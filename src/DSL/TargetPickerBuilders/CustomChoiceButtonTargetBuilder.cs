@@ -33,8 +33,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_ButtonBuilder_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -61,10 +61,10 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_Selected_Public_Virtual_New_get_Boolean_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             // A native exception is rethrown here as a managed one; the result must not be unboxed
             // before this check.
-            Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, which is unboxed and read here.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -86,8 +86,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_WithSource_Public_CustomChoiceButtonTargetBuilder_Entity_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         var intPtr2 = intPtr;
         // Looks up or creates the managed wrapper for the returned native object, so chained calls
         // keep working on native state.
@@ -109,8 +109,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(prompt);
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_WithPrompt_Public_CustomChoiceButtonTargetBuilder_LocalizableTextBuilder_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
@@ -131,8 +131,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(kind);
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_WithKind_Public_CustomChoiceButtonTargetBuilder_String_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
@@ -171,8 +171,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(evaluator);
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_WithEvaluator_Public_CustomChoiceButtonTargetBuilder_AISelectionEvaluator_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
@@ -194,8 +194,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_Build_Public_Virtual_New_TargetPicker_1_Int32_ScriptContext_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
@@ -214,8 +214,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_Soldedex_DSL_TargetPickerBuilders_ITargetPickerBuilder_Build_Private_Virtual_Final_New_TargetPicker_ScriptContext_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TargetPicker>(intPtr2);
     }
@@ -266,8 +266,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         {
             nint* ptr = null;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass21_0.NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-            Il2CppException.RaiseExceptionIfNecessary(ptr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -284,8 +284,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(button);
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr__Build_b__0_Internal_SerializableAttributes_ButtonBuilder_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-            Il2CppException.RaiseExceptionIfNecessary(ptr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             var intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero)
                 ? null
