@@ -9,26 +9,26 @@ namespace Soldedex.actions
 		public string cameraKey;
 		public AccountID playerID;
 		
-		public CameraHelper(string ck)
+		public CameraHelper(string cameraKey)
 		{
-			this.cameraKey = ck;
+			this.cameraKey = cameraKey;
 		}
-		public CameraHelper(string ck, AccountID pid)
+		public CameraHelper(string cameraKey, AccountID playerID)
 		{
-			this.cameraKey = ck;
-			this.playerID = pid;
+			this.cameraKey = cameraKey;
+			this.playerID = playerID;
 		}
 
 		public System.Action TransitionIn(Match m) { return doTransition(m); }
-		public System.Action TransitionTo(string ck, Match m)
+		public System.Action TransitionTo(string cameraKey, Match m)
 		{
-			CameraHelper h = new(ck);
-			return h.doTransition(m);
+			CameraHelper helper = new(cameraKey);
+			return helper.doTransition(m);
 		}
-		public System.Action TransitionTo(string ck, AccountID pid, Match m)
+		public System.Action TransitionTo(string cameraKey, AccountID playerID, Match m)
 		{
-			CameraHelper h = new(ck, pid);
-			return h.doTransition(m);
+			CameraHelper helper = new(cameraKey, playerID);
+			return helper.doTransition(m);
 		}
 		/// <summary>
 		/// Moves the exit layer named "exit-ninja" to the match's stored transform data and starts
@@ -39,22 +39,22 @@ namespace Soldedex.actions
 		{
 			var cam = RoundManager.instance.roundCamera;
 			if (!cam.isExitCameraLayer) throw new Exception("jesus christ");
-			var c = cam.cameraLayerInfos.Find(
+			var exitLayer = cam.cameraLayerInfos.Find(
 				dwdcustomjson.internalJson.CameraLayerType.Exit, "exit-ninja");
 
 			// Indices are fixed: pos, mspeed and aspeed need at least three entries, with index 2
 			// driving rotation.
-			c.localPosition.maxOffset.x = m.transformData.pos[0];
-			c.localPosition.maxOffset.y = m.transformData.pos[1];
-			c.localRotation.maxOffset = m.transformData.rot;
+			exitLayer.localPosition.maxOffset.x = m.transformData.pos[0];
+			exitLayer.localPosition.maxOffset.y = m.transformData.pos[1];
+			exitLayer.localRotation.maxOffset = m.transformData.rot;
 
-			c.localPosition.offsetSpeed.x = m.transformData.mspeed[0];
-			c.localPosition.offsetSpeed.y = m.transformData.mspeed[1];
-			c.localRotation.offsetSpeed = m.transformData.mspeed[2];
+			exitLayer.localPosition.offsetSpeed.x = m.transformData.mspeed[0];
+			exitLayer.localPosition.offsetSpeed.y = m.transformData.mspeed[1];
+			exitLayer.localRotation.offsetSpeed = m.transformData.mspeed[2];
 
-			c.localPosition.offsetSpeedChangeSpeed.x = m.transformData.aspeed[0];
-			c.localPosition.offsetSpeedChangeSpeed.y = m.transformData.aspeed[1];
-			c.localRotation.offsetSpeedChangeSpeed = m.transformData.aspeed[2];
+			exitLayer.localPosition.offsetSpeedChangeSpeed.x = m.transformData.aspeed[0];
+			exitLayer.localPosition.offsetSpeedChangeSpeed.y = m.transformData.aspeed[1];
+			exitLayer.localRotation.offsetSpeedChangeSpeed = m.transformData.aspeed[2];
 
 
 			cam._cameraExit();
@@ -67,9 +67,9 @@ namespace Soldedex.actions
 		{
 			// The "testing" key is never read here, because TransitionTo builds its own helper for
 			// "exit-ninja".
-			var c = new CameraHelper("testing");
+			var helper = new CameraHelper("testing");
 			// The stop callback is dropped, so the caller only gets the reset script's action.
-			c.TransitionTo("exit-ninja", m);
+			helper.TransitionTo("exit-ninja", m);
 			return m.cameraResetScript(null);
 		}
 	}

@@ -46,10 +46,10 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reference store through the write barrier, so the native garbage collector
 					// keeps the captured value alive.
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeFieldInfoPtr_descendantsHiddenBefore)
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeFieldInfoPtr_descendantsHiddenBefore)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -68,8 +68,8 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeFieldInfoPtr___4__this)
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility.__c__DisplayClass4_0.NativeFieldInfoPtr___4__this)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}

@@ -100,8 +100,8 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___2__current)
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___2__current)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -133,8 +133,8 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___4__this)
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___4__this)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -153,8 +153,8 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___8__1)
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___8__1)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -173,8 +173,8 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__playerHiddenBefore_5__2)
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__playerHiddenBefore_5__2)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -193,8 +193,8 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___7__wrap2)
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___7__wrap2)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -212,8 +212,8 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__player_5__4)
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr__player_5__4)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -281,8 +281,8 @@ namespace Soldedex.actions
 				}
 				set
 				{
-					global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___7__wrap7)
+					global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Soldedex.actions.ChangeVisibility._execute_d__4.NativeFieldInfoPtr___7__wrap7)
 					, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}

@@ -59,11 +59,11 @@ namespace Soldedex.actions
 			}
 			set
 			{
-				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores through the runtime's write barrier, so the native garbage collector
 				// tracks the new reference. A plain pointer store could let the referenced object
 				// be collected or moved while still in use.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ChangeVisibility.NativeFieldInfoPtr__parent)
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ChangeVisibility.NativeFieldInfoPtr__parent)
 				, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -82,8 +82,8 @@ namespace Soldedex.actions
 			}
 			set
 			{
-				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ChangeVisibility.NativeFieldInfoPtr__parentVisibility)
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ChangeVisibility.NativeFieldInfoPtr__parentVisibility)
 				, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -102,8 +102,8 @@ namespace Soldedex.actions
 			}
 			set
 			{
-				global::System.IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ChangeVisibility.NativeFieldInfoPtr__descendantsVisibility)
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr+(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ChangeVisibility.NativeFieldInfoPtr__descendantsVisibility)
 				, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}

@@ -5,12 +5,12 @@ namespace Soldedex.actions;
 
 public class SetPlayerPref : Action
 {
-    private PlayerEntity _pe;
+    private PlayerEntity _player;
     private string _key;
     private string _value;
 
-    public SetPlayerPref(PlayerEntity pe, string key, string value) {
-        _pe = pe;
+    public SetPlayerPref(PlayerEntity player, string key, string value) {
+        _player = player;
         _key = key;
         _value = value;
     }
@@ -20,7 +20,7 @@ public class SetPlayerPref : Action
     /// MoveNext, then yields null once.
     /// </summary>
     public override IEnumerable<Action> execute() {
-        _pe.setPlayerPref(_key, _value);
+        _player.setPlayerPref(_key, _value);
         yield return null;
     }
 }

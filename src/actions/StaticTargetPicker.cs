@@ -132,11 +132,11 @@ namespace Soldedex.actions
             // The native call returns a boxed boolean, so the result is unboxed and read as a
             // bool. A null return here would be dereferenced, because the result is not checked
             // for zero before unboxing.
-            nint myIl2CppClass = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Each call crosses into the native runtime, so the answer reflects the current native
             // state of the targets.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(myIl2CppClass);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -473,9 +473,9 @@ namespace Soldedex.actions
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr;
-                nint myIl2CppClass = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>._undo_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(bool*)IL2CPP.il2cpp_object_unbox(myIl2CppClass);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>

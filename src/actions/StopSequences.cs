@@ -33,11 +33,11 @@ public class StopSequences : Action
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A native reference field must be written through the GC write barrier, never by a
 			// raw pointer store, or the native collector may miss the new reference. A null value
 			// stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sequences)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sequences)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -386,7 +386,7 @@ public partial class MatchThreadV2 {
 
             // The selection is consumed only if its player matches the latest responder by
             // account, or matches the player seated at the responder's offset.
-            if (player is Player p11 && (LatestRespondedPlayer.AccountId == p11.AccountId || Match.GetPlayerAtOffset(LatestRespondedPlayer) is Player p && p.PlayerId == player.AccountId)) {
+            if (player is Player selectedPlayer && (LatestRespondedPlayer.AccountId == selectedPlayer.AccountId || Match.GetPlayerAtOffset(LatestRespondedPlayer) is Player p && p.PlayerId == player.AccountId)) {
                 PendingSelection pr = pendingSelection.Item1;
                 int index = pendingSelection.Item2 - 1;
                 if (pr.Type == SelectionType.ButtonPress) {

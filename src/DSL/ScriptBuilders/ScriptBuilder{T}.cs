@@ -193,8 +193,8 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
         // A member named "Chosen" or "Abandoned" plus the current state name overrides the
         // destination; otherwise both go to the next state, e.g. state Pick uses ChosenPick if
         // declared.
-        T? chosenAction    = Enum.TryParse<T>($"Chosen{current}", out var chosen) ? chosen : nextState;
-        T? abandonedAction = Enum.TryParse<T>($"Abandoned{current}", out var abandoned) ? abandoned : nextState;
+        T? chosenState    = Enum.TryParse<T>($"Chosen{current}", out var chosen) ? chosen : nextState;
+        T? abandonedState = Enum.TryParse<T>($"Abandoned{current}", out var abandoned) ? abandoned : nextState;
 
         // 1) Give the prompt an ID so we can route events back
         prompt.Props.customID = $"Prompt_{Guid.NewGuid()}";
@@ -215,8 +215,8 @@ public class ScriptBuilder<T> : ScriptBuilder where T : struct, Enum
             
             // Any result other than true, including false, takes the abandoned route.
             return result switch {
-                true  => chosenAction,
-                _ => abandonedAction
+                true  => chosenState,
+                _ => abandonedState
             };
         }));
 

@@ -32,11 +32,11 @@ public class PropertiesPhrase : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(context);
 		// Resolved against the object's runtime class, so a native subclass's override of this
 		// abstract method is the one invoked.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Evaluate_Public_Abstract_Virtual_New_Boolean_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Evaluate_Public_Abstract_Virtual_New_Boolean_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool, and unboxing it is only valid after the exception
 		// check.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(3212)]
