@@ -284,13 +284,13 @@ public partial class MatchThreadV2 {
             int thread = Thread.CurrentThread.ManagedThreadId;
 
             Debug.Log("ADD LAZY SELECTION WAIT. {A} {B} {TID} × {TID2}"._Format(
-                ((PlayerEntity)firstSelection.Player).EntityId,
+                firstSelection.Player.EntityId,
                 Match.PlayerObjects.IndexOf(
                     Match.SeatedObjects.First(ss => PlayerIdsMatch(ss, seatedSelectingPlayer))), thread,
-                ((PlayerEntity)firstSelection.Player).ThreadId));
+                firstSelection.Player.ThreadId));
 
 
-            (firstSelection.Player as PlayerEntity)!.RpcManager.WaitForSelectionResponse.Invoke(new DQBLib.SelectionMadeData() {
+            firstSelection.Player.RpcManager.WaitForSelectionResponse.Invoke(new DQBLib.SelectionMadeData() {
                 finalConfirm = false,
                 usedTime = 0.0f,
                 response = firstSelection.Player.PlayerNum,
@@ -299,9 +299,7 @@ public partial class MatchThreadV2 {
 
             // This is an iterator, so none of the steps above run until a caller enumerates the
             // result.
-            IEnumerable<Action> actions = [firstSelection.ConstructedAction];
-            foreach (var action in actions)
-                yield return action;
+            yield return firstSelection.ConstructedAction;
         }
         else {
             Debug.LogError("CANNOT FIND SELECTION FOR THIS PLAYER!");
@@ -370,7 +368,7 @@ public partial class MatchThreadV2 {
             // the catch, which returns false.
             var pendingSelection = (pendingSelections[counter - 1], counter);
 
-            var player = pendingSelection.Item1.Player as PlayerEntity;
+            var player = pendingSelection.Item1.Player;
 
             Debug.LogError($"PLAYERRRRR IN QUESTIONRRRR {((Player)player).PlayerId}");
 
@@ -410,7 +408,7 @@ public partial class MatchThreadV2 {
                     // Only battle power-up selections for players without that flag are sent as
                     // final confirmations.
                     if (targetedPlayer is Player { UseGameReferenceAllways: false } && pr.Type == SelectionType.Battle && pr.TargetType == TargetType.PowerupItv) {
-                        (targetedPlayer as PlayerEntity)!.RpcManager.WaitForSelectionResponse.Invoke(new DQBLib.SelectionMadeData() {
+                        targetedPlayer.RpcManager.WaitForSelectionResponse.Invoke(new DQBLib.SelectionMadeData() {
                             finalConfirm = true,
                             usedTime = 0.0f,
                             response = pr.Player.PlayerNum,
@@ -419,7 +417,7 @@ public partial class MatchThreadV2 {
 
                     }
                     else {
-                        (targetedPlayer as PlayerEntity)!.RpcManager.WaitForSelectionResponse.Invoke(
+                        targetedPlayer.RpcManager.WaitForSelectionResponse.Invoke(
                             new DQBLib.SelectionMadeData() {
                                 finalConfirm = false,
                                 usedTime = 0.0f,
