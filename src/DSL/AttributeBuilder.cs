@@ -59,17 +59,8 @@ public class AttributeBuilder : Il2CppSystem.Object
         // 0x1000 with offset 0x10 gives 0x1010.
         IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder.NativeFieldInfoPtr__func));
         IntPtr pointer = *(IntPtr*) num;
-        Il2CppSystem.Func<ScriptContext, IAttribute> func;
         // A zero pointer means the native field is empty, and it maps to null.
-        if (pointer == IntPtr.Zero)
-        {
-          func = null;
-        }
-        else
-        {
-          func = Il2CppObjectPool.Get<Il2CppSystem.Func<ScriptContext, IAttribute>>(pointer);
-        }
-        return func;
+        return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ScriptContext, IAttribute>>(pointer);
       }
       set
       {
@@ -92,17 +83,7 @@ public class AttributeBuilder : Il2CppSystem.Object
       IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(AttributeBuilder.NativeMethodInfoPtr_Build_Public_Virtual_Final_New_IAttribute_ScriptContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, out num);
       // Checked before the result is read, since a failed call leaves the pointer meaningless.
       Il2CppException.RaiseExceptionIfNecessary(num);
-      IntPtr num1 = pointer;
-      IAttribute iattribute;
       // A zero result from native Build maps to null rather than to a wrapper.
-      if (pointer == IntPtr.Zero)
-      {
-        iattribute = (IAttribute) null;
-      }
-      else
-      {
-        iattribute = Il2CppObjectPool.Get<IAttribute>(num1);
-      }
-      return iattribute;
+      return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<IAttribute>(pointer);
     }
 }

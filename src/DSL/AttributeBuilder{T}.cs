@@ -77,18 +77,8 @@ public class AttributeBuilder<T> : AttributeBuilder
         IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(AttributeBuilder<T>.__c__DisplayClass0_0.NativeMethodInfoPtr___ctor_b__0_Internal_IAttribute_ScriptContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, out num);
         // Checked before the returned pointer is read.
         Il2CppException.RaiseExceptionIfNecessary(num);
-        IntPtr num1 = pointer;
-        IAttribute iattribute;
         // A zero result maps to null instead of a wrapper.
-        if (pointer == IntPtr.Zero)
-        {
-          iattribute = (IAttribute) null;
-        }
-        else
-        {
-          iattribute = Il2CppObjectPool.Get<IAttribute>(num1);
-        }
-        return iattribute;
+        return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<IAttribute>(pointer);
       }
 
       public __c__DisplayClass0_0(System.IntPtr pointer) : base(pointer)
@@ -102,16 +92,7 @@ public class AttributeBuilder<T> : AttributeBuilder
           // Same layout rule as elsewhere: object pointer plus the offset of the attribute field.
           IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeBuilder<T>.__c__DisplayClass0_0.NativeFieldInfoPtr_attribute));
           IntPtr pointer = *(IntPtr*) num;
-          AttributeDefinition<T> definition;
-          if (pointer == IntPtr.Zero)
-          {
-            definition = null;
-          }
-          else
-          {
-            definition = Il2CppObjectPool.Get<AttributeDefinition<T>>(pointer);
-          }
-          return definition;
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<AttributeDefinition<T>>(pointer);
         }
         set
         {

@@ -67,7 +67,7 @@ namespace Soldedex.DSL
             var IL2CPP_ExceptionPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transition);
-            var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_ScriptContext_Nullable_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IL2CPP_ExceptionPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_ScriptContext_Nullable_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IL2CPP_ExceptionPtr);
             // A managed exception is raised if the native constructor threw, so a half-built
             // object is not returned silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP_ExceptionPtr);

@@ -55,15 +55,13 @@ public class GenericStateMachineAction : Soldedex.actions.Action
     public unsafe virtual Il2CppSystem.Collections.Generic.IEnumerable<TargetInformation> GetCurrentTargets()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** intPtr = null;
         // Resolves the override on the object's runtime class before invoking, so a native
         // subclass's GetCurrentTargets runs rather than this class's own slot.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentTargets_Public_Abstract_Virtual_New_IEnumerable_1_TargetInformation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out var exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentTargets_Public_Abstract_Virtual_New_IEnumerable_1_TargetInformation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr3 = intPtr2;
         // A zero pointer from native code maps to null; otherwise the object pool yields a managed
         // wrapper around the returned native object.
-        Il2CppSystem.Collections.Generic.IEnumerable<TargetInformation> result = ((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<TargetInformation>>(intPtr3));
+        Il2CppSystem.Collections.Generic.IEnumerable<TargetInformation> result = ((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<TargetInformation>>(intPtr2));
         return result;
     }
 

@@ -241,8 +241,7 @@ namespace Soldedex.DSL
             {
                 IntPtr exception;
                 // The native constructor takes no parameters, so a null argument array is passed.
-                IntPtr* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(LocalizableTextBuilder.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                IL2CPP.il2cpp_runtime_invoke(LocalizableTextBuilder.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -314,8 +313,7 @@ namespace Soldedex.DSL
             public unsafe __c__DisplayClass5_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Soldedex.DSL.LocalizableTextBuilder.__c__DisplayClass5_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(LocalizableTextBuilder.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                IL2CPP.il2cpp_runtime_invoke(LocalizableTextBuilder.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -397,8 +395,7 @@ namespace Soldedex.DSL
             public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Soldedex.DSL.LocalizableTextBuilder.__c__DisplayClass6_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(LocalizableTextBuilder.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                IL2CPP.il2cpp_runtime_invoke(LocalizableTextBuilder.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -30,17 +30,8 @@ public class PropertiesPhrase : Il2CppSystem.Object
 			// native layout moves the field.
 			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__func));
 			System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-			Il2CppSystem.Func<ScriptContext, Soldedex.entities.Entity, bool> result;
 			// A zero slot maps to null rather than a wrapper around a null pointer.
-			if (intPtr2 == (System.IntPtr)0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Func<ScriptContext, Soldedex.entities.Entity, bool>>(intPtr2);
-			}
-			return result;
+			return intPtr2 == (System.IntPtr)0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ScriptContext, Soldedex.entities.Entity, bool>>(intPtr2);
 		}
 		set
 		{
@@ -92,18 +83,8 @@ public class PropertiesPhrase : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
 		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_And_Public_PropertiesPhrase_PropertiesPhrase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		System.IntPtr intPtr3 = intPtr2;
-		PropertiesPhrase result;
 		// A null native result is passed through as null instead of a pool lookup.
-		if (intPtr2 == (System.IntPtr)0)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<PropertiesPhrase>(intPtr3);
-		}
-		return result;
+		return intPtr2 == (System.IntPtr)0 ? null : Il2CppObjectPool.Get<PropertiesPhrase>(intPtr2);
 	}
 
 	/// <summary>

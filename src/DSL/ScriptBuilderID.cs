@@ -34,7 +34,7 @@ public sealed class ScriptBuilderID : TypedID
 		// The managed string is converted to a native string before being passed as the single
 		// argument.
 		void** ptr = stackalloc void*[1] { IL2CPP.ManagedStringToIl2Cpp(id).ToPointer() };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -46,9 +46,8 @@ public sealed class ScriptBuilderID : TypedID
 		void** ptr = stackalloc void*[1] { IL2CPP.ManagedStringToIl2Cpp(guid).ToPointer() };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateID_Public_Static_TypedID_String_0, IntPtr.Zero, ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null; the return is typed as the base TypedID.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TypedID>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TypedID>(intPtr);
 	}
 
 	/// <summary>

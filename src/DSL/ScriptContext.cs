@@ -35,16 +35,7 @@ public partial class ScriptContext : Il2CppSystem.Object
             // Same offset-based read as the other field getters; a zero slot yields null.
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Match));
             System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-            Match result;
-            if (intPtr2 == (System.IntPtr)0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Match>(intPtr2);
-            }
-            return result;
+            return intPtr2 == (System.IntPtr)0 ? null : Il2CppObjectPool.Get<Match>(intPtr2);
         }
         set
         {
@@ -61,16 +52,7 @@ public partial class ScriptContext : Il2CppSystem.Object
         {
             System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ability));
             System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-            Soldedex.entities.AbilityDefinition result;
-            if (intPtr2 == (System.IntPtr)0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Soldedex.entities.AbilityDefinition>(intPtr2);
-            }
-            return result;
+            return intPtr2 == (System.IntPtr)0 ? null : Il2CppObjectPool.Get<Soldedex.entities.AbilityDefinition>(intPtr2);
         }
         set
         {
@@ -106,10 +88,9 @@ public partial class ScriptContext : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
         // No arguments are passed, so the argument array stays null.
-        void** ptr = null;
         // The virtual slot is resolved against this instance, so a native subclass override runs
         // instead of the base method.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_CurrentState_Public_Abstract_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_CurrentState_Public_Abstract_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The result is converted to T from the returned pointer rather than read as an object
         // reference.
@@ -121,22 +102,11 @@ public partial class ScriptContext : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
-        void** ptr = null;
         // Resolved through the instance's virtual table, so a native override is the one invoked.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentStateData_Public_Abstract_Virtual_New_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentStateData_Public_Abstract_Virtual_New_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        System.IntPtr intPtr3 = intPtr2;
-        StateData result;
         // A null native result is returned as null.
-        if (intPtr2 == (System.IntPtr)0)
-        {
-            result = null;
-        }
-        else
-        {
-            result = Il2CppObjectPool.Get<StateData>(intPtr3);
-        }
-        return result;
+        return intPtr2 == (System.IntPtr)0 ? null : Il2CppObjectPool.Get<StateData>(intPtr2);
     }
 
     [CallerCount(0)]
@@ -144,22 +114,11 @@ public partial class ScriptContext : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
-        void** ptr = null;
         // Dispatches virtually, like GetCurrentStateData.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPreviousStateData_Public_Abstract_Virtual_New_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPreviousStateData_Public_Abstract_Virtual_New_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        System.IntPtr intPtr3 = intPtr2;
-        StateData result;
         // A null native result is returned as null.
-        if (intPtr2 == (System.IntPtr)0)
-        {
-            result = null;
-        }
-        else
-        {
-            result = Il2CppObjectPool.Get<StateData>(intPtr3);
-        }
-        return result;
+        return intPtr2 == (System.IntPtr)0 ? null : Il2CppObjectPool.Get<StateData>(intPtr2);
     }
 
     /// <summary>

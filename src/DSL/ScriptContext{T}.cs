@@ -87,9 +87,8 @@ public class ScriptContext<T> : ScriptContext where T : Enum, new()
 		void* value = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentStateData_Public_Virtual_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// Zero maps to null, so a context without current state data yields null.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StateData>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StateData>(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -100,8 +99,7 @@ public class ScriptContext<T> : ScriptContext where T : Enum, new()
 		void* value = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPreviousStateData_Public_Virtual_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StateData>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StateData>(intPtr);
 	}
 
 	public unsafe StateDataMap<T> _stateData

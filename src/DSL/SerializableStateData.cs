@@ -46,18 +46,9 @@ namespace Soldedex.DSL
                 // Reads the reference at the field's runtime offset inside the native object. A
                 // zero pointer means the field is unset.
                 IntPtr num = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(SerializableStateData.NativeFieldInfoPtr_Attributes));
-                Soldedex.attributes.MutableAttributes result;
-                if (num == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    // Goes through the object pool so that repeated reads of the same native
-                    // object return a cached wrapper instead of a new one each time.
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.attributes.MutableAttributes>(num);
-                }
-                return result;
+                // Goes through the object pool so that repeated reads of the same native
+                // object return a cached wrapper instead of a new one each time.
+                return num == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.attributes.MutableAttributes>(num);
             }
             set {
                 IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

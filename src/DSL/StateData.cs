@@ -58,7 +58,7 @@ public class StateData : global::Il2CppSystem.Object
     [CallerCount(4), CachedScanResults(RefRangeStart = 953474, RefRangeEnd = 953478, XrefRangeStart = 953468, XrefRangeEnd = 953474, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe StateData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StateData>.NativeClassPtr))
     {
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -72,7 +72,7 @@ public class StateData : global::Il2CppSystem.Object
         var ___0_attributes = attributes;
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(___0_attributes);
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MutableAttributes_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MutableAttributes_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

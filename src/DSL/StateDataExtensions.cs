@@ -83,19 +83,9 @@ namespace Soldedex.DSL
             // never yields a half-built result.
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.NativeMethodInfoPtr_AddEntityIDs_Public_Static_StateData_StateData_AttributeDefinition_1_Il2CppReferenceArray_1_EntityID_IEnumerable_1_EntityID_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr ptr2 = intPtr2;
-            StateData result;
             // A zero return maps to null, so callers chaining these extensions have to check for
             // null.
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(ptr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(intPtr2);
         }
 
         /// <summary>
@@ -119,17 +109,7 @@ namespace Soldedex.DSL
             // different signature.
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.NativeMethodInfoPtr_AddEntityIDs_Public_Static_StateData_StateData_AttributeDefinition_1_Il2CppReferenceArray_1_EntityID_Il2CppReferenceArray_1_EntityID_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr ptr2 = intPtr2;
-            StateData result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(ptr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(intPtr2);
         }
 
         /// <summary>
@@ -145,17 +125,7 @@ namespace Soldedex.DSL
             ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.NativeMethodInfoPtr_AddEntityIDsList_Public_Static_StateData_StateData_AttributeDefinition_1_List_1_EntityID_IEnumerable_1_EntityID_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr ptr2 = intPtr2;
-            StateData result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(ptr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(intPtr2);
         }
 
         /// <summary>
@@ -175,17 +145,7 @@ namespace Soldedex.DSL
             ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(targets);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.NativeMethodInfoPtr_AddEntityIDsList_Public_Static_StateData_StateData_AttributeDefinition_1_List_1_EntityID_Il2CppReferenceArray_1_EntityID_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr ptr2 = intPtr2;
-            StateData result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(ptr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(intPtr2);
         }
 
         /// <summary>
@@ -249,17 +209,7 @@ namespace Soldedex.DSL
                 // The instance method takes no arguments, so a null argument block is passed.
                 IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.__c.NativeMethodInfoPtr__AddEntityIDs_b__0_0_Internal_Il2CppReferenceArray_1_EntityID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr ptr = intPtr2;
-                Il2CppReferenceArray<EntityID> result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<EntityID>>(ptr);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<EntityID>>(intPtr2);
             }
 
             /// <summary>
@@ -272,17 +222,7 @@ namespace Soldedex.DSL
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataExtensions.__c.NativeMethodInfoPtr__AddEntityIDsList_b__2_0_Internal_List_1_EntityID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr ptr = intPtr2;
-                Il2CppSystem.Collections.Generic.List<EntityID> result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<EntityID>>(ptr);
-                }
-                return result;
+                return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<EntityID>>(intPtr2);
             }
 
             public __c(IntPtr pointer) : base(pointer)
@@ -297,17 +237,7 @@ namespace Soldedex.DSL
                     // Static fields are read by copying the value into a local pointer. No
                     // instance is involved, so this works before any wrapper exists.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(StateDataExtensions.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-                    IntPtr ptr = intPtr;
-                    StateDataExtensions.__c result;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateDataExtensions.__c>(ptr);
-                    }
-                    return result;
+                    return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateDataExtensions.__c>(intPtr);
                 }
                 set
                 {
@@ -322,17 +252,7 @@ namespace Soldedex.DSL
                 {
                     IntPtr intPtr = IntPtr.Zero;
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(StateDataExtensions.__c.NativeFieldInfoPtr___9__0_0, (void*)(&intPtr));
-                    IntPtr ptr = intPtr;
-                    Il2CppSystem.Func<Il2CppReferenceArray<EntityID>> result;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppReferenceArray<EntityID>>>(ptr);
-                    }
-                    return result;
+                    return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppReferenceArray<EntityID>>>(intPtr);
                 }
                 set
                 {
@@ -348,17 +268,7 @@ namespace Soldedex.DSL
                 {
                     IntPtr intPtr = IntPtr.Zero;
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(StateDataExtensions.__c.NativeFieldInfoPtr___9__2_0, (void*)(&intPtr));
-                    IntPtr ptr = intPtr;
-                    Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<EntityID>> result;
-                    if (intPtr == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<EntityID>>>(ptr);
-                    }
-                    return result;
+                    return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<EntityID>>>(intPtr);
                 }
                 set
                 {

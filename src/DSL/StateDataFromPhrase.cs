@@ -49,18 +49,8 @@ namespace Soldedex.DSL
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StateDataFromPhrase.NativeMethodInfoPtr_GetStateData_Public_StateData_ScriptContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr ptr2 = intPtr2;
-            StateData result;
             // A zero return from the native function maps to null.
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(ptr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StateData>(intPtr2);
         }
 
         /// <summary>
@@ -78,16 +68,7 @@ namespace Soldedex.DSL
                 // The field offset is looked up on each read. The value is a native delegate
                 // reference, and zero means no function is set.
                 IntPtr num = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StateDataFromPhrase.NativeFieldInfoPtr__func));
-                Il2CppSystem.Func<ScriptContext, StateData> result;
-                if (num == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<ScriptContext, StateData>>(num);
-                }
-                return result;
+                return num == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<ScriptContext, StateData>>(num);
             }
             set
             {

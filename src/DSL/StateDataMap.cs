@@ -68,8 +68,7 @@ namespace Soldedex.DSL
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StateDataMap<T>>.NativeClassPtr))
         {
             // The native constructor takes no arguments, so a null argument array is passed.
-            nint* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
             // Any native exception is rethrown on the managed side before the object is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -99,8 +98,7 @@ namespace Soldedex.DSL
         [CachedScanResults(RefRangeStart = 953650, RefRangeEnd = 953651, XrefRangeStart = 953621, XrefRangeEnd = 953650, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, SerializableStateData> ToSerializable()
         {
-            nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSerializable_Public_Dictionary_2_String_SerializableStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSerializable_Public_Dictionary_2_String_SerializableStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result is null when the pointer is zero; otherwise the pooled wrapper for
             // that pointer is returned.

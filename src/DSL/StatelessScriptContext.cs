@@ -57,7 +57,7 @@ public class StatelessScriptContext : ScriptContext
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ability);
 		// The object is allocated by the chained constructor first, then the native constructor is
 		// run on it; the return value of a constructor call is ignored.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_AbilityDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_AbilityDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		// A native exception is rethrown as a managed one, so a failed native constructor surfaces
 		// here and not later.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -86,10 +86,9 @@ public class StatelessScriptContext : ScriptContext
 		void* value = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentStateData_Public_Virtual_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A zero pointer maps to null; otherwise the pool returns a wrapper for the native
 		// StateData.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StateData>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StateData>(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -102,8 +101,7 @@ public class StatelessScriptContext : ScriptContext
 		void* value = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPreviousStateData_Public_Virtual_StateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StateData>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StateData>(intPtr);
 	}
 
 	/// <summary>

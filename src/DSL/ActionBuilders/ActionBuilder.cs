@@ -58,13 +58,8 @@ public unsafe class ActionBuilder : Il2CppSystem.Object
             // The field is read at its runtime offset from the object start, because the native
             // layout is only known at run time.
             IntPtr intPtr = *(IntPtr*)((long)objectPointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tpBuilder)));
-            ITargetPickerBuilder result;
             // A zero native reference maps to null instead of a pooled wrapper.
-            if ((IntPtr)(intPtr) == (IntPtr)0)
-                result = null;
-            else
-                result = Il2CppObjectPool.Get<ITargetPickerBuilder>(intPtr);
-            return result;
+            return (IntPtr)(intPtr) == (IntPtr)0 ? null : Il2CppObjectPool.Get<ITargetPickerBuilder>(intPtr);
         }
         set
         {
@@ -93,15 +88,9 @@ public unsafe class ActionBuilder : Il2CppSystem.Object
         // A native exception comes back through exc and is rethrown here as a managed exception;
         // the result is only read after this check.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr0 = ptr;
-        ActionBuilderWithMatch result;
         // A zero return becomes null; otherwise the object pool hands back a wrapper for that
         // native pointer.
-        if (ptr == (IntPtr)0)
-            result = null;
-        else
-            result = Il2CppObjectPool.Get<ActionBuilderWithMatch>(intPtr0);
-        return result;
+        return ptr == (IntPtr)0 ? null : Il2CppObjectPool.Get<ActionBuilderWithMatch>(ptr);
     }
     
     /// <summary>
@@ -118,13 +107,7 @@ public unsafe class ActionBuilder : Il2CppSystem.Object
         IntPtr exc;
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Targeting_Public_ActionBuilder_ITargetPickerBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr0 = ptr;
-        ActionBuilder result;
-        if (ptr == (IntPtr)0)
-            result = null;
-        else
-            result = Il2CppObjectPool.Get<ActionBuilder>(intPtr0);
-        return result;
+        return ptr == (IntPtr)0 ? null : Il2CppObjectPool.Get<ActionBuilder>(ptr);
     }
     
     /// <summary>
@@ -141,13 +124,7 @@ public unsafe class ActionBuilder : Il2CppSystem.Object
         IntPtr exc;
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Targeting_Public_ActionBuilder_QuantifiedFromPhrase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr0 = ptr;
-        ActionBuilder result;
-        if (ptr == (IntPtr)0)
-            result = null;
-        else
-            result = Il2CppObjectPool.Get<ActionBuilder>(intPtr0);
-        return result;
+        return ptr == (IntPtr)0 ? null : Il2CppObjectPool.Get<ActionBuilder>(ptr);
     }
     
     [CallerCount(0)]
@@ -162,13 +139,7 @@ public unsafe class ActionBuilder : Il2CppSystem.Object
         // code.
         var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_Action_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr0 = ptr;
-        Soldedex.actions.Action result;
-        if (ptr == (IntPtr)0)
-            result = null;
-        else
-            result = Il2CppObjectPool.Get<Soldedex.actions.Action>(intPtr0);
-        return result;
+        return ptr == (IntPtr)0 ? null : Il2CppObjectPool.Get<Soldedex.actions.Action>(ptr);
     }
     
     /// <summary>
@@ -198,7 +169,7 @@ public unsafe class ActionBuilder : Il2CppSystem.Object
     public unsafe ActionBuilder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActionBuilder>.NativeClassPtr))
     {
         IntPtr exc;
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

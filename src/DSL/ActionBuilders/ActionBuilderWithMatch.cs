@@ -43,12 +43,7 @@ public unsafe class ActionBuilderWithMatch : Il2CppSystem.Object
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the native reference at the runtime offset of _match; zero becomes null.
             IntPtr intPtr = *(IntPtr*)((long)objectPointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__match)));
-            Match result;
-            if ((IntPtr)(intPtr) == (IntPtr)0)
-                result = null;
-            else
-                result = Il2CppObjectPool.Get<Match>(intPtr);
-            return result;
+            return (IntPtr)(intPtr) == (IntPtr)0 ? null : Il2CppObjectPool.Get<Match>(intPtr);
         }
         set
         {
@@ -66,12 +61,7 @@ public unsafe class ActionBuilderWithMatch : Il2CppSystem.Object
             // Reads the wrapped builder; the pool gives back an ActionBuilder wrapper, not
             // necessarily the subclass wrapper.
             IntPtr intPtr = *(IntPtr*)((long)objectPointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__wrapped)));
-            ActionBuilder result;
-            if ((IntPtr)(intPtr) == (IntPtr)0)
-                result = null;
-            else
-                result = Il2CppObjectPool.Get<ActionBuilder>(intPtr);
-            return result;
+            return (IntPtr)(intPtr) == (IntPtr)0 ? null : Il2CppObjectPool.Get<ActionBuilder>(intPtr);
         }
         set
         {
@@ -104,14 +94,8 @@ public unsafe class ActionBuilderWithMatch : Il2CppSystem.Object
         IntPtr exc;
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Action_ActionBuilderWithMatch_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr0 = ptr;
-        Soldedex.actions.Action result;
         // A zero return from the conversion becomes null instead of an Action.
-        if (ptr == (IntPtr)0)
-            result = null;
-        else
-            result = Il2CppObjectPool.Get<Soldedex.actions.Action>(intPtr0);
-        return result;
+        return ptr == (IntPtr)0 ? null : Il2CppObjectPool.Get<Soldedex.actions.Action>(ptr);
     }
     
     /// <summary>

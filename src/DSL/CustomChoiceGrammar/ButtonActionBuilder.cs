@@ -34,7 +34,7 @@ namespace Soldedex.DSL.CustomChoiceGrammar
             IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = actionBuilder == null ? default(IntPtr) : actionBuilder.Pointer;
-			IntPtr p = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ActionBuilder_0, this.Pointer, (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ActionBuilder_0, this.Pointer, (void**)ptr, out intPtr);
             // Any native constructor exception is thrown here, before the wrapper is handed back.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -43,7 +43,7 @@ namespace Soldedex.DSL.FromPhraseBuilders
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = quantifier == null ? default(IntPtr) : quantifier.Pointer;
 			ptr[1] = fromPhrase == null ? default(IntPtr) : fromPhrase.Pointer;
-			IntPtr p = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Quantifier_FromPhrase_0, this.Pointer, (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Quantifier_FromPhrase_0, this.Pointer, (void**)ptr, out intPtr);
             // Turns a native exception into a managed throw, so nothing after this runs on a
             // half-built object.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -38,10 +38,9 @@ public abstract class Choice : Il2CppSystem.Object
         // Any exception thrown on the native side comes back through exc and is rethrown here as a
         // managed exception before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr3 = intPtr2;
         // A zero result maps to null; otherwise the object pool returns a managed wrapper for the
         // native builder.
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceButtonTargetBuilder>(intPtr3);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceButtonTargetBuilder>(intPtr2);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -55,8 +54,7 @@ public abstract class Choice : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceButtonTargetBuilder_IEnumerable_1_ButtonBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr3 = intPtr2;
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceButtonTargetBuilder>(intPtr3);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceButtonTargetBuilder>(intPtr2);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -72,8 +70,7 @@ public abstract class Choice : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_ValueTuple_2_String_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr3 = intPtr2;
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr3);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr2);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -85,8 +82,7 @@ public abstract class Choice : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_IEnumerable_1_ValueTuple_2_String_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr3 = intPtr2;
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr3);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr2);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -102,8 +98,7 @@ public abstract class Choice : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_Il2CppReferenceArray_1_ValueTuple_2_LocalizableText_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr3 = intPtr2;
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr3);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr2);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(4)]
@@ -115,8 +110,7 @@ public abstract class Choice : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Choice.NativeMethodInfoPtr_Of_Public_Static_CustomChoiceTargetBuilder_IEnumerable_1_ValueTuple_2_LocalizableText_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr3 = intPtr2;
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr3);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Soldedex.DSL.TargetPickerBuilders.CustomChoiceTargetBuilder>(intPtr2);
     }
 
     /// <summary>
@@ -222,8 +216,7 @@ public abstract class Choice : Il2CppSystem.Object
                 nint obj;
                 // The field value is copied into obj, and a zero value is reported as null.
                 IL2CPP.il2cpp_field_static_get_value(Choice.__c.NativeFieldInfoPtr___9, (void*)(&obj));
-                nint intPtr = obj;
-                return (obj == 0) ? null : Il2CppObjectPool.Get<Choice.__c>(intPtr);
+                return (obj == 0) ? null : Il2CppObjectPool.Get<Choice.__c>(obj);
             }
             set
             {
@@ -240,8 +233,7 @@ public abstract class Choice : Il2CppSystem.Object
             {
                 nint obj;
                 IL2CPP.il2cpp_field_static_get_value(Choice.__c.NativeFieldInfoPtr___9__2_0, (void*)(&obj));
-                nint intPtr = obj;
-                return (obj == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<string, bool>, Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>>>(intPtr);
+                return (obj == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<string, bool>, Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>>>(obj);
             }
             set
             {
@@ -257,8 +249,7 @@ public abstract class Choice : Il2CppSystem.Object
             {
                 nint obj;
                 IL2CPP.il2cpp_field_static_get_value(Choice.__c.NativeFieldInfoPtr___9__3_0, (void*)(&obj));
-                nint intPtr = obj;
-                return (obj == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<string, bool>, Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>>>(intPtr);
+                return (obj == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.ValueTuple<string, bool>, Il2CppSystem.ValueTuple<Soldedex.utils.localization.LocalizableText, bool>>>(obj);
             }
             set
             {

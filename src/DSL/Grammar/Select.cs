@@ -36,10 +36,9 @@ namespace Soldedex.DSL.Grammar
 			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Select.NativeMethodInfoPtr_From_Public_Static_SelectTargetsBuilder_FromPhrase_0, IntPtr.Zero, (void**)args, out num);
 			// A native exception is rethrown as a managed one before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr = num2;
 			// A zero result becomes null. Otherwise the pool supplies the managed wrapper for that
 			// native object.
-			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectTargetsBuilder>(intPtr);
+			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectTargetsBuilder>(num2);
 		}
 
 
@@ -54,8 +53,7 @@ namespace Soldedex.DSL.Grammar
 			IntPtr num;
 			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Select.NativeMethodInfoPtr_From_Public_Static_SelectTargetsBuilder_IEnumerable_1_Entity_0, IntPtr.Zero, (void**)args, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr = num2;
-			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectTargetsBuilder>(intPtr);
+			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectTargetsBuilder>(num2);
 		}
 
 		public Select(IntPtr pointer) : base(pointer)

@@ -35,8 +35,7 @@ namespace Soldedex.DSL.Grammar
 			IntPtr num;
 			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Selected.NativeMethodInfoPtr_From_Public_Static_SelectedTargetBuilder_FromPhrase_0, IntPtr.Zero, (void**)args, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr = num2;
-			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectedTargetBuilder>(intPtr);
+			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectedTargetBuilder>(num2);
 		}
 
 		[CallerCount(0)]
@@ -58,8 +57,7 @@ namespace Soldedex.DSL.Grammar
 			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Selected.NativeMethodInfoPtr_From_Public_Static_SelectedTargetBuilder_Entity_Il2CppReferenceArray_1_Entity_0, IntPtr.Zero, (void**)args, out num);
 			// Check for a native exception before the returned pointer is read.
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr = num2;
-			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectedTargetBuilder>(intPtr);
+			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectedTargetBuilder>(num2);
 		}
 
 		[CallerCount(16)]
@@ -73,8 +71,7 @@ namespace Soldedex.DSL.Grammar
 			IntPtr num;
 			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Selected.NativeMethodInfoPtr_From_Public_Static_SelectedTargetBuilder_IEnumerable_1_Entity_0, IntPtr.Zero, (void**)args, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr = num2;
-			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectedTargetBuilder>(intPtr);
+			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectedTargetBuilder>(num2);
 		}
 
 		public Selected(IntPtr pointer) : base(pointer)

@@ -57,8 +57,7 @@ namespace Soldedex.DSL.Grammar
 			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(TransitionPredicates.NativeMethodInfoPtr_WasCancelled_Public_Static_TransitionPredicate_StateDataFromPhrase_0, IntPtr.Zero, (void**)args, out num);
 			// Raise any native exception before wrapping the result.
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr = num2;
-			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TransitionPredicate>(intPtr);
+			return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TransitionPredicate>(num2);
 		}
 
 		[CallerCount(0)]

@@ -123,7 +123,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -188,7 +188,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass0_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -252,7 +252,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -312,7 +312,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass3_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -377,7 +377,7 @@ namespace Soldedex.DSL.PropertiesPhrases
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass3_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass3_1>.NativeClassPtr)) {
                 IntPtr exc;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(PropertiesPhraseGrammar.__c__DisplayClass3_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]

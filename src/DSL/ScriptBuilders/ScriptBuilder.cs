@@ -85,7 +85,7 @@ namespace Soldedex.DSL.ScriptBuilders
             // The native object was already allocated by the chained constructor; this runs the
             // protected native constructor on it, called directly rather than by virtual lookup.
             IntPtr exc = default(IntPtr);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -57,11 +57,10 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
             // made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The getter takes no arguments, so a null argument array is passed.
-            nint* ptr = null;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_Selected_Public_Virtual_New_get_Boolean_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             // A native exception is rethrown here as a managed one; the result must not be unboxed
             // before this check.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,12 +87,11 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
             NativeMethodInfoPtr_WithSource_Public_CustomChoiceButtonTargetBuilder_Entity_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var intPtr2 = intPtr;
         // Looks up or creates the managed wrapper for the returned native object, so chained calls
         // keep working on native state.
         return (intPtr == IntPtr.Zero)
             ? null
-            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr2);
+            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr);
     }
 
     /// <summary>
@@ -111,10 +109,9 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
             NativeMethodInfoPtr_WithPrompt_Public_CustomChoiceButtonTargetBuilder_LocalizableTextBuilder_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
-            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr2);
+            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr);
     }
 
     /// <summary>
@@ -133,10 +130,9 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
             NativeMethodInfoPtr_WithKind_Public_CustomChoiceButtonTargetBuilder_String_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
-            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr2);
+            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr);
     }
 
     /// <summary>
@@ -146,15 +142,13 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
     public unsafe CustomChoiceButtonTargetBuilder WithUndo()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint* intPtr = null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_WithUndo_Public_CustomChoiceButtonTargetBuilder_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
-        var intPtr3 = intPtr2;
         return (intPtr2 == IntPtr.Zero)
             ? null
-            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr3);
+            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr2);
     }
 
     /// <summary>
@@ -173,10 +167,9 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
             NativeMethodInfoPtr_WithEvaluator_Public_CustomChoiceButtonTargetBuilder_AISelectionEvaluator_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
-            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr2);
+            : Il2CppObjectPool.Get<CustomChoiceButtonTargetBuilder>(intPtr);
     }
 
     /// <summary>
@@ -196,10 +189,9 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
                 NativeMethodInfoPtr_Build_Public_Virtual_New_TargetPicker_1_Int32_ScriptContext_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
-            : Il2CppObjectPool.Get<TargetPicker<int>>(intPtr2);
+            : Il2CppObjectPool.Get<TargetPicker<int>>(intPtr);
     }
 
     /// <summary>
@@ -216,8 +208,7 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
             NativeMethodInfoPtr_Soldedex_DSL_TargetPickerBuilders_ITargetPickerBuilder_Build_Private_Virtual_Final_New_TargetPicker_ScriptContext_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        var intPtr2 = intPtr;
-        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TargetPicker>(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TargetPicker>(intPtr);
     }
 
     /// <summary>
@@ -264,9 +255,8 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
         public unsafe __c__DisplayClass21_0()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr))
         {
-            nint* ptr = null;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass21_0.NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass21_0.NativeMethodInfoPtr__ctor_Public_Void_0,
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -286,10 +276,9 @@ public partial class CustomChoiceButtonTargetBuilder : Il2CppSystem.Object
                 NativeMethodInfoPtr__Build_b__0_Internal_SerializableAttributes_ButtonBuilder_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero)
                 ? null
-                : Il2CppObjectPool.Get<SerializableAttributes>(intPtr2);
+                : Il2CppObjectPool.Get<SerializableAttributes>(intPtr);
         }
 
         public __c__DisplayClass21_0(IntPtr pointer) : base(pointer)

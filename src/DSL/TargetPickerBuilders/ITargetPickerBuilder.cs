@@ -33,10 +33,9 @@ public class ITargetPickerBuilder : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** args = null;
 			// The method is resolved against the instance's own class, so a native override of
 			// this abstract getter is the one invoked.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Selected_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Selected_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// A native exception is rethrown here, before the result pointer is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A bool comes back boxed, so it is unboxed and read in place.
@@ -54,10 +53,9 @@ public class ITargetPickerBuilder : Il2CppObjectBase
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_TargetPicker_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr resultPointer = result;
 		// A null native result maps to null; otherwise the pool supplies the managed wrapper for
 		// that pointer.
-		return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<TargetPicker>(resultPointer);
+		return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<TargetPicker>(result);
 	}
 
 	public ITargetPickerBuilder(IntPtr pointer)

@@ -40,8 +40,7 @@ public class ITargetPickerBuilder<T> : Il2CppObjectBase
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Abstract_Virtual_New_TargetPicker_1_T_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr resultPointer = result;
-		return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<TargetPicker<T>>(resultPointer);
+		return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<TargetPicker<T>>(result);
 	}
 
 	[CallerCount(0)]
@@ -56,8 +55,7 @@ public class ITargetPickerBuilder<T> : Il2CppObjectBase
 		// is private and final.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Soldedex_DSL_TargetPickerBuilders_ITargetPickerBuilder_Build_Private_Virtual_Final_TargetPicker_ScriptContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr resultPointer = result;
-		return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<TargetPicker>(resultPointer);
+		return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<TargetPicker>(result);
 	}
 
 	public ITargetPickerBuilder(IntPtr pointer)
