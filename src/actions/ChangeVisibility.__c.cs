@@ -83,8 +83,7 @@ namespace Soldedex.actions
 			public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Soldedex.actions.ChangeVisibility.__c>.NativeClassPtr))
 			{
 				global::System.IntPtr exc;
-				global::System.IntPtr* ptr = null;
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Soldedex.actions.ChangeVisibility.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			/// <summary>

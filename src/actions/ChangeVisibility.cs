@@ -130,7 +130,7 @@ namespace Soldedex.actions
 			;
 			// The native return value is ignored because the constructor returns void. Arguments
 			// that are null go across as zero pointers.
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ChangeVisibility.NativeMethodInfoPtr__ctor_Public_Void_Match_Entity_DescendantsHidden_Visibility_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ChangeVisibility.NativeMethodInfoPtr__ctor_Public_Void_Match_Entity_DescendantsHidden_Visibility_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Turns a native exception into a managed one, so a failed construction never returns
 			// silently.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -144,10 +144,9 @@ namespace Soldedex.actions
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exc;
 			// Execute takes no arguments, so a null argument array is passed.
-			global::System.IntPtr* ptr = null;
 			// Resolves the override for this object's runtime class before invoking, so native
 			// subclasses keep their own behaviour.
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ChangeVisibility.NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ChangeVisibility.NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// Any exception is raised here, before the result is wrapped.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is the enumerable the native method returns. Its body runs lazily in

@@ -43,7 +43,7 @@ namespace Soldedex.actions
             IntPtr* param_ = stackalloc IntPtr[2];
             *param_ = IL2CPP.Il2CppObjectBaseToPtr(stateNameLookup);
             *(param_ + 1) = IL2CPP.Il2CppObjectBaseToPtr(m);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
             // A native exception is captured in exc and rethrown here as a managed exception;
             // skipping this check would let a failed native constructor go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,7 +60,7 @@ namespace Soldedex.actions
             *param_ = IL2CPP.Il2CppObjectBaseToPtr(stateNameLookup);
             *(param_ + 1) = IL2CPP.Il2CppObjectBaseToPtr(m);
             *(param_ + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(choice));
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Match_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Match_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -70,11 +70,10 @@ namespace Soldedex.actions
         {
             var _thisFixed = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_ = null;
             Il2CppSystem.Collections.Generic.IEnumerable<Action> ret;
             // execute is resolved through the object's virtual table first, so a subclass override
             // on the native side runs instead of this class's body.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var returnPtr_ = ptr;
             // A zero pointer from the native call becomes null; otherwise the pool returns a
@@ -208,8 +207,7 @@ namespace Soldedex.actions
             {
                 var _thisFixed = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr* param_ = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -219,8 +217,7 @@ namespace Soldedex.actions
             {
                 var _thisFixed = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr* param_ = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // MoveNext returns a boxed bool from the native call, so the result is unboxed and
                 // read as a bool rather than compared to zero; a null return here would be
@@ -239,9 +236,8 @@ namespace Soldedex.actions
                 {
                     var _thisFixed = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc;
-                    IntPtr* param_ = null;
                     Action ret;
-                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var returnPtr_ = ptr;
                     ret = returnPtr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Action>(returnPtr_);
@@ -255,8 +251,7 @@ namespace Soldedex.actions
             {
                 var _thisFixed = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr* param_ = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -271,9 +266,8 @@ namespace Soldedex.actions
                 {
                     var _thisFixed = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc;
-                    IntPtr* param_ = null;
                     Il2CppSystem.Object ret;
-                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var returnPtr_ = ptr;
                     ret = returnPtr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnPtr_);
@@ -287,9 +281,8 @@ namespace Soldedex.actions
             {
                 var _thisFixed = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr* param_ = null;
                 Il2CppSystem.Collections.Generic.IEnumerator<Action> ret;
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var returnPtr_ = ptr;
                 ret = returnPtr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Action>>(returnPtr_);
@@ -302,9 +295,8 @@ namespace Soldedex.actions
             {
                 var _thisFixed = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr* param_ = null;
                 Il2CppSystem.Collections.IEnumerator ret;
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out exc);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 var returnPtr_ = ptr;
                 ret = returnPtr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnPtr_);

@@ -38,15 +38,13 @@ public class EmitContextualTutorialEvent : Action
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		void** ptr = null;
 		// The method is looked up on the object's runtime class, so a native subclass's override
 		// of execute runs instead of this class's own body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmitContextualTutorialEvent.NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmitContextualTutorialEvent.NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		// A zero pointer from native code comes back as null, so callers must handle a null
 		// sequence as well as an empty one.
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Action>>(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Action>>(intPtr2);
     }
     //Defines the Actions that are needed to undo this action's effects.
     public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> undo(Context context)
@@ -58,8 +56,7 @@ public class EmitContextualTutorialEvent : Action
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmitContextualTutorialEvent.NativeMethodInfoPtr_undo_Protected_Virtual_IEnumerable_1_Action_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
-		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Action>>(intPtr4);
+		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Action>>(intPtr3);
     }
 
 	public unsafe EmitTutorialEvent CreateTutorialEvent(TutorialAction action)
@@ -72,8 +69,7 @@ public class EmitContextualTutorialEvent : Action
         // override how one TutorialAction becomes an EmitTutorialEvent.
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EmitContextualTutorialEvent.NativeMethodInfoPtr__execute_b__5_0_Private_EmitTutorialEvent_TutorialAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
-		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EmitTutorialEvent>(intPtr4);
+		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EmitTutorialEvent>(intPtr3);
     }
 
 	/// <summary>

@@ -78,7 +78,7 @@ public class RunUndoChildNodes<MatchWithUndos> : Action where MatchWithUndos : M
         IntPtr* intPtr2 = stackalloc IntPtr[2];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(m);
         intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parentUndo);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(RunUndoChildNodes<MatchWithUndos>.NativeMethodInfoPtr__ctor_Public_Void_Match_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(RunUndoChildNodes<MatchWithUndos>.NativeMethodInfoPtr__ctor_Public_Void_Match_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // A native exception comes back through the out pointer rather than unwinding, so it must
         // be rethrown here or the constructor would silently return a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

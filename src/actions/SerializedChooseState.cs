@@ -71,10 +71,9 @@ public class SerializedChooseState : SerializedAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializedChooseState>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		nint* intPtrs = null;
 		// Allocation above only reserves the object; the native constructor must still run to
 		// initialize its fields.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

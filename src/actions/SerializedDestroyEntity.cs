@@ -50,7 +50,7 @@ public unsafe class SerializedDestroyEntity : serialized.SerializedAction
     public SerializedDestroyEntity() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializedDestroyEntity>.NativeClassPtr))
     {
         var il2cppException = default(IntPtr);
-		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

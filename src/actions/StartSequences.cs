@@ -41,7 +41,7 @@ namespace Soldedex.actions
             __args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(m);
             // The pointer to this object must not be null here, since the object was allocated by
             // the chained constructor.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_SequenceHelper_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_SequenceHelper_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             // An exception thrown on the native side is rethrown here as a managed exception, so
             // the constructor never returns with a half-built object unreported.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -54,11 +54,10 @@ namespace Soldedex.actions
         public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
         {
             // IL2CPP code
-            void** __args = null;
             // The method is looked up on the object's own native class first, so an override in a
             // native subclass runs instead of this class's version. Calling the stored method
             // pointer directly would skip that override.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             
             // A zero pointer comes back as null; otherwise the object pool returns a managed
@@ -144,8 +143,7 @@ namespace Soldedex.actions
             public unsafe void System_IDisposable_Dispose()
             {
                 // IL2CPP code
-                void** __args = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 
                 return;
@@ -156,8 +154,7 @@ namespace Soldedex.actions
             public unsafe bool MoveNext()
             {
                 // IL2CPP code
-                void** __args = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 
                 // The native call returns the bool boxed, so it is unboxed and read directly. The
@@ -170,10 +167,9 @@ namespace Soldedex.actions
             public unsafe void __m__Finally1()
             {
                 // IL2CPP code
-                void** __args = null;
                 // Runs the native cleanup step that the iterator uses when it leaves its loop over
                 // the sequences.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 
                 return;
@@ -187,8 +183,7 @@ namespace Soldedex.actions
                 get
                 {
                     // IL2CPP code
-                    void** __args = null;
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     
                     // The current action is null before the first successful MoveNext, or whenever
@@ -202,9 +197,8 @@ namespace Soldedex.actions
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 // IL2CPP code
-                void** __args = null;
                 // Forwards to the native Reset and rethrows whatever exception it raises.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 
                 return;
@@ -218,8 +212,7 @@ namespace Soldedex.actions
                 get
                 {
                     // IL2CPP code
-                    void** __args = null;
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     
                     return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -231,8 +224,7 @@ namespace Soldedex.actions
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
             {
                 // IL2CPP code
-                void** __args = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 
                 return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Action>>(__result);
@@ -243,8 +235,7 @@ namespace Soldedex.actions
             public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
             {
                 // IL2CPP code
-                void** __args = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(_execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 
                 return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);

@@ -71,7 +71,7 @@ namespace Soldedex.actions
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(m);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(targets);
             nint intPtr;
-            nint value = IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>.NativeMethodInfoPtr__ctor_Public_Void_Match_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StaticTargetPicker<T>.NativeMethodInfoPtr__ctor_Public_Void_Match_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // An exception thrown in native code comes back through the out pointer and is raised
             // here as a managed exception. The return value of the constructor call is ignored.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -102,9 +102,8 @@ namespace Soldedex.actions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint* ptr = null;
                 nint intPtr;
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_get_responseParser_Public_Virtual_get_ResponseParser_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_get_responseParser_Public_Virtual_get_ResponseParser_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (value == 0) ? null : Il2CppObjectPool.Get<ResponseParser<T>>(value);
             }
@@ -115,9 +114,8 @@ namespace Soldedex.actions
         public override unsafe SelectionRequest pickTargets()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint* ptr = null;
             nint intPtr;
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_pickTargets_Public_Virtual_SelectionRequest_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_pickTargets_Public_Virtual_SelectionRequest_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (value == 0) ? null : Il2CppObjectPool.Get<SelectionRequest>(value);
         }
@@ -127,12 +125,11 @@ namespace Soldedex.actions
         public override unsafe bool HasValidTargets()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint* ptr = null;
             nint intPtr;
             // The native call returns a boxed boolean, so the result is unboxed and read as a
             // bool. A null return here would be dereferenced, because the result is not checked
             // for zero before unboxing.
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Each call crosses into the native runtime, so the answer reflects the current native
             // state of the targets.
@@ -144,9 +141,8 @@ namespace Soldedex.actions
         public override unsafe string ToString()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint* ptr = null;
             nint intPtr;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StaticTargetPicker<T>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native string is converted to a managed string. A zero pointer is handled by the
             // conversion helper.

@@ -70,7 +70,7 @@ public class StopSequences : Action
 		};
 		// The native constructor runs on the object allocated by the chained constructor, so by
 		// this point the managed wrapper already holds the native pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_SequenceHelper_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_SequenceHelper_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out var exc);
 		// An exception raised inside the native constructor is rethrown here as a managed
 		// exception, so a failed construction never returns quietly.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -81,11 +81,10 @@ public class StopSequences : Action
 	public unsafe override IEnumerable<Action> execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** obj = null;
 		// Resolves the override through the native object's vtable, so a native subclass's execute
 		// runs rather than this class's own method. The method takes no arguments, so a null
 		// argument array is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return ((IntPtr)intPtr == IntPtr.Zero) ? ((IEnumerable<Action>)null) : Il2CppObjectPool.Get<IEnumerable<Action>>(intPtr);
 	}
@@ -221,8 +220,7 @@ public class StopSequences : Action
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				void** obj = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ((IntPtr)intPtr == IntPtr.Zero) ? ((Action)null) : Il2CppObjectPool.Get<Action>(intPtr);
 			}
@@ -238,8 +236,7 @@ public class StopSequences : Action
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				void** obj = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ((IntPtr)intPtr == IntPtr.Zero) ? ((Il2CppSystem.Object)null) : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
@@ -272,8 +269,7 @@ public class StopSequences : Action
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -282,8 +278,7 @@ public class StopSequences : Action
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native invoke returns the bool boxed as an object, so it is unboxed before
 			// reading. A false result means the native iterator has finished.
@@ -295,8 +290,7 @@ public class StopSequences : Action
 		public unsafe void __m__Finally1()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -305,8 +299,7 @@ public class StopSequences : Action
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -315,8 +308,7 @@ public class StopSequences : Action
 		public unsafe IEnumerator<Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ((IntPtr)intPtr == IntPtr.Zero) ? ((IEnumerator<Action>)null) : Il2CppObjectPool.Get<IEnumerator<Action>>(intPtr);
 		}
@@ -326,8 +318,7 @@ public class StopSequences : Action
 		public unsafe IEnumerator System_Collections_IEnumerable_GetEnumerator()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ((IntPtr)intPtr == IntPtr.Zero) ? ((IEnumerator)null) : Il2CppObjectPool.Get<IEnumerator>(intPtr);
 		}
