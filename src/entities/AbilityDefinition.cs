@@ -43,7 +43,7 @@ namespace Soldedex.entities
             };
             // The native constructor runs on the object already allocated by the chained this(...)
             // call, so it needs that non-null pointer; its return value is not used.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_Match_String_PlayerEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_Match_String_PlayerEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             // A native exception is rethrown here as a managed one, so construction never
             // completes silently after a native failure.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,7 +60,7 @@ namespace Soldedex.entities
                 IL2CPP.Il2CppObjectBaseToPtr(m),
                 IL2CPP.Il2CppObjectBaseToPtr(parent)
             };
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializedEntity_Match_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializedEntity_Match_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

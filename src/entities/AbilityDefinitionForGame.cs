@@ -144,7 +144,7 @@ namespace Soldedex.entities
                 var il2cppException = default( IntPtr );
                 // Disposing the native enumerator ends the iteration on the native side. The
                 // managed wrapper itself is not released by this call.
-                var ptr = IL2CPP.il2cpp_runtime_invoke( AbilityDefinitionForGame<MatchType>._Targets_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( ( Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase )( this ) ), null, out il2cppException );
+                IL2CPP.il2cpp_runtime_invoke( AbilityDefinitionForGame<MatchType>._Targets_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( ( Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase )( this ) ), null, out il2cppException );
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( il2cppException );
             }
 
@@ -182,7 +182,7 @@ namespace Soldedex.entities
                 var il2cppException = default( IntPtr );
                 // Calls the native Reset as is. Any exception it raises is rethrown as a managed
                 // one.
-                var ptr = IL2CPP.il2cpp_runtime_invoke( AbilityDefinitionForGame<MatchType>._Targets_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( ( Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase )( this ) ), null, out il2cppException );
+                IL2CPP.il2cpp_runtime_invoke( AbilityDefinitionForGame<MatchType>._Targets_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( ( Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase )( this ) ), null, out il2cppException );
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary( il2cppException );
             }
 

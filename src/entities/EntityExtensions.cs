@@ -30,10 +30,9 @@ public static class EntityExtensions
 		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EntityExtensions.MethodInfoStoreGeneric_AsEntities_Public_Static_IEnumerable_1_TEntity_IEnumerable_1_EntityID_Match_0<TEntity>.Pointer, IntPtr.Zero, (void**)intPtr, out exc);
 		// This throws any native exception as a managed one before the result pointer is used.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr3 = intPtr2;
 		// A zero result becomes null rather than a wrapper. Otherwise the object pool supplies a
 		// wrapper for the native object.
-		return (global::Il2CppSystem.Collections.Generic.IEnumerable<TEntity>)((intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<TEntity>>(intPtr3));
+		return (global::Il2CppSystem.Collections.Generic.IEnumerable<TEntity>)((intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<TEntity>>(intPtr2));
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_AsEntities_Public_Static_IEnumerable_1_Entity_IEnumerable_1_EntityID_Match_0;
@@ -67,8 +66,7 @@ public static class EntityExtensions
 		// The instance pointer is zero because the native method is static.
 		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EntityExtensions.NativeMethodInfoPtr_AsEntities_Public_Static_IEnumerable_1_Entity_IEnumerable_1_EntityID_Match_0, IntPtr.Zero, (void**)intPtr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr3 = intPtr2;
-		return (global::Il2CppSystem.Collections.Generic.IEnumerable<Entity>)((intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<Entity>>(intPtr3));
+		return (global::Il2CppSystem.Collections.Generic.IEnumerable<Entity>)((intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<Entity>>(intPtr2));
 	}
 
 	/// <summary>
@@ -100,8 +98,7 @@ public static class EntityExtensions
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(entID);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EntityExtensions.__c__DisplayClass0_0.NativeMethodInfoPtr__AsEntities_b__0_Internal_IEnumerable_1_Entity_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
-			return (global::Il2CppSystem.Collections.Generic.IEnumerable<Entity>)((intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<Entity>>(intPtr3));
+			return (global::Il2CppSystem.Collections.Generic.IEnumerable<Entity>)((intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<Entity>>(intPtr2));
 		}
 
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -111,8 +108,7 @@ public static class EntityExtensions
 		{
 			IntPtr exc;
 			// The argument array is null because the native constructor takes no parameters.
-			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(EntityExtensions.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(EntityExtensions.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -179,8 +175,7 @@ public static class EntityExtensions
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(entID);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EntityExtensions.__c__DisplayClass1_0<TEntity>.NativeMethodInfoPtr__AsEntities_b__0_Internal_IEnumerable_1_TEntity_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
-			return (global::Il2CppSystem.Collections.Generic.IEnumerable<TEntity>)((intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<TEntity>>(intPtr3));
+			return (global::Il2CppSystem.Collections.Generic.IEnumerable<TEntity>)((intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<TEntity>>(intPtr2));
 		}
 
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -189,8 +184,7 @@ public static class EntityExtensions
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityExtensions.__c__DisplayClass1_0<TEntity>>.NativeClassPtr))
 		{
 			IntPtr exc;
-			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(EntityExtensions.__c__DisplayClass1_0<TEntity>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(EntityExtensions.__c__DisplayClass1_0<TEntity>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

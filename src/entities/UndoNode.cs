@@ -58,9 +58,8 @@ public class UndoNode<MatchWithUndos> : Entity where MatchWithUndos : Match
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(parentUndoNode);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Action_UndoNode_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null; any other pointer gets its wrapper from the object pool.
-		return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr2) : null;
+		return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr) : null;
 	}
 
 	[CachedScanResults(RefRangeStart = 949136, RefRangeEnd = 949139, XrefRangeStart = 949120, XrefRangeEnd = 949136, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -71,8 +70,7 @@ public class UndoNode<MatchWithUndos> : Entity where MatchWithUndos : Match
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UndoAbility_Public_IAbilityDefinitionWithUndo_1_MatchWithUndos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
-		return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IAbilityDefinitionWithUndo<MatchWithUndos>>(intPtr2) : null;
+		return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IAbilityDefinitionWithUndo<MatchWithUndos>>(intPtr) : null;
 	}
 
 	/// <summary>

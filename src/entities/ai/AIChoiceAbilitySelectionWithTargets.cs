@@ -26,19 +26,10 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
             // Reads the reference field at its runtime offset inside the native object; the offset
             // comes from the field info resolved in the static constructor.
             IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIChoiceAbilitySelectionWithTargets.NativeFieldInfoPtr_ability));
-            AbilityDefinition result;
             // A zero pointer means the native field holds null, so no wrapper is created for it.
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                // The pool returns a managed wrapper for the native pointer rather than copying
-                // the object.
-                result = Il2CppObjectPool.Get<AbilityDefinition>(intPtr2);
-            }
-            return result;
+            // The pool returns a managed wrapper for the native pointer rather than copying
+            // the object.
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<AbilityDefinition>(intPtr2);
         }
         set
         {
@@ -56,16 +47,7 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIChoiceAbilitySelectionWithTargets.NativeFieldInfoPtr_response));
-            List<TargetResponse> result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<List<TargetResponse>>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<TargetResponse>>(intPtr2);
         }
         set
         {
@@ -80,16 +62,7 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIChoiceAbilitySelectionWithTargets.NativeFieldInfoPtr_selection));
-            SelectionWithTargetsRequired result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<SelectionWithTargetsRequired>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<SelectionWithTargetsRequired>(intPtr2);
         }
         set
         {
@@ -104,16 +77,7 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIChoiceAbilitySelectionWithTargets.NativeFieldInfoPtr__context));
-            AIChoiceContext result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<AIChoiceContext>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<AIChoiceContext>(intPtr2);
         }
         set
         {
@@ -135,16 +99,7 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
             // runtime into a local pointer.
             IL2CPP.il2cpp_field_static_get_value(AIChoiceAbilitySelectionWithTargets.NativeFieldInfoPtr_Random, (void*)(&intPtr));
             IntPtr intPtr2 = intPtr;
-            Il2CppSystem.Random result;
-            if (intPtr2 == IntPtr.Zero)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Random>(intPtr2);
-            }
-            return result;
+            return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Random>(intPtr2);
         }
         set
         {
@@ -223,18 +178,9 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIChoiceAbilitySelectionWithTargets.NativeMethodInfoPtr_FirstTarget_Public_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
-		EntityID result;
 		// A zero return means the native method returned null, which is passed on as null rather
 		// than wrapped.
-		if (intPtr3 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<EntityID>(intPtr3);
-		}
-		return result;
+		return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<EntityID>(intPtr3);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 950081, XrefRangeEnd = 950086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -245,16 +191,7 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIChoiceAbilitySelectionWithTargets.NativeMethodInfoPtr_FirstResponse_Public_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
-		EntityID result;
-		if (intPtr3 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<EntityID>(intPtr3);
-		}
-		return result;
+		return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<EntityID>(intPtr3);
 	}
 
 	[CallerCount(28)]
@@ -265,16 +202,7 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIChoiceAbilitySelectionWithTargets.NativeMethodInfoPtr_GetTargetInfo_Public_EntityListTargetInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
-		EntityListTargetInformation result;
-		if (intPtr3 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<EntityListTargetInformation>(intPtr3);
-		}
-		return result;
+		return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<EntityListTargetInformation>(intPtr3);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 950123, XrefRangeEnd = 950137, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -322,16 +250,7 @@ public class AIChoiceAbilitySelectionWithTargets : AIChoice
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AIChoiceAbilitySelectionWithTargets.NativeMethodInfoPtr_GetResponse_Public_Virtual_ISelectionCounter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
-		ISelectionCounter result;
-		if (intPtr3 == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<ISelectionCounter>(intPtr3);
-		}
-		return result;
+		return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ISelectionCounter>(intPtr3);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 950188, XrefRangeEnd = 950230, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -49,18 +49,8 @@ namespace Soldedex.entities.ai
 			// pointers and are not checked here.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AIFloatSummer.NativeMethodInfoPtr_op_Addition_Public_Static_AIFloatSummer_AIFloatSummer_AIFloatSummer_0, 0, (void**)ptr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr pooledPtr = intPtr;
-			AIFloatSummer result;
 			// A zero result from native code is returned as null, so callers must handle null.
-			if (intPtr == 0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<AIFloatSummer>(pooledPtr);
-			}
-			return result;
+			return intPtr == 0 ? null : Il2CppObjectPool.Get<AIFloatSummer>(intPtr);
 		}
 
 		[CallerCount(8)]
@@ -72,17 +62,7 @@ namespace Soldedex.entities.ai
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(summer);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AIFloatSummer.NativeMethodInfoPtr_op_UnaryNegation_Public_Static_AIFloatSummer_AIFloatSummer_0, 0, (void**)ptr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr pooledPtr = intPtr;
-			AIFloatSummer result;
-			if (intPtr == 0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<AIFloatSummer>(pooledPtr);
-			}
-			return result;
+			return intPtr == 0 ? null : Il2CppObjectPool.Get<AIFloatSummer>(intPtr);
 		}
 
 		/// <summary>
@@ -98,18 +78,8 @@ namespace Soldedex.entities.ai
 			// Instance call, so this is passed as the target and no argument block is needed.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AIFloatSummer.NativeMethodInfoPtr_ToIntSummer_Public_AIIntSummer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr pooledPtr = intPtr;
-			AIIntSummer result;
 			// A zero result is returned as null rather than as an AIIntSummer around address zero.
-			if (intPtr == 0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<AIIntSummer>(pooledPtr);
-			}
-			return result;
+			return intPtr == 0 ? null : Il2CppObjectPool.Get<AIIntSummer>(intPtr);
 		}
 
 		/// <summary>
@@ -155,17 +125,7 @@ namespace Soldedex.entities.ai
 					// The static field is copied into a pointer-sized local, and zero maps to
 					// null.
 					IL2CPP.il2cpp_field_static_get_value(AIFloatSummer.__c.NativeFieldInfoPtr___9, &intPtr);
-					IntPtr intPtr2 = intPtr;
-					AIFloatSummer.__c result;
-					if (intPtr == 0)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<AIFloatSummer.__c>(intPtr2);
-					}
-					return result;
+					return intPtr == 0 ? null : Il2CppObjectPool.Get<AIFloatSummer.__c>(intPtr);
 				}
 				set
 				{
@@ -180,17 +140,7 @@ namespace Soldedex.entities.ai
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(AIFloatSummer.__c.NativeFieldInfoPtr___9__0_0, &intPtr);
-					IntPtr intPtr2 = intPtr;
-					Il2CppSystem.Func<float, float, float> result;
-					if (intPtr == 0)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Func<float, float, float>>(intPtr2);
-					}
-					return result;
+					return intPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<float, float, float>>(intPtr);
 				}
 				set
 				{

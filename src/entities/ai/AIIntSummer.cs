@@ -51,20 +51,10 @@ namespace Soldedex.entities.ai
 			// here; it reaches native code as a null pointer.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AIIntSummer.NativeMethodInfoPtr_op_Addition_Public_Static_AIIntSummer_AIIntSummer_AIIntSummer_0, 0, (void**)ptr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr pooledPtr = intPtr;
-			AIIntSummer result;
 			// A null native result becomes null rather than a wrapper around address zero.
-			if (intPtr == 0)
-			{
-				result = null;
-			}
-			else
-			{
-				// Non-null results are wrapped through the object pool, not through the pointer
-				// constructor.
-				result = Il2CppObjectPool.Get<AIIntSummer>(pooledPtr);
-			}
-			return result;
+			// Non-null results are wrapped through the object pool, not through the pointer
+			// constructor.
+			return intPtr == 0 ? null : Il2CppObjectPool.Get<AIIntSummer>(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 951561, RefRangeEnd = 951562, XrefRangeStart = 951546, XrefRangeEnd = 951561, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -76,17 +66,7 @@ namespace Soldedex.entities.ai
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(summer);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AIIntSummer.NativeMethodInfoPtr_op_UnaryNegation_Public_Static_AIIntSummer_AIIntSummer_0, 0, (void**)ptr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr pooledPtr = intPtr;
-			AIIntSummer result;
-			if (intPtr == 0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<AIIntSummer>(pooledPtr);
-			}
-			return result;
+			return intPtr == 0 ? null : Il2CppObjectPool.Get<AIIntSummer>(intPtr);
 		}
 
 		/// <summary>
@@ -102,17 +82,7 @@ namespace Soldedex.entities.ai
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(intSummer);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AIIntSummer.NativeMethodInfoPtr_op_Implicit_Public_Static_AIFloatSummer_AIIntSummer_0, 0, (void**)ptr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr pooledPtr = intPtr;
-			AIFloatSummer result;
-			if (intPtr == 0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<AIFloatSummer>(pooledPtr);
-			}
-			return result;
+			return intPtr == 0 ? null : Il2CppObjectPool.Get<AIFloatSummer>(intPtr);
 		}
 
 		/// <summary>
@@ -159,17 +129,7 @@ namespace Soldedex.entities.ai
 					// The static field is read into a pointer-sized local. Zero means the native
 					// field holds no object, and it maps to null.
 					IL2CPP.il2cpp_field_static_get_value(AIIntSummer.__c.NativeFieldInfoPtr___9, &intPtr);
-					IntPtr intPtr2 = intPtr;
-					AIIntSummer.__c result;
-					if (intPtr == 0)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<AIIntSummer.__c>(intPtr2);
-					}
-					return result;
+					return intPtr == 0 ? null : Il2CppObjectPool.Get<AIIntSummer.__c>(intPtr);
 				}
 				set
 				{
@@ -184,17 +144,7 @@ namespace Soldedex.entities.ai
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(AIIntSummer.__c.NativeFieldInfoPtr___9__0_0, &intPtr);
-					IntPtr intPtr2 = intPtr;
-					Il2CppSystem.Func<int, int, int> result;
-					if (intPtr == 0)
-					{
-						result = null;
-					}
-					else
-					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, int, int>>(intPtr2);
-					}
-					return result;
+					return intPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<int, int, int>>(intPtr);
 				}
 				set
 				{
