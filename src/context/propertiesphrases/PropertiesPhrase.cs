@@ -44,10 +44,9 @@ public class PropertiesPhrase : Il2CppSystem.Object
 	public unsafe PropertiesPhrase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PropertiesPhrase>.NativeClassPtr))
 	{
-		IntPtr* intPtr = null;
 		// The object was already allocated by this(IntPtr). This runs its parameterless native
 		// constructor, so the argument array is null.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

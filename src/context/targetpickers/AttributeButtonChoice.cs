@@ -165,8 +165,7 @@ public partial class AttributeButtonChoice : TargetPicker<int>
     public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
     {
       // A parameterless native constructor takes a null argument array.
-      IntPtr* ptr = null;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
       // Any native exception from the call is rethrown as a managed exception here.
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -263,8 +262,7 @@ public partial class AttributeButtonChoice : TargetPicker<int>
   public unsafe AttributeButtonChoice WithAutoSelect()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* ptr = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithAutoSelect_Public_AttributeButtonChoice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithAutoSelect_Public_AttributeButtonChoice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<AttributeButtonChoice>(ret);
   }
@@ -275,10 +273,9 @@ public partial class AttributeButtonChoice : TargetPicker<int>
     get
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* ptr = null;
       // The method is resolved through il2cpp_object_get_virtual_method on the live object, so a
       // native subclass override runs instead of this class's own body.
-      IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_responseParser_Public_Virtual_get_ResponseParser_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+      IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_responseParser_Public_Virtual_get_ResponseParser_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<ResponseParser<int>>(ret);
     }
@@ -288,10 +285,9 @@ public partial class AttributeButtonChoice : TargetPicker<int>
   public override unsafe SelectionRequest pickTargets()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* ptr = null;
     // Virtual lookup on the instance keeps native overrides of pickTargets in effect; a null
     // native result comes back as null rather than an empty request.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_pickTargets_Public_Virtual_SelectionRequest_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_pickTargets_Public_Virtual_SelectionRequest_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<SelectionRequest>(ret);
   }
@@ -300,10 +296,9 @@ public partial class AttributeButtonChoice : TargetPicker<int>
   public virtual unsafe Il2CppReferenceArray<TargetInformation> MakeTargetInformation()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* ptr = null;
     // Unlike the overridden members, this call uses the stored method pointer directly without
     // virtual lookup, so a native override of MakeTargetInformation is not dispatched here.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeTargetInformation_Public_Virtual_Final_New_Il2CppReferenceArray_1_TargetInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeTargetInformation_Public_Virtual_Final_New_Il2CppReferenceArray_1_TargetInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<TargetInformation>>(ret);
   }
@@ -312,9 +307,8 @@ public partial class AttributeButtonChoice : TargetPicker<int>
   public override unsafe bool HasValidTargets()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* ptr = null;
     // Resolved virtually on the instance so subclass overrides of HasValidTargets are honoured.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasValidTargets_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // HasValidTargets returns a boxed bool from the runtime invoke; it is unboxed and dereferenced
     // directly, so no null check guards this read.

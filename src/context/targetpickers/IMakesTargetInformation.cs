@@ -18,27 +18,16 @@ public class IMakesTargetInformation : Il2CppInterop.Runtime.InteropTypes.Il2Cpp
         // Throws early when the wrapper's native object pointer is null.
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr intPtr;
-        void** intPtr2 = null;
         // Resolves the override on the object's actual native class before invoking, so
         // implementations of this abstract member run rather than the base slot. No arguments are
         // passed, hence the null argument pointer.
-        global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IMakesTargetInformation.NativeMethodInfoPtr_MakeTargetInformation_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_TargetInformation_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+        global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IMakesTargetInformation.NativeMethodInfoPtr_MakeTargetInformation_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_TargetInformation_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // Must run before the return value is read: when the native call threw, the returned
         // pointer is not a valid array.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        global::System.IntPtr value = intPtr3;
-        global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation> result;
         // A null native result maps to null rather than an empty array, so callers must check for
         // null.
-        if (intPtr3 == global::System.IntPtr.Zero)
-        {
-            result = null;
-        }
-        else
-        {
-            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>>(value);
-        }
-        return result;
+        return intPtr3 == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>>(intPtr3);
     }
 
     public IMakesTargetInformation(global::System.IntPtr pointer) : base(pointer)
