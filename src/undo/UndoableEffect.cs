@@ -101,8 +101,7 @@ public class UndoableEffect : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UndoableEffect>.NativeClassPtr))
     {
         // The constructor takes no arguments, so the argument array is null.
-        IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UndoableEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(UndoableEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -61,8 +61,7 @@ public class UndoableSelection : Il2CppSystem.Object
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttribute_Public_IAttribute_1_T_AttributeDefinition_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
         // A native exception comes back through intPtr and is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr3 = intPtr2;
-        return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<IAttribute<T>>(intPtr3) : null;
+        return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<IAttribute<T>>(intPtr2) : null;
     }
 
     [CallerCount(0)]
