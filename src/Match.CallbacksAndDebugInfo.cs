@@ -26,7 +26,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// Non-virtual methods are invoked through their cached method info; a native exception is
 		// written into ex instead of crossing into managed code.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteSaveData_Public_Void_Func_3_SaveData_Boolean_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteSaveData_Public_Void_Func_3_SaveData_Boolean_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		// This call must follow every invoke, because the invoke itself returns normally even when
 		// the native method threw.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -44,7 +44,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// The callback receives the save data, one account ID and a set of further account IDs,
 		// and returns a task the runtime can wait on.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteSimultaneousSaveData_Public_Void_Func_4_SaveData_AccountID_IEnumerable_1_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteSimultaneousSaveData_Public_Void_Func_4_SaveData_AccountID_IEnumerable_1_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -60,7 +60,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// The resigned-state callback receives a serialized game state and the account that
 		// resigned.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWritePlayerResignedState_Public_Void_Func_3_SerializedGameState_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWritePlayerResignedState_Public_Void_Func_3_SerializedGameState_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -74,7 +74,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(saveData)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteNewSaveData_Public_Void_Func_2_SaveData_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetWriteNewSaveData_Public_Void_Func_2_SaveData_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -90,7 +90,7 @@ public partial class Match : Il2CppSystem.Object
 		};
 		// The save data object is passed as a pointer to the native object, so later changes to it
 		// are seen by the runtime.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetSaveData_Public_Void_SaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetSaveData_Public_Void_SaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -105,7 +105,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(notifier)
 		};
 		// The notifier receives a message string and the target account, and returns a task.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetNotifier_Public_Void_Func_3_String_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetNotifier_Public_Void_Func_3_String_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -120,7 +120,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(removeIdlePlayer)
 		};
 		// The runtime calls this callback with the account ID of the idle player to remove.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetRemoveIdlePlayer_Public_Void_Func_2_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_SetRemoveIdlePlayer_Public_Void_Func_2_AccountID_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -150,8 +150,7 @@ public partial class Match : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
 		// This method has no parameters, so a null argument array is passed.
-		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetNextSelectionCounter_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetNextSelectionCounter_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The counter comes back boxed and is unboxed into an int.
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -221,7 +220,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(dict)
 		};
 		// The runtime fills the caller's dictionary in place; nothing is returned.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_AddDeviceIDForAnalyticsIfOfflineMatch_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_AddDeviceIDForAnalyticsIfOfflineMatch_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -236,7 +235,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(dict)
 		};
 		// As with the device ID method, entries go into the given dictionary.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_AddClientInfoForAnalyticsIfOfflineMatch_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_AddClientInfoForAnalyticsIfOfflineMatch_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -252,7 +251,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(accountID),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(cmd)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_RunCommand_Public_Void_AccountID_IMatchCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_RunCommand_Public_Void_AccountID_IMatchCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -261,15 +260,13 @@ public partial class Match : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		void** parms = null;
 		// This method is abstract on the native side, so the virtual lookup must find a concrete
 		// override; the base method info alone has no body to run.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Match.NativeMethodInfoPtr_DefaultSelectionContext_Public_Abstract_Virtual_New_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Match.NativeMethodInfoPtr_DefaultSelectionContext_Public_Abstract_Virtual_New_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		IntPtr ptr = intPtr;
 		// A zero pointer means the native method returned null and is passed on as null; any other
 		// pointer is wrapped through the object pool.
-		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<context.Context>(ptr);
+		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<context.Context>(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -285,10 +282,9 @@ public partial class Match : Il2CppSystem.Object
 		// the object's own virtual table.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Match.NativeMethodInfoPtr_GetBuilderForID_Public_Abstract_Virtual_New_ScriptBuilder_ScriptBuilderID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		IntPtr ptr2 = intPtr;
 		// A null native result stays null; a non-null one comes back through the object pool
 		// rather than as a new wrapper.
-		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DSL.ScriptBuilders.ScriptBuilder>(ptr2);
+		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DSL.ScriptBuilders.ScriptBuilder>(intPtr);
 	}
 
 	[CallerCount(1)]
@@ -297,9 +293,8 @@ public partial class Match : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		void** parms = null;
 		// Clears the runtime's undo history; the result pointer holds nothing for a void method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_ClearUndo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_ClearUndo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -314,7 +309,7 @@ public partial class Match : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(selection)
 		};
 		// Records an undo entry for a selection that was made automatically.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_CreateAutomaticSelectionUndo_Public_Void_PendingSelection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_CreateAutomaticSelectionUndo_Public_Void_PendingSelection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -324,8 +319,7 @@ public partial class Match : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_IsUndoStackClear_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_IsUndoStackClear_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The boolean result is boxed natively and read back as one byte.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -337,12 +331,10 @@ public partial class Match : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetUndoSelections_Public_List_1_UndoableSelection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Match.NativeMethodInfoPtr_GetUndoSelections_Public_List_1_UndoableSelection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		IntPtr ptr = intPtr;
 		// A null list is returned as null; otherwise the wrapper holds the runtime's own list
 		// object.
-		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<undo.UndoableSelection>>(ptr);
+		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<undo.UndoableSelection>>(intPtr);
 	}
 }

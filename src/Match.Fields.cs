@@ -20,19 +20,10 @@ public partial class Match : Il2CppSystem.Object
 			// The slot holds a raw native object pointer. A zero pointer means the native field is
 			// null, and it must not be passed to the object pool.
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Collections.Generic.Dictionary<Soldedex.utils.ids.EntityID, Soldedex.entities.Entity> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				// Il2CppObjectPool.Get returns a managed wrapper for the native pointer. The
-				// native dictionary is shared, so changes made through the wrapper are visible to
-				// native code.
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Soldedex.utils.ids.EntityID, Soldedex.entities.Entity>>(num2);
-			}
-			return result;
+			// Il2CppObjectPool.Get returns a managed wrapper for the native pointer. The
+			// native dictionary is shared, so changes made through the wrapper are visible to
+			// native code.
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Soldedex.utils.ids.EntityID, Soldedex.entities.Entity>>(num2);
 		}
 		set
 		{
@@ -53,16 +44,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventReactor);
 			IntPtr num2 = *(IntPtr*)num;
-			Soldedex.events.EventReactor result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.events.EventReactor>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.events.EventReactor>(num2);
 		}
 		set
 		{
@@ -170,16 +152,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reconnectMessageQueue);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Collections.Generic.Queue<Soldedex.json.events.SOLNEREXEvent> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<Soldedex.json.events.SOLNEREXEvent>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<Soldedex.json.events.SOLNEREXEvent>>(num2);
 		}
 		set
 		{
@@ -197,16 +170,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaveData);
 			IntPtr num2 = *(IntPtr*)num;
-			SaveData result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SaveData>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SaveData>(num2);
 		}
 		set
 		{
@@ -225,16 +189,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WriteSaveData);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Func<SaveData, bool, Il2CppSystem.Threading.Tasks.Task> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<SaveData, bool, Il2CppSystem.Threading.Tasks.Task>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<SaveData, bool, Il2CppSystem.Threading.Tasks.Task>>(num2);
 		}
 		set
 		{
@@ -249,16 +204,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WriteNewSaveData);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Func<SaveData, Il2CppSystem.Threading.Tasks.Task> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<SaveData, Il2CppSystem.Threading.Tasks.Task>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<SaveData, Il2CppSystem.Threading.Tasks.Task>>(num2);
 		}
 		set
 		{
@@ -276,16 +222,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WritePlayerResignedState);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Func<Soldedex.messages.SerializedGameState, Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Soldedex.messages.SerializedGameState, Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Soldedex.messages.SerializedGameState, Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task>>(num2);
 		}
 		set
 		{
@@ -303,16 +240,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WriteSimultaneousSaveData);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Func<SaveData, Soldedex.utils.ids.AccountID, Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.utils.ids.AccountID>, Il2CppSystem.Threading.Tasks.Task> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<SaveData, Soldedex.utils.ids.AccountID, Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.utils.ids.AccountID>, Il2CppSystem.Threading.Tasks.Task>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<SaveData, Soldedex.utils.ids.AccountID, Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.utils.ids.AccountID>, Il2CppSystem.Threading.Tasks.Task>>(num2);
 		}
 		set
 		{
@@ -330,16 +258,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerNotifier);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Func<string, Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<string, Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<string, Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task>>(num2);
 		}
 		set
 		{
@@ -357,16 +276,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemoveIdlePlayer);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Func<Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Soldedex.utils.ids.AccountID, Il2CppSystem.Threading.Tasks.Task>>(num2);
 		}
 		set
 		{
@@ -385,16 +295,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastSelectionMessage);
 			IntPtr num2 = *(IntPtr*)num;
-			Networking.selection.messages.SelectionMessage result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Networking.selection.messages.SelectionMessage>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Networking.selection.messages.SelectionMessage>(num2);
 		}
 		set
 		{
@@ -412,16 +313,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastSelectionMessageV2);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Collections.Generic.Dictionary<Soldedex.utils.ids.AccountID, Networking.selection.messages.SelectionMessage> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Soldedex.utils.ids.AccountID, Networking.selection.messages.SelectionMessage>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Soldedex.utils.ids.AccountID, Networking.selection.messages.SelectionMessage>>(num2);
 		}
 		set
 		{
@@ -439,16 +331,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimerID);
 			IntPtr num2 = *(IntPtr*)num;
-			Soldedex.utils.ids.TimerID result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.utils.ids.TimerID>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.utils.ids.TimerID>(num2);
 		}
 		set
 		{
@@ -485,16 +368,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MessageActionFactory_k__BackingField);
 			IntPtr num2 = *(IntPtr*)num;
-			Soldedex.actions.IMessageActionFactory result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.actions.IMessageActionFactory>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.actions.IMessageActionFactory>(num2);
 		}
 		set
 		{
@@ -512,16 +386,7 @@ public partial class Match : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousAISelections);
 			IntPtr num2 = *(IntPtr*)num;
-			Il2CppSystem.Collections.Generic.Queue<string> result;
-			if (num2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<string>>(num2);
-			}
-			return result;
+			return num2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<string>>(num2);
 		}
 		set
 		{

@@ -71,9 +71,7 @@ namespace Soldedex
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_attributes_IAttribute__get_Current_Private_Virtual_Final_New_get_IAttribute_0, this.Pointer, (void**)null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    IntPtr intPtr3 = intPtr2;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.attributes.IAttribute>(intPtr3);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.attributes.IAttribute>(intPtr);
                 }
             }
 
@@ -95,9 +93,7 @@ namespace Soldedex
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    IntPtr intPtr3 = intPtr2;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
             }
 
@@ -108,9 +104,7 @@ namespace Soldedex
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_attributes_IAttribute__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IAttribute_0, this.Pointer, (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                IntPtr intPtr3 = intPtr2;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.attributes.IAttribute>>(intPtr3);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.attributes.IAttribute>>(intPtr);
             }
 
             [CallerCount(0)]
@@ -120,9 +114,7 @@ namespace Soldedex
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, this.Pointer, (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                IntPtr intPtr3 = intPtr2;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
             }
 
             public _MakeObfuscatedMovePublicData_d__189(IntPtr pointer)
@@ -205,9 +197,7 @@ namespace Soldedex
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IAttribute_1_Nullable_1_Int32_0, this.Pointer, (void**)null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    IntPtr intPtr3 = intPtr2;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.attributes.IAttribute<Il2CppSystem.Nullable<int>>>(intPtr3);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Soldedex.attributes.IAttribute<Il2CppSystem.Nullable<int>>>(intPtr);
                 }
             }
 
@@ -229,9 +219,7 @@ namespace Soldedex
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    IntPtr intPtr3 = intPtr2;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
             }
 
@@ -242,9 +230,7 @@ namespace Soldedex
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_IAttribute_1_Nullable_1_Int32_0, this.Pointer, (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                IntPtr intPtr3 = intPtr2;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.attributes.IAttribute<Il2CppSystem.Nullable<int>>>>(intPtr3);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.attributes.IAttribute<Il2CppSystem.Nullable<int>>>>(intPtr);
             }
 
             [CallerCount(0)]
@@ -254,9 +240,7 @@ namespace Soldedex
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, this.Pointer, (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                IntPtr intPtr3 = intPtr2;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
             }
 
             private static readonly IntPtr NativeFieldInfoPtr___1__state;

@@ -218,7 +218,7 @@ public unsafe partial class Match : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The method takes no arguments, so a null argument array is passed. Any native
 			// exception is returned through intPtr and is not raised directly.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_MakeObfuscatedNumChildren_d__187.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_MakeObfuscatedNumChildren_d__187.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// Turns a native exception into a managed one. Without this call, native failures
 			// would be silently ignored.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -283,7 +283,7 @@ public unsafe partial class Match : Il2CppSystem.Object
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_MakeObfuscatedNumChildren_d__187.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_MakeObfuscatedNumChildren_d__187.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

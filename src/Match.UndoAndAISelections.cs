@@ -146,8 +146,7 @@ namespace Soldedex
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The getter takes no parameters, so a null argument array is passed.
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MessageActionFactory_Public_Virtual_New_get_IMessageActionFactory_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MessageActionFactory_Public_Virtual_New_get_IMessageActionFactory_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is wrapped as the interface type. Casting it to a concrete type needs
                 // the native class check, not a managed cast.
@@ -244,8 +243,7 @@ namespace Soldedex
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_NumberOfAISelectionsToStore_Protected_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_NumberOfAISelectionsToStore_Protected_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int comes back boxed. Unboxing reads four bytes from the box's value area.
                 // Unboxing a zero pointer is not handled here, so this relies on the native getter

@@ -53,20 +53,11 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num2 = *(nint*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilePathsData));
-				Il2CppStructArray<byte> result;
 				// A zero pointer is a null reference on the native side and is returned as null,
 				// not as an empty array.
-				if (num2 == 0)
-				{
-					result = null;
-				}
-				else
-				{
-					// The pool hands back a wrapper for this native pointer rather than copying
-					// the array contents.
-					result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num2);
-				}
-				return result;
+				// The pool hands back a wrapper for this native pointer rather than copying
+				// the array contents.
+				return num2 == 0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num2);
 			}
 			set
 			{
@@ -84,16 +75,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num2 = *(nint*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TypesData));
-				Il2CppStructArray<byte> result;
-				if (num2 == 0)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num2);
-				}
-				return result;
+				return num2 == 0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num2);
 			}
 			set
 			{
