@@ -25,7 +25,7 @@ namespace Soldedex.Tests;
 
 public unsafe class ActionsTests
 {
-    private static IntPtr K<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
+    private static IntPtr Klass<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
 
     private static T New<T>() => Il2CppObjectPool.Get<T>(Native.New<T>());
 
@@ -69,24 +69,24 @@ public unsafe class ActionsTests
         var anonymous = new AnonymousAction((Func<Context, Il2CppSystem.Collections.Generic.IEnumerable<Action>>)(c => c == null ? null : steps), M);
         Assert.Equal(M.Pointer, got[1]);
         Assert.Same(steps, Il2CppObjectPool.Get<Il2CppSystem.Func<Context, Il2CppSystem.Collections.Generic.IEnumerable<Action>>>(got[0]).Invoke(ctx));
-        RunsOwnBodies(anonymous, K<AnonymousAction>(), "100665458");
+        RunsOwnBodies(anonymous, Klass<AnonymousAction>(), "100665458");
 
         got = Ctor<ChangeVisibility>(100665523, 4);
         var hidden = New<DescendantsHidden>();
         var change = new ChangeVisibility(M, entity, hidden);
         Assert.Equal(new[] { M.Pointer, entity.Pointer, hidden.Pointer, IntPtr.Zero }, got);
-        RunsOwnBodies(change, K<ChangeVisibility>(), "100665524");
+        RunsOwnBodies(change, Klass<ChangeVisibility>(), "100665524");
         // Its execute hands back the native iterator; the iterator and closure proxies forward to it.
         var iterator = New<ChangeVisibility._execute_d__4>();
         iterator.__4__this = change;
         Native.Body<ChangeVisibility>(100665524, (s, a) => iterator.Pointer);
         Native.Body<ChangeVisibility._execute_d__4>(100665532, (s, a) => Native.Box(true));
         Native.Body<ChangeVisibility._execute_d__4>(100665536, (s, a) => entity.Pointer);
-        var it = new ChangeVisibility._execute_d__4(((Il2CppObjectBase)change.execute()).Pointer);
+        var it = new ChangeVisibility._execute_d__4(change.execute().Pointer);
         Assert.Equal(change.Pointer, it.__4__this.Pointer);
         Assert.True(it.MoveNext());
         Assert.Equal(entity.Pointer, it.CurrentAction.Pointer);
-        Native.SetStatic(K<ChangeVisibility.__c>(), "<>9", Native.New<ChangeVisibility.__c>());
+        Native.SetStatic(Klass<ChangeVisibility.__c>(), "<>9", Native.New<ChangeVisibility.__c>());
         Native.Body<ChangeVisibility.__c>(100665527, (s, a) => a[0]);
         Assert.Equal(player.Pointer, ChangeVisibility.__c.__9._execute_b__4_0(player).Pointer);
         Native.Body<ChangeVisibility.__c__DisplayClass4_0>(100665529, (s, a) => Native.Box(a[0] == player.Pointer));
@@ -97,14 +97,14 @@ public unsafe class ActionsTests
         var names = new Il2CppStringArray(new[] { "a", "b" });
         new ChooseState(names, M);
         Assert.Equal(new[] { names.Pointer, M.Pointer }, got);
-        IntPtr fancy = Native.Derive(Native.ClassPtr("Soldedex.actions", "FancyChooseState"), K<ChooseState>());
+        IntPtr fancy = Native.Derive(Native.ClassPtr("Soldedex.actions", "FancyChooseState"), Klass<ChooseState>());
         Native.Body<ChooseState>(100665554, (s, a) => throw Native.Raise("ChooseState.execute ran"));
         RunsOwnBodies(new ChooseState(Native.New(fancy)), fancy, "100665554", save: "100665556");
 
         got = Ctor<EmitContextualTutorialEvent>(100665627, 4);
         var emit = new EmitContextualTutorialEvent(M, (Func<Context, Il2CppSystem.Collections.Generic.List<TutorialAction>>)(c => null), (Func<int, TutorialAction>)(i => null), player);
         Assert.Equal((M.Pointer, player.Pointer), (got[0], got[3]));
-        RunsOwnBodies(emit, K<EmitContextualTutorialEvent>(), "100665628", "100665629");
+        RunsOwnBodies(emit, Klass<EmitContextualTutorialEvent>(), "100665628", "100665629");
         var step = New<TutorialAction>();
         IntPtr made = Native.New<EmitTutorialEvent>();
         Native.Body<EmitContextualTutorialEvent>(100665630, (s, a) => a[0] == step.Pointer ? made : IntPtr.Zero);
@@ -113,23 +113,23 @@ public unsafe class ActionsTests
         got = Ctor<MoveOrUndo>(100665691, 2);
         var move = new MoveOrUndo(entity, M);
         Assert.Equal(new[] { entity.Pointer, M.Pointer }, got);
-        RunsOwnBodies(move, K<MoveOrUndo>(), "100665692", save: "100665693");
+        RunsOwnBodies(move, Klass<MoveOrUndo>(), "100665692", save: "100665693");
 
         got = Ctor<RunUndoChildNodes<Match>>(100665772, 2);
         var node = New<UndoNode<Match>>();
         var children = new RunUndoChildNodes<Match>(M, node);
         Assert.Equal(new[] { M.Pointer, node.Pointer }, got);
-        RunsOwnBodies(children, K<RunUndoChildNodes<Match>>(), "100665773");
+        RunsOwnBodies(children, Klass<RunUndoChildNodes<Match>>(), "100665773");
 
         var sequences = new Il2CppSystem.Collections.Generic.List<SequenceHelper>();
         got = Ctor<StartSequences>(100665937, 2);
         var start = new StartSequences(sequences, M);
         Assert.Equal(new[] { sequences.Pointer, M.Pointer }, got);
-        RunsOwnBodies(start, K<StartSequences>(), "100665938");
+        RunsOwnBodies(start, Klass<StartSequences>(), "100665938");
         got = Ctor<StopSequences>(100665948, 2);
         var stop = new StopSequences(sequences, M);
         Assert.Equal(new[] { sequences.Pointer, M.Pointer }, got);
-        RunsOwnBodies(stop, K<StopSequences>(), "100665949");
+        RunsOwnBodies(stop, Klass<StopSequences>(), "100665949");
     }
 
     [Fact]
@@ -321,7 +321,7 @@ public unsafe class ActionsTests
         Assert.Equal((0, 0f), (cam.exitsStarted, layer.localPosition.maxOffset.x));
     }
 
-    // ---- rules and error paths the jobs rest on ----
+    // ---- rules and error paths ----
 
     [Fact]
     public void TransitionOutStartsTheExitAndHandsBackTheResetScriptForAllPlayers()

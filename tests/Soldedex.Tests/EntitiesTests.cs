@@ -61,13 +61,13 @@ public class EntitiesTests
         var info = Make<TargetInformation>();
         IntPtr iterator = Native.New<AbilityDefinitionForGame<Match>._Targets_d__4>();
         Returns(def, 100664097, ability.Pointer, iterator);
-        IntPtr d4 = Klass<AbilityDefinitionForGame<Match>._Targets_d__4>();
-        Native.Body(d4, 100664106, (self, a) =>
+        IntPtr iteratorClass = Klass<AbilityDefinitionForGame<Match>._Targets_d__4>();
+        Native.Body(iteratorClass, 100664106, (self, a) =>
         {
             var it = new AbilityDefinitionForGame<Match>._Targets_d__4(self);
             return Native.Box(++it.__1__state == 1);
         });
-        Returns(d4, 100664107, iterator, info.Pointer);
+        Returns(iteratorClass, 100664107, iterator, info.Pointer);
         IntPtr cost = Native.New<CostAction>(), id = Native.New<AbilityID>(), source = Native.New<EntityID>();
         IntPtr serialized = Native.New<SerializedEntity>(), attributes = Native.New<MutableAttributes>();
         Returns(def, 100664096, ability.Pointer, cost);

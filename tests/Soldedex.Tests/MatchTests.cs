@@ -24,7 +24,7 @@ using Task = Il2CppSystem.Threading.Tasks.Task;
 
 namespace Soldedex.Tests;
 
-/// <summary>Match's jobs: each member reaches the host's body for its token with the right slots.</summary>
+/// <summary>Match's members: each member reaches the host's body for its token with the right slots.</summary>
 public unsafe class MatchTests
 {
     private static IntPtr MatchClass => Il2CppClassPointerStore<Match>.NativeClassPtr;
